@@ -1,0 +1,9 @@
+namespace PrineTra.Base
+{
+    /// <summary>
+    /// Empty placeholder type.
+    /// </summary>
+    public class NavigationPageGradientHeader
+    {
+    }
+}

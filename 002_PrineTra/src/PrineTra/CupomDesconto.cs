@@ -1,0 +1,13 @@
+namespace PrineTra
+{
+	/// <summary>
+	/// Has no fields.
+	/// </summary>
+	public class CupomDesconto
+	{
+		public CupomDesconto()
+		{
+
+		}
+	}
+}

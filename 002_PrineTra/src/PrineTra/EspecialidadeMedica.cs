@@ -1,0 +1,11 @@
+namespace PrineTra
+{
+    /// <summary>
+    /// Id and display name of a medical specialty.
+    /// </summary>
+    public class EspecialidadeMedica
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace PrineTra
+{
+	/// <summary>
+	/// Notice with a title and date.
+	/// </summary>
+	public class News
+	{
+		public int Id { get; set; }
+
+		public DateTime Data { get; set; }
+
+		public string Titulo { get; set; }
+
+		public string Descricao { get; set; }
+	}
+}

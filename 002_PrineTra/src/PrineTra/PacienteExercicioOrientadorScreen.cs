@@ -1,0 +1,11 @@
+using Ralnevex.Network;
+
+namespace PrineTra
+{
+    public abstract class PacienteExercicioOrientadorScreen : BaseActivity
+    {
+        protected PacienteExercicioOrientadorScreen()
+        {
+        }
+    }
+}

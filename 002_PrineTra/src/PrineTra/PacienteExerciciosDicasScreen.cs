@@ -1,0 +1,15 @@
+using Android.App;
+using Ralnevex.Cache;
+using Ralnevex.UI;
+using Core.Droid;
+
+namespace PrineTra
+{
+    /// <summary>
+    /// Empty base kept for the screen type.
+    /// </summary>
+    public abstract class PacienteExerciciosDicasScreen : BaseActivity
+    {
+    }
+
+}

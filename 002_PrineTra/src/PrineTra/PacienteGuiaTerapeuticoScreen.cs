@@ -1,0 +1,12 @@
+using Ralnevex.Network;
+
+namespace PrineTra
+{
+    public abstract class PacienteGuiaTerapeuticoScreen : BaseActivity
+    {
+        protected PacienteGuiaTerapeuticoScreen()
+        {
+        }
+    }
+
+}
