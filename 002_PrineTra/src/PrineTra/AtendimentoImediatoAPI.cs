@@ -1,4 +1,3 @@
-using Ralnevex.Android;
 using Ralnevex.Network;
 using Newtonsoft.Json.Linq;
 using System;

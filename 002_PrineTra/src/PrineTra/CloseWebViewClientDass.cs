@@ -2,7 +2,6 @@ using Android.Content;
 using Android.Graphics;
 using Android.Webkit;
 using Android.Widget;
-using Ralnevex.Android;
 using PrineTra.Droid.Activities;
 using System;
 using System.Net;

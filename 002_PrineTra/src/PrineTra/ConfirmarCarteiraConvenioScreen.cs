@@ -1,4 +1,3 @@
-using Ralnevex.Cache;
 using Ralnevex.Network;
 using System.Threading.Tasks;
 

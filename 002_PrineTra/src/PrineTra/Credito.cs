@@ -1,5 +1,4 @@
 using System;
-using Ralnevex.Cache;
 
 namespace PrineTra
 {

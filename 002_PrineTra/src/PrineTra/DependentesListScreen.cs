@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Android.App;
 using Core.Droid;
-using Ralnevex.Cache;
 
 namespace PrineTra
 {

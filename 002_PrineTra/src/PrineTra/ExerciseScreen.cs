@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Ralnevex.Cache;
 using Core.Droid;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using Ralnevex.Network;
-using OrienteMe2.Droid;
 using System;
 using System.Threading.Tasks;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
-using Ralnevex.Cache;
 
 namespace PrineTra
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using Android.App;
-using Ralnevex.Cache;
 using Ralnevex.UI;
 using Core.Droid;
 

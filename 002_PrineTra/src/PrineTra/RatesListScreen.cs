@@ -1,6 +1,5 @@
 using System;
 using Android.App;
-using Ralnevex.Cache;
 using Core.Droid;
 
 namespace PrineTra

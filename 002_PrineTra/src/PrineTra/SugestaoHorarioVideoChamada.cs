@@ -1,5 +1,4 @@
 using Android.App;
-using Ralnevex.Cache;
 using Ralnevex.UI;
 using System;
 

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using Ralnevex.IO;
-using PrineTra.Database;
 using PrineTra.Model;
 using Ralnevex.Network;
 using System.Text;

@@ -1,5 +1,5 @@
 using JalraLia.Xamarin.Android;
-using JalraLia.Xamarin.Android.Constants;
+using static JalraLia.Xamarin.Android.Constants;
 using PrineTra.Droid.Activities;
 using System;
 

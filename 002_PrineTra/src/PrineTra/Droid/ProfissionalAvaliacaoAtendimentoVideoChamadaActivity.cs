@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Ralnevex.Core;
 using Ralnevex.Network;
 using Newtonsoft.Json;
 using static PrineTra.Droid.Activities.TemasSelecionar;

@@ -12,7 +12,6 @@ using Android.Widget;
 using AndroidX.Core.App;
 using AndroidX.Core.Content;
 using JalraLia.Xamarin.Android;
-using Ralnevex.Core;
 
 namespace PrineTra.Droid
 {

@@ -8,18 +8,14 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Ralnevex;
-using Ralnevex.Extensions;
 using Ralnevex.Network;
 using Java.Interop;
-using PrineTra.WebService;
-using PrineTra.WebService.Model;
 using System;
 using System.Linq;
 using AndroidX.Core.Content;
 using AndroidX.Core.App;
 using JalraLia.Xamarin.Android;
 using JalraLia.Xamarin.Android.Video;
-using JalraLia.Xamarin.Android.Net;
 
 namespace PrineTra.Droid
 {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Net;
 using System.Collections.Generic;
 using System.Linq;
-using Ralnevex.Extensions;
 
 
 namespace Ralnevex.Network

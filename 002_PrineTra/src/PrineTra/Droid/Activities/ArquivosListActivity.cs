@@ -7,7 +7,6 @@ using Android.Widget;
 using Newtonsoft.Json;
 using Ralnevex.Network;
 using Core.Droid;
-using Core.Droid.Activities;
 using Ralnevex.UI;
 using Core.Droid.Views;
 using PrineTra.Droid.Adapters;

@@ -14,9 +14,6 @@ using Android.Views;
 using Android.Widget;
 using JalraLia.Xamarin.Android;
 using Ralnevex.UI;
-using QualaRa;
-using QualaRa.Extensors;
-using QualaRa.Interface;
 using Xamarin.Essentials;
 using static JalraLia.Xamarin.Android.IRtcEngineEventHandler;
 

@@ -6,9 +6,7 @@ using Android.Content.PM;
 using Android.Widget;
 using Ralnevex.UI;
 using Core.Droid;
-using Core.Droid.Activities;
 using Core.Droid.Modules.Professions.Screens;
-using Core.Droid.Screens;
 using PrineTra.Droid.Views;
 using static Android.Widget.AdapterView;
 

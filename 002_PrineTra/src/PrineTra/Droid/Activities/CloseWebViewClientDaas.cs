@@ -5,21 +5,13 @@ using System;
 using System.Linq;
 using Android.OS;
 using Android.Views;
-using PrineTra.Core.Api;
-using PrineTra.Core.Api.Rest;
 using Android.Graphics;
 using Android.Widget;
 using Java.Lang;
-using PrineTra.Core.Screens;
-using PrineTra.Core;
-using PrineTra.Core.Model;
 using PrineTra.Droid.Activities;
 using Core.Droid.Modules.Professions.Screens;
 using Microsoft.AppCenter.Analytics;
-using PrineTra.Core.Droid.Tool;
 using Xamarin.Essentials;
-using InfluencerMe.Core.Droid.Activities;
-using InfluencerMe.Core.Screens;
 
 namespace PrineTra.Droid.Activities
 {

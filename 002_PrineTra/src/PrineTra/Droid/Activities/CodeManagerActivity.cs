@@ -3,7 +3,7 @@ using Android.App;
 using Android.Content.PM;
 using Android.Views;
 using Android.Widget;
-using Ralnevex.Core.Droid;
+using Core.Droid;
 using Ralnevex.Settings;
 using Ralnevex.UI;
 using PrineTra.Droid.Views;

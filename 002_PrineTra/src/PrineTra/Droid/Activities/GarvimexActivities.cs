@@ -16,8 +16,6 @@ using Java.Interop;
 using Java.Util;
 using Android.Net;
 using PrineTra.Droid.Activities;
-using PrineTra.Droid.Core;
-using Ralnevex.Android.UI;
 using UIScrollView = Android.Widget.ScrollView;
 
 namespace PrineTra.Droid.Activities

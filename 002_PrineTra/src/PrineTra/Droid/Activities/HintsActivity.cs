@@ -6,12 +6,7 @@ using Android.OS;
 using Android.Views;
 using Android.Webkit;
 using Ralnevex.Network;
-using Core.Droid.Activities;
-using Core.Droid.Modules.Messages.Screens;
-using Core.Droid.Modules.Prescriptions.Screens;
 using Core.Droid.Modules.Professions.Screens;
-using Core.Droid.Screens;
-using Core.Droid.ViewModels;
 using Newtonsoft.Json;
 using PrineTra.Droid.Views;
 

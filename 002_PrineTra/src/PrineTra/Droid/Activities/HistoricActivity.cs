@@ -6,8 +6,6 @@ using Android.Views;
 using Android.Widget;
 using Ralnevex.Network;
 using Ralnevex.UI;
-using QualaRa;
-using QualaRa.Model;
 using static Android.Views.ViewGroup;
 
 namespace PrineTra.Droid.Activities

@@ -11,7 +11,6 @@ using Android.Widget;
 using Core.Droid;
 using Ralnevex.Network;
 using Ralnevex.UI;
-using PrineTra.Droid.Core.Droid.Activities;
 
 namespace PrineTra.Droid.Activities
 {

@@ -12,7 +12,6 @@ using Ralnevex.Settings;
 using Android.Content.PM;
 using Android.OS;
 using Android.Util;
-using Ralnevex.UI.Controls.Functionalities;
 using PrineTra.Droid.Views;
 using Core.Droid.Views;
 

@@ -4,7 +4,6 @@ using Android.OS;
 using Ralnevex.Network;
 using PrineTra.Droid.Views;
 using PrineTra.Droid.Adapters;
-using PrineTra.Models.AppModels;
 using Ralnevex.Settings;
 using Xamarin.Essentials;
 using Android.Util;
@@ -15,7 +14,6 @@ using System;
 using Android.Views;
 using Android.Content;
 using Android.Webkit;
-using PrineTra.Models;
 
 namespace PrineTra.Droid.Activities
 {

@@ -5,7 +5,6 @@ using Android.Widget;
 using Ralnevex.Network;
 using Ralnevex.UI;
 using Newtonsoft.Json;
-using OrienteMe.DTO;
 using System;
 using System.IO;
 using System.Linq;

@@ -15,7 +15,6 @@ using Android.Widget;
 using Core.Droid;
 using Ralnevex.Network;
 using Ralnevex.UI;
-using PrineTra.Droid.Core.Droid.Activities;
 using PrineTra.Droid.Listeners;
 
 namespace PrineTra.Droid.Activities

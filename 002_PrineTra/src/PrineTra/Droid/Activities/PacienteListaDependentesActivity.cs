@@ -13,7 +13,6 @@ using Ralnevex.Network;
 using Ralnevex.UI;
 using PrineTra.Droid.Adapters;
 using PrineTra.Droid.Views;
-using PrineTra.Droid.Core.Droid.Activities;
 
 namespace PrineTra.Droid.Activities
 {

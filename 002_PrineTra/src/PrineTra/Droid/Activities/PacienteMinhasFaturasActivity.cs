@@ -4,8 +4,6 @@ using Android.Content;
 using Ralnevex.UI;
 using PrineTra.Droid.Adapters;
 using PrineTra.Droid.Views;
-using PrineTra.Models;
-using PrineTra.Models.AppModels;
 using Android.Util;
 using Android;
 using Android.OS;

@@ -3,17 +3,14 @@ using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Android.Widget;
-using BR.Net;
 using Ralnevex.UI;
 using Android.Views;
 using Android.Views.InputMethods;
 using Java.Interop;
-using PrineTra.Models.AppModels;
 using Ralnevex.Settings;
 using System;
 using Android.Content;
 using Android.Util;
-using PrineTra.Models;
 using PrineTra.Droid.Adapters;
 using PrineTra.Droid.Views;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Android.Content;
 using Ralnevex.UI;
-using Ralnevex.UI.Controls.Functionalities;
 using PrineTra.Droid.Views;
 using Android.Widget;
 using Android.Graphics;

@@ -9,10 +9,6 @@ using Android.Widget;
 using Ralnevex.Network;
 using Ralnevex.UI;
 using Core.Droid;
-using Core.Droid.Activities;
-using Core.Droid.Screens;
-using Core.Droid.Video;
-using Core.Droid.Video.Receivers;
 using Newtonsoft.Json;
 using PrineTra.Droid.Views;
 

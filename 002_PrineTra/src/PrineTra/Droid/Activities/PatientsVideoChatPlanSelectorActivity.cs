@@ -7,9 +7,6 @@ using Android.Widget;
 using Ralnevex.Network;
 using Ralnevex.UI;
 using Core.Droid;
-using Core.Droid.Activities;
-using Core.Droid.Modules.Prescriptions.Screens;
-using Core.Droid.Screens;
 using Newtonsoft.Json;
 using PrineTra.Droid.Views;
 

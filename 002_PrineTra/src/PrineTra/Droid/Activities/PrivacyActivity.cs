@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Webkit;
 using Ralnevex.Network;
 using PrineTra.Droid.Adapters;
-using QualaRa;
 
 namespace PrineTra.Droid.Activities
 {

@@ -3,7 +3,6 @@ using Ralnevex.UI;
 using Core.Droid;
 using PrineTra.Droid.Views;
 using Android.Widget;
-using Ralnevex.UI.Controls.Functionalities;
 using Android.Gms.Tasks;
 using Firebase.Iid;
 using Android.Graphics;

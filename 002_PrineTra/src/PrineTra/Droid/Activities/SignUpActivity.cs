@@ -18,11 +18,8 @@ using Ralnevex.UI;
 using Core.Droid;
 using Newtonsoft.Json;
 using PrineTra.Droid.Adapters;
-using PrineTra.Droid.Core;
 using Java.Util;
-using Ralnevex.Data;
 using UIScrollView = Android.Widget.ScrollView;
-using Spans = Ralnevex.UI.Spans;
 
 namespace PrineTra.Droid.Activities
 {

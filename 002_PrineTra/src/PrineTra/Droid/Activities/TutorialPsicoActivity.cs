@@ -6,7 +6,6 @@ using Android.Views;
 using Java.Interop;
 using Android.Util;
 using Android.Widget;
-using PrineTra.Models;
 
 namespace PrineTra.Droid.Activities
 {

@@ -7,7 +7,6 @@ using Android.Widget;
 using Android.Views;
 using Android.OS;
 using Ralnevex.Network;
-using PrineTra.Droid.Core;
 using Java.Interop;
 using Java.Util;
 using Ralnevex.UI;

@@ -5,7 +5,6 @@ using Android.Views;
 using Android.Widget;
 using Java.Lang;
 using PrineTra;
-using PrineTra.Droid.Dictionary;
 using PrineTra.Droid.Views;
 
 namespace PrineTra.Droid.Adapters

@@ -12,15 +12,9 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using ChatChameleon;
 using PrineTra.Droid.Activities;
 using PrineTra.Droid.Adapters;
 using PrineTra.Droid.Views;
-using PrineTra.WorkCode.APIs;
-using PrineTra.WorkCode.Helpers;
-using PrineTra.WorkCode.Models;
-using PrineTra.WorkCode.Screens;
-using Solution;
 
 namespace PrineTra.Droid.Fragments
 {

@@ -1,6 +1,4 @@
 using Android.OS;
-using OrienteMe.Classes;
-using OrienteMe.Core.DTO;
 
 namespace PrineTra.Droid.Services
 {

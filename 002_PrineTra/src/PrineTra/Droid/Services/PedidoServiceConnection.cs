@@ -2,8 +2,6 @@ using Android.Content;
 using Android.OS;
 using Android.Util;
 using Java.Lang;
-using OrienteMe.Classes;
-using OrienteMe.Core.DTO;
 using System;
 using System.Security.Principal;
 

@@ -6,7 +6,6 @@ using Android.Widget;
 using Core.Droid;
 using System;
 using Ralnevex.UI;
-using OrienteMe2;
 
 namespace PrineTra.Droid.Views
 {

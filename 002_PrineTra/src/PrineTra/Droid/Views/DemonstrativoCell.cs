@@ -2,7 +2,6 @@ using Android.Content;
 using Android.Util;
 
 using Ralnevex.UI;
-using OrienteMe.Database.Model;
 
 namespace PrineTra.Droid.Views
 {

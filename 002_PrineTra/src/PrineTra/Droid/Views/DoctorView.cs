@@ -8,7 +8,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Ralnevex.UI;
-using Ralnevex.UI.Android;
 using Core.Droid;
 using PrineTra.Droid.Activities;
 

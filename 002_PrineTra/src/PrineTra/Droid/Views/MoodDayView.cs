@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using Ralnevex.UI;
 using Core.Droid;
-using Ralnevex.UI.Android;
 
 namespace PrineTra.Droid.Views
 {

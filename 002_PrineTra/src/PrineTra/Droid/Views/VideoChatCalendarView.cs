@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using POP.App.Droid.Customização;
 
-using OrienteMe_Client.App.Model;
-using OrienteMe_Client.App.Model.Paciente;
 
 using Android.OS;
 using Android.App;
@@ -13,7 +10,6 @@ using Android.Graphics;
 using Android.Widget;
 using Android.Content;
 using Android.Views;
-using OrienteMe_Client.App.Util;
 
 namespace PrineTra.Droid.Views
 {
