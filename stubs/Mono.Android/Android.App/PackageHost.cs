@@ -1,0 +1,20 @@
+// Stand-in for the part of the Android system that knows the installed app: its assembly, in which
+// the app's Resources/ and AndroidManifest.xml are embedded, and the manifest meta-data the Device sets.
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+
+namespace Android.App
+{
+    public static class PackageHost
+    {
+        public static Assembly AppAssembly { get; set; }
+
+        public static Dictionary<string, string> MetaDataOverrides { get; } = new Dictionary<string, string>();
+
+        public static Stream OpenEmbedded(string logicalName)
+        {
+            return AppAssembly?.GetManifestResourceStream(logicalName);
+        }
+    }
+}
