@@ -12,6 +12,9 @@ namespace Android.App
 
         public static Dictionary<string, string> MetaDataOverrides { get; } = new Dictionary<string, string>();
 
+        // The app's private storage (files/, cache/, shared_prefs/); the Device sets it, kept between runs.
+        public static string DataDirectory { get; set; }
+
         public static Stream OpenEmbedded(string logicalName)
         {
             return AppAssembly?.GetManifestResourceStream(logicalName);

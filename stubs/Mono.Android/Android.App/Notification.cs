@@ -1,0 +1,78 @@
+// Stand-in for android.app.Notification and its Builder: the title, text and tap intent the Device shows.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+    public partial class Notification : Java.Lang.Object
+    {
+        public string Title { get; private set; }
+
+        public string Text { get; private set; }
+
+        public PendingIntent ContentIntent { get; private set; }
+
+        public string ChannelId { get; private set; }
+
+        public bool AutoCancel { get; private set; }
+
+        public partial class Builder : Java.Lang.Object
+        {
+            private readonly Notification n = new Notification();
+
+            public Builder(Context context)
+            {
+            }
+
+            public Builder(Context context, string channelId)
+            {
+                n.ChannelId = channelId;
+            }
+
+            public Builder SetContentTitle(string title)
+            {
+                n.Title = title;
+                return this;
+            }
+
+            public Builder SetContentText(string text)
+            {
+                n.Text = text;
+                return this;
+            }
+
+            public Builder SetSmallIcon(int icon)
+            {
+                return this;
+            }
+
+            public Builder SetAutoCancel(bool autoCancel)
+            {
+                n.AutoCancel = autoCancel;
+                return this;
+            }
+
+            public Builder SetSound(Android.Net.Uri sound)
+            {
+                return this;
+            }
+
+            public Builder SetVisibility(NotificationVisibility visibility)
+            {
+                return this;
+            }
+
+            public Builder SetContentIntent(PendingIntent intent)
+            {
+                n.ContentIntent = intent;
+                return this;
+            }
+
+            public Notification Build()
+            {
+                return n;
+            }
+        }
+    }
+}

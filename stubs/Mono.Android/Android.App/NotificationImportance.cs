@@ -1,0 +1,13 @@
+// Stand-in for NotificationManager.IMPORTANCE_*.
+namespace Android.App
+{
+    public enum NotificationImportance
+    {
+        None = 0,
+        Min = 1,
+        Low = 2,
+        Default = 3,
+        High = 4,
+        Max = 5,
+    }
+}

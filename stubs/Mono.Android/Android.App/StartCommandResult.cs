@@ -1,0 +1,11 @@
+// Stand-in for the Service.START_* results of OnStartCommand.
+namespace Android.App
+{
+    public enum StartCommandResult
+    {
+        StickyCompatibility = 0,
+        Sticky = 1,
+        NotSticky = 2,
+        RedeliverIntent = 3,
+    }
+}

@@ -1,0 +1,97 @@
+// Stand-in for android.content.res.Resources: the app's resources by id (strings, colours, dimensions,
+// drawables as blank placeholders) read through the ResourceTable, and the Device's display metrics.
+using System;
+using Android.Graphics.Drawables;
+using Android.Util;
+
+namespace Android.Content.Res
+{
+    public partial class Resources : Java.Lang.Object
+    {
+        private Resources()
+        {
+        }
+
+        // The Device has one set of resources: the framework's and the installed app's.
+        public static Resources System { get; } = new Resources();
+
+        public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics
+        {
+            WidthPixels = 1080,
+            HeightPixels = 1920,
+            Density = 3f,
+            ScaledDensity = 3f,
+            DensityDpi = 480,
+            Xdpi = 480f,
+            Ydpi = 480f,
+        };
+
+        public Configuration Configuration { get; } = new Configuration();
+
+        public string GetString(int id)
+        {
+            var v = ResourceTable.TryGetEntry(id, out var type, out _) && type == "string" ? ResourceTable.GetValue(id) : null;
+            if (v == null)
+                throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
+            return ResourceTable.ResolveValue(v);
+        }
+
+        public int GetColor(int id)
+        {
+            if (!ResourceTable.TryGetEntry(id, out var type, out var name) || type != "color")
+                throw new NotFoundException("Color resource ID #0x" + id.ToString("x"));
+            var v = ResourceTable.GetValue(id);
+            if (v == null)
+                throw new NotFoundException("Color resource ID #0x" + id.ToString("x") + " (" + name + ")");
+            return ResourceTable.ParseColor(v);
+        }
+
+        public float GetDimension(int id)
+        {
+            var v = ResourceTable.GetValue(id);
+            if (v == null)
+                throw new NotFoundException("Dimension resource ID #0x" + id.ToString("x"));
+            return Dimension.ParseDimension(v, DisplayMetrics);
+        }
+
+        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
+
+        // A drawable resource comes back as a blank placeholder that remembers which one it is.
+        public Drawable GetDrawable(int id)
+        {
+            if (!ResourceTable.TryGetEntry(id, out var type, out var name) || (type != "drawable" && type != "mipmap" && type != "color"))
+                throw new NotFoundException("Drawable resource ID #0x" + id.ToString("x"));
+            if (type == "color")
+                return new ColorDrawable(new Android.Graphics.Color(GetColor(id)));
+            return new Drawable { ResourceId = id, ResourceName = name };
+        }
+
+        public Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
+
+        public int GetIdentifier(string name, string defType, string defPackage)
+        {
+            return ResourceTable.GetIdentifier(name, defType, defPackage);
+        }
+
+        public string GetResourceName(int resid)
+        {
+            return ResourceTable.GetResourceName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
+        }
+
+        public string GetResourceEntryName(int resid)
+        {
+            return ResourceTable.GetEntryName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
+        }
+
+        public partial class Theme : Java.Lang.Object
+        {
+        }
+
+        public partial class NotFoundException : Exception
+        {
+            public NotFoundException(string message) : base(message)
+            {
+            }
+        }
+    }
+}

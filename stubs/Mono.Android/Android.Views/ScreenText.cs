@@ -1,0 +1,166 @@
+// Stand-in for the phone's display: the visible view tree written as text for the Device, with the
+// toasts shown since it last looked and the open popup menu.
+//
+// One line per visible view, two spaces of indent per level:
+//   <type> [#<id name>] ["<text>"] [hint="<hint>"] [url=<url> | html=<n> chars] [flags]
+// <type> is the widget's short name (TextView, LinearLayout…) or the full name of an app class. Text
+// views show their text in quotes ("" when empty) and, when empty, their hint; quotes and backslashes in
+// text are escaped and line breaks written \n. Flags: [checked] (compound buttons), [disabled],
+// [selected N: "text"] (spinners), [progress N/MAX] (progress bars and seek bars). Adapter views list
+// their items under them, each item's root line starting with [N]. Invisible and gone views are left
+// out with everything in them.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Android.Content.Res;
+using Android.Webkit;
+using Android.Widget;
+
+namespace Android.Views
+{
+    public static class ScreenText
+    {
+        private static readonly object Gate = new object();
+        private static readonly List<string> Toasts = new List<string>();
+
+        // The popup menu on the screen (null when none is open).
+        public static PopupMenu OpenPopup { get; internal set; }
+
+        public static string Render(View root)
+        {
+            var sb = new StringBuilder();
+            if (root != null)
+                Write(sb, root, 0, null);
+            return sb.ToString();
+        }
+
+        // The open popup menu as the Device prints it: [popup] "Item 1" | "Item 2"; empty when none is open.
+        public static string RenderPopup()
+        {
+            var popup = OpenPopup;
+            if (popup == null)
+                return "";
+            var items = ((MenuBuilder)popup.Menu).Items.Where(i => i.IsVisible).Select(i => Quote(i.Title));
+            return "[popup] " + string.Join(" | ", items);
+        }
+
+        // The toasts shown since the last call, oldest first; the list is then empty.
+        public static IReadOnlyList<string> TakeToasts()
+        {
+            lock (Gate)
+            {
+                var result = Toasts.ToArray();
+                Toasts.Clear();
+                return result;
+            }
+        }
+
+        internal static void AddToast(string text)
+        {
+            lock (Gate)
+                Toasts.Add(text);
+        }
+
+        // The Device's `pick ID N`: a spinner chooses item N, any other adapter view has item N tapped.
+        public static void Pick(View view, int position)
+        {
+            if (!(view is AdapterView list))
+                throw new ArgumentException("not a list or spinner: " + Describe(view));
+            if (position < 0 || position >= list.Count)
+                throw new ArgumentOutOfRangeException(nameof(position), "item " + position + " of " + list.Count);
+            if (list is Spinner)
+            {
+                list.SetSelection(position);
+                return;
+            }
+            var item = list.GetChildAt(position) ?? list.RawAdapter.GetView(position, null, list);
+            list.PerformItemClick(item, position, list.RawAdapter.GetItemId(position));
+        }
+
+        private static void Write(StringBuilder sb, View view, int depth, string prefix)
+        {
+            if (view.Visibility != ViewStates.Visible)
+                return;
+            sb.Append(' ', depth * 2);
+            if (prefix != null)
+                sb.Append(prefix).Append(' ');
+            sb.Append(Describe(view)).Append('\n');
+            if (view is Spinner spinner)
+            {
+                for (int i = 0; i < spinner.Count; i++)
+                    Write(sb, spinner.RawAdapter.GetView(i, null, spinner), depth + 1, "[" + i + "]");
+                return;
+            }
+            if (view is ViewGroup group)
+            {
+                bool items = view is AdapterView;
+                for (int i = 0; i < group.ChildCount; i++)
+                    Write(sb, group.GetChildAt(i), depth + 1, items ? "[" + i + "]" : null);
+            }
+        }
+
+        private static string Describe(View view)
+        {
+            var sb = new StringBuilder(TypeName(view.GetType()));
+            if (view.Id != View.NoId)
+                sb.Append(" #").Append(ResourceTable.GetEntryName(view.Id) ?? view.Id.ToString());
+            if (view is TextView text)
+            {
+                sb.Append(' ').Append(Quote(text.Text));
+                if (string.IsNullOrEmpty(text.Text) && !string.IsNullOrEmpty(text.Hint))
+                    sb.Append(" hint=").Append(Quote(text.Hint));
+            }
+            if (view is WebView web)
+            {
+                if (web.Html != null)
+                    sb.Append(" html=<").Append(web.Html.Length).Append(" chars>");
+                else if (web.Url != null)
+                    sb.Append(" url=").Append(web.Url);
+            }
+            if (view is CompoundButton check && check.Checked)
+                sb.Append(" [checked]");
+            if (view is ProgressBar bar && !bar.Indeterminate)
+                sb.Append(" [progress ").Append(bar.Progress).Append('/').Append(bar.Max).Append(']');
+            if (view is Spinner spinner && spinner.SelectedItemPosition >= 0)
+                sb.Append(" [selected ").Append(spinner.SelectedItemPosition).Append(": ").Append(Quote(ShownText(spinner.SelectedView) ?? spinner.SelectedItem?.ToString())).Append(']');
+            if (!view.Enabled)
+                sb.Append(" [disabled]");
+            return sb.ToString();
+        }
+
+        // The first text a view tree shows.
+        private static string ShownText(View view)
+        {
+            if (view is TextView t)
+                return t.Text;
+            if (view is ViewGroup g)
+            {
+                for (int i = 0; i < g.ChildCount; i++)
+                {
+                    var s = ShownText(g.GetChildAt(i));
+                    if (s != null)
+                        return s;
+                }
+            }
+            return null;
+        }
+
+        private static string TypeName(Type type)
+        {
+            if (type.Assembly == typeof(View).Assembly)
+                return type.Name;
+            var name = type.FullName ?? type.Name;
+            var tick = name.IndexOf('`');
+            if (tick >= 0)
+                name = name.Substring(0, tick);
+            return name.Replace('+', '.');
+        }
+
+        private static string Quote(string s)
+        {
+            s ??= "";
+            return "\"" + s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r\n", "\\n").Replace("\n", "\\n").Replace("\r", "\\n") + "\"";
+        }
+    }
+}

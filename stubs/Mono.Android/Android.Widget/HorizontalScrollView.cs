@@ -1,0 +1,32 @@
+// Stand-in for android.widget.HorizontalScrollView: a horizontally scrolling frame; its scroll position is kept.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Widget
+{
+    public partial class HorizontalScrollView : FrameLayout
+    {
+        public HorizontalScrollView(Context context) : base(context)
+        {
+        }
+
+        public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public HorizontalScrollView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        protected HorizontalScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public void SmoothScrollTo(int x, int y)
+        {
+            ScrollTo(x, y);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for android.widget.ListView: a vertical list of its adapter's items.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Widget
+{
+    public partial class ListView : AbsListView
+    {
+        public ListView(Context context) : base(context)
+        {
+        }
+
+        public ListView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public ListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        protected ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public int DividerHeight { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for android.widget.ScrollView: a vertically scrolling frame; its scroll position is kept.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Widget
+{
+    public partial class ScrollView : FrameLayout
+    {
+        public ScrollView(Context context) : base(context)
+        {
+        }
+
+        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+
+        public ScrollView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
+        {
+        }
+
+        protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public void SmoothScrollTo(int x, int y)
+        {
+            ScrollTo(x, y);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for java.lang.Exception.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    public partial class Exception : Throwable
+    {
+        public Exception()
+        {
+        }
+
+        public Exception(string message) : base(message)
+        {
+        }
+
+        protected Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
