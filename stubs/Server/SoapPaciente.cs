@@ -113,7 +113,7 @@ namespace Server
             Op("VerificarElebibilidade", VerificarElegibilidade);
             Op("SolicitarToken", SolicitarToken);
             Op("ValidarToken", ValidarToken);
-            Op("ValidarAcessoEmpresas", p => ((int)StatusAcesso(Paciente(p), p.S("tipo") == "vc")).ToString());
+            Op("ValidarAcessoEmpresas", p => ((int)StatusAcesso(Paciente(p))).ToString());
             Op("PrecisaSolicitarProcedimento", p =>
             {
                 var pac = Paciente(p);
@@ -527,7 +527,7 @@ namespace Server
         /// What stops the patient from using messages or video now, as the app's
         /// StatusValidacaoAtivacao number (0 = released).
         /// </summary>
-        public StatusAcesso StatusAcesso(Paciente pac, bool video)
+        public StatusAcesso StatusAcesso(Paciente pac)
         {
             if (pac.StandBy)
                 return Server.StatusAcesso.ContaPausada;
@@ -541,8 +541,6 @@ namespace Server
                 return Server.StatusAcesso.SolicitarTokenPlanoSaude;
             if (pac.ProfissionalId == null)
                 return Server.StatusAcesso.ProfissionalIndisponivel;
-            if (!video && !Visoes.PlanoSuportaChat(Store, pac))
-                return Server.StatusAcesso.PlanoNaoSuportaChat;
             return Server.StatusAcesso.Liberado;
         }
 
@@ -783,7 +781,6 @@ namespace Server
         SolicitarRequisicaoMedica = 2,
         ProfissionalIndisponivel = 3,
         AguardandoInfoMaiorResposavel = 5,
-        PlanoNaoSuportaChat = 6,
         SolicitarTokenPlanoSaude = 10,
         ContaPausada = 12,
     }

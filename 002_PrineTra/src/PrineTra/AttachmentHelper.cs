@@ -6,6 +6,7 @@ using Android.Graphics;
 using Android.Media;
 using Android.Provider;
 using Ralnevex.IO;
+using PrineTra.Droid;
 
 namespace PrineTra
 {
@@ -83,7 +84,7 @@ namespace PrineTra
 
                 if (thumbimage != null)
                 {
-                    using (FileStream fs = new FileStream(thumbname, FileMode.Create, FileAccess.Write))
+                    using (FileStream fs = new FileStream(thumbname, FileMode.Create, System.IO.FileAccess.Write))
                     {
                         thumbimage.Compress(Bitmap.CompressFormat.Jpeg, 80, fs);
                     }

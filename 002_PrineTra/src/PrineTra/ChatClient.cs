@@ -128,7 +128,7 @@ namespace PrineTra
             // A ClientWebSocket can connect only once, so every attempt needs a new instance.
             this.connection = new ClientWebSocket();
             this.cancelToken = CancellationToken.None;
-            var uri = new Uri("wss://chat.example/App/Chat/Chat.aspx");
+            var uri = new Uri(Ralnevex.Network.BackendUrl.Apply("wss://chat.example/App/Chat/Chat.aspx"));
             try
             {
                 this.ClientState = ChatClientState.Connection;

@@ -161,7 +161,7 @@ namespace PrineTra
                    CryptoStreamMode.Read))
                     {
                         byte[] bytes = new byte[input.Length - 16];
-                        byte[] data = new byte[cs.Read(bytes, 0, bytes.Length)];
+                        byte[] data = new byte[cs.ReadAtLeast(bytes, bytes.Length, false)];
                         Array.Copy(bytes, 0, data, 0, data.Length);
                         return data;
                     }
@@ -234,7 +234,7 @@ namespace PrineTra
             CryptoStreamMode.Read))
                 {
                     byte[] data = new byte[bytes.Length];
-                    int d = cs.Read(data, 0, data.Length);
+                    int d = cs.ReadAtLeast(data, data.Length, false);
                     return Encoding.UTF8.GetString(data, 0, d).Trim();
                 }
             }
@@ -250,7 +250,7 @@ namespace PrineTra
             csp.ImportParameters(pars);
 
             var res = csp.Encrypt(Encoding.UTF8.GetBytes(data), false);
-            return res.ToHex();
+            return ByteArrayToStr(res);
         }
 
         public string DecryptRSARaw(System.Security.Cryptography.RSAParameters pars, string data)
@@ -260,7 +260,7 @@ namespace PrineTra
 
             try
             {
-                byte[] bytes = data.HexToArray();
+                byte[] bytes = HexToArray(data);
 
                 RSACryptoServiceProvider csp = new RSACryptoServiceProvider();
                 csp.ImportParameters(pars);

@@ -133,7 +133,7 @@ namespace PrineTra
 
         class GeralRest : PrineTraRestService
         {
-            protected override string ApiPath { get; } = "Modules/Geral";
+            protected override string ApiPath { get; } = "Modules/Geral/";
 
             /// <summary>
             /// This overload relies on the default converter, which expects the response wrapped in

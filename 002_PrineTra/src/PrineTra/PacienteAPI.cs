@@ -857,7 +857,7 @@ namespace PrineTra
         /// REST helper for the read endpoints. Paths are relative to ApiPath. Reads send the
         /// white-label fields in the query string, while LoadMoodProgress posts them in the body.
         /// </summary>
-        private class PacienteRest : OrienteMeRestService
+        private class PacienteRest : PrineTraRestService
         {
             /// <summary>
             /// Relative path under the service base; it must end with a slash so the handler names

@@ -421,6 +421,14 @@ namespace PrineTra
             return result;
         }
 
+        /// <summary>
+        /// Meus pacientes, with those still waiting to be accepted
+        /// </summary>
+        public Task<ServiceResult<PacientePsicologoInfo[]>> MeusPacientes()
+        {
+            return rest.GetPatients();
+        }
+
 
         public async Task<ServiceResult<Hint[]>> GetHints()
         {

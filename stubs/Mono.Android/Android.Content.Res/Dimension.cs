@@ -44,12 +44,6 @@ namespace Android.Content.Res
                     return TypedValue.ApplyDimension(ComplexUnitType.Dip, n, metrics);
                 case "sp":
                     return TypedValue.ApplyDimension(ComplexUnitType.Sp, n, metrics);
-                case "pt":
-                    return TypedValue.ApplyDimension(ComplexUnitType.Pt, n, metrics);
-                case "in":
-                    return TypedValue.ApplyDimension(ComplexUnitType.In, n, metrics);
-                case "mm":
-                    return TypedValue.ApplyDimension(ComplexUnitType.Mm, n, metrics);
                 case "px":
                 case "":
                     return n;

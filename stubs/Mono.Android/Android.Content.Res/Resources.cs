@@ -21,12 +21,7 @@ namespace Android.Content.Res
             HeightPixels = 1920,
             Density = 3f,
             ScaledDensity = 3f,
-            DensityDpi = 480,
-            Xdpi = 480f,
-            Ydpi = 480f,
         };
-
-        public Configuration Configuration { get; } = new Configuration();
 
         public string GetString(int id)
         {
@@ -46,16 +41,6 @@ namespace Android.Content.Res
             return ResourceTable.ParseColor(v);
         }
 
-        public float GetDimension(int id)
-        {
-            var v = ResourceTable.GetValue(id);
-            if (v == null)
-                throw new NotFoundException("Dimension resource ID #0x" + id.ToString("x"));
-            return Dimension.ParseDimension(v, DisplayMetrics);
-        }
-
-        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
-
         // A drawable resource comes back as a blank placeholder that remembers which one it is.
         public Drawable GetDrawable(int id)
         {
@@ -64,27 +49,6 @@ namespace Android.Content.Res
             if (type == "color")
                 return new ColorDrawable(new Android.Graphics.Color(GetColor(id)));
             return new Drawable { ResourceId = id, ResourceName = name };
-        }
-
-        public Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
-
-        public int GetIdentifier(string name, string defType, string defPackage)
-        {
-            return ResourceTable.GetIdentifier(name, defType, defPackage);
-        }
-
-        public string GetResourceName(int resid)
-        {
-            return ResourceTable.GetResourceName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
-        }
-
-        public string GetResourceEntryName(int resid)
-        {
-            return ResourceTable.GetEntryName(resid) ?? throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
-        }
-
-        public partial class Theme : Java.Lang.Object
-        {
         }
 
         public partial class NotFoundException : Exception

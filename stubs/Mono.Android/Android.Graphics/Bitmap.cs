@@ -79,8 +79,6 @@ namespace Android.Graphics
 
             public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
 
-            public static CompressFormat Png { get; } = new CompressFormat("PNG");
-
             public override string ToString() => Name;
         }
     }

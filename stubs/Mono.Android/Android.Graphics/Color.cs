@@ -33,7 +33,6 @@ namespace Android.Graphics
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Gray => new Color(unchecked((int)0xFF888888));
         public static Color Orange => new Color(unchecked((int)0xFFFFA500));
-        public static Color Transparent => new Color(0);
 
         public static Color Argb(int alpha, int red, int green, int blue)
         {

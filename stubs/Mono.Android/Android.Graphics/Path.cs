@@ -17,8 +17,6 @@ namespace Android.Graphics
             {
             }
 
-            public static Direction Cw { get; } = new Direction();
-
             public static Direction Ccw { get; } = new Direction();
         }
     }

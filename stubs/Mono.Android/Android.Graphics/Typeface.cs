@@ -9,7 +9,5 @@ namespace Android.Graphics
         }
 
         public TypefaceStyle Style { get; }
-
-        public static Typeface Default { get; } = new Typeface(TypefaceStyle.Normal);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for android.text.Editable: the text of an edit box as the text watchers see it.
+// Stand-in for android.text.Editable: the text of an edit box as AfterTextChanged hands it over.
 using Java.Lang;
 
 namespace Android.Text

@@ -6,8 +6,5 @@ namespace Android.Util
         Px = 0,
         Dip = 1,
         Sp = 2,
-        Pt = 3,
-        In = 4,
-        Mm = 5,
     }
 }

@@ -7,9 +7,6 @@ namespace Android.Util
         public int HeightPixels { get; set; }
         public float Density { get; set; }
         public float ScaledDensity { get; set; }
-        public int DensityDpi { get; set; }
-        public float Xdpi { get; set; }
-        public float Ydpi { get; set; }
 
         public void SetTo(DisplayMetrics o)
         {
@@ -17,9 +14,6 @@ namespace Android.Util
             HeightPixels = o.HeightPixels;
             Density = o.Density;
             ScaledDensity = o.ScaledDensity;
-            DensityDpi = o.DensityDpi;
-            Xdpi = o.Xdpi;
-            Ydpi = o.Ydpi;
         }
     }
 }

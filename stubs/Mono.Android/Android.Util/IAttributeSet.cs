@@ -5,18 +5,10 @@ namespace Android.Util
 {
     public partial interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
-
-        string GetAttributeName(int index);
-
-        string GetAttributeValue(int index);
-
         string GetAttributeValue(string namespaceURI, string name);
 
         bool GetAttributeBooleanValue(string namespaceURI, string attribute, bool defaultValue);
 
         int GetAttributeIntValue(string namespaceURI, string attribute, int defaultValue);
-
-        int GetAttributeResourceValue(string namespaceURI, string attribute, int defaultValue);
     }
 }

@@ -13,12 +13,6 @@ namespace Android.Util
                     return value * metrics.Density;
                 case ComplexUnitType.Sp:
                     return value * metrics.ScaledDensity;
-                case ComplexUnitType.Pt:
-                    return value * metrics.Xdpi / 72f;
-                case ComplexUnitType.In:
-                    return value * metrics.Xdpi;
-                case ComplexUnitType.Mm:
-                    return value * metrics.Xdpi / 25.4f;
             }
             return 0;
         }

@@ -19,12 +19,6 @@ namespace Android.Util
 
         public XElement Element { get; }
 
-        public int AttributeCount => attributes.Length;
-
-        public string GetAttributeName(int index) => attributes[index].Name.LocalName;
-
-        public string GetAttributeValue(int index) => attributes[index].Value;
-
         // A null namespace matches the attribute by its local name in any namespace.
         public string GetAttributeValue(string namespaceURI, string name)
         {
@@ -43,12 +37,6 @@ namespace Android.Util
         {
             var v = ResourceTable.ResolveValue(GetAttributeValue(namespaceURI, attribute));
             return int.TryParse(v, out var i) ? i : defaultValue;
-        }
-
-        public int GetAttributeResourceValue(string namespaceURI, string attribute, int defaultValue)
-        {
-            var id = ResourceTable.GetIdOfReference(GetAttributeValue(namespaceURI, attribute));
-            return id != 0 ? id : defaultValue;
         }
     }
 }

@@ -6,7 +6,5 @@ namespace Android.Views.InputMethods
     public partial class EditorInfo : Java.Lang.Object
     {
         public InputTypes InputType { get; set; }
-
-        public ImeFlags ImeOptions { get; set; }
     }
 }

@@ -8,11 +8,7 @@ namespace Android.Views
     {
         int ItemId { get; }
 
-        int GroupId { get; }
-
-        int Order { get; }
-
-        string Title { get; set; }
+        string Title { get; }
 
         bool IsVisible { get; }
 
@@ -23,8 +19,6 @@ namespace Android.Views
         IMenuItem SetVisible(bool visible);
 
         IMenuItem SetEnabled(bool enabled);
-
-        IMenuItem SetIcon(int iconRes);
 
         void SetShowAsAction(ShowAsAction actionEnum);
     }

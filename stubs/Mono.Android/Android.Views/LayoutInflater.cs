@@ -30,11 +30,6 @@ namespace Android.Views
             return new LayoutInflater(context);
         }
 
-        public virtual LayoutInflater CloneInContext(Context newContext)
-        {
-            return new LayoutInflater(newContext);
-        }
-
         public View Inflate(int resource, ViewGroup root)
         {
             return Inflate(resource, root, root != null);

@@ -10,7 +10,7 @@ namespace Android.Views
 {
     public partial class MenuBuilder : Java.Lang.Object, IMenu
     {
-        private readonly List<IMenuItem> items = new List<IMenuItem>();
+        private readonly List<MenuItemImpl> items = new List<MenuItemImpl>();
 
         public MenuBuilder(Context context)
         {
@@ -24,14 +24,9 @@ namespace Android.Views
 
         public IReadOnlyList<IMenuItem> Items => items;
 
-        public IMenuItem Add(string title)
-        {
-            return Add(0, 0, 0, title);
-        }
-
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
-            var item = new MenuItemImpl(Context, groupId, itemId, order, title);
+            var item = new MenuItemImpl(itemId, order, title);
             int at = items.FindLastIndex(i => i.Order <= order) + 1;
             items.Insert(at, item);
             return item;
@@ -42,35 +37,10 @@ namespace Android.Views
             items.RemoveAll(i => i.ItemId == id);
         }
 
-        public IMenuItem FindItem(int id)
-        {
-            return items.FirstOrDefault(i => i.ItemId == id);
-        }
-
         public IMenuItem FindItemByTitle(string title)
         {
             return items.FirstOrDefault(i => i.IsVisible && string.Equals(i.Title, title, StringComparison.Ordinal))
                 ?? items.FirstOrDefault(i => i.IsVisible && string.Equals(i.Title, title, StringComparison.OrdinalIgnoreCase));
-        }
-
-        public IMenuItem GetItem(int index)
-        {
-            return items[index];
-        }
-
-        public int Size() => items.Count;
-
-        public void Clear()
-        {
-            items.Clear();
-        }
-
-        public bool HasVisibleItems => items.Any(i => i.IsVisible);
-
-        public bool PerformIdentifierAction(int id, int flags)
-        {
-            var item = FindItem(id);
-            return item != null && PerformItemAction(item);
         }
 
         public bool PerformItemAction(IMenuItem item)

@@ -1,18 +1,13 @@
 // Stand-in for the platform's menu item (com.android.internal.view.menu.MenuItemImpl): keeps what
 // the menu XML or the app gave it.
-using Android.Content;
 using Android.Graphics.Drawables;
 
 namespace Android.Views
 {
     public partial class MenuItemImpl : Java.Lang.Object, IMenuItem
     {
-        private readonly Context context;
-
-        internal MenuItemImpl(Context context, int groupId, int itemId, int order, string title)
+        internal MenuItemImpl(int itemId, int order, string title)
         {
-            this.context = context;
-            GroupId = groupId;
             ItemId = itemId;
             Order = order;
             Title = title;
@@ -20,11 +15,9 @@ namespace Android.Views
 
         public int ItemId { get; }
 
-        public int GroupId { get; }
-
         public int Order { get; }
 
-        public string Title { get; set; }
+        public string Title { get; }
 
         public bool IsVisible { get; private set; } = true;
 
@@ -43,12 +36,6 @@ namespace Android.Views
         public IMenuItem SetEnabled(bool enabled)
         {
             IsEnabled = enabled;
-            return this;
-        }
-
-        public IMenuItem SetIcon(int iconRes)
-        {
-            Icon = iconRes == 0 ? null : Android.Content.Res.Resources.System.GetDrawable(iconRes);
             return this;
         }
 

@@ -7,8 +7,6 @@ namespace Android.Views
 
         private MotionEvent(long downTime, long eventTime, MotionEventActions action, float x, float y)
         {
-            DownTime = downTime;
-            EventTime = eventTime;
             Action = action;
             this.x = x;
             this.y = y;
@@ -21,16 +19,8 @@ namespace Android.Views
 
         public MotionEventActions Action { get; }
 
-        public long DownTime { get; }
-
-        public long EventTime { get; }
-
         public float GetX() => x;
 
         public float GetY() => y;
-
-        public float RawX => x;
-
-        public float RawY => y;
     }
 }

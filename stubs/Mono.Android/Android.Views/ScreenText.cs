@@ -62,6 +62,40 @@ namespace Android.Views
                 Toasts.Add(text);
         }
 
+        // The Device's `tap ID`: a finger goes down on the view and up again (Touch handlers first, else
+        // focus or click, as on a device).
+        public static void Tap(View view)
+        {
+            long now = Environment.TickCount64;
+            float x = view.Width / 2f, y = view.Height / 2f;
+            view.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, x, y, MetaKeyStates.None));
+            view.DispatchTouchEvent(MotionEvent.Obtain(now, now + 100, MotionEventActions.Up, x, y, MetaKeyStates.None));
+        }
+
+        // The Device's `longtap ID`.
+        public static void LongTap(View view)
+        {
+            view.PerformLongClick();
+        }
+
+        // The Device's `type ID TEXT`: the view takes the focus; a text view's text becomes TEXT (through
+        // its filters and text watchers), any other view gets the keys pressed one by one.
+        public static void Type(View view, string text)
+        {
+            view.RequestFocus();
+            if (view is TextView box)
+            {
+                box.Text = text;
+                return;
+            }
+            foreach (var ch in text ?? "")
+            {
+                var code = ch >= '0' && ch <= '9' ? Keycode.Num0 + (ch - '0') : Keycode.Unknown;
+                view.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, code));
+                view.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, code));
+            }
+        }
+
         // The Device's `pick ID N`: a spinner chooses item N, any other adapter view has item N tapped.
         public static void Pick(View view, int position)
         {
@@ -123,7 +157,7 @@ namespace Android.Views
             if (view is ProgressBar bar && !bar.Indeterminate)
                 sb.Append(" [progress ").Append(bar.Progress).Append('/').Append(bar.Max).Append(']');
             if (view is Spinner spinner && spinner.SelectedItemPosition >= 0)
-                sb.Append(" [selected ").Append(spinner.SelectedItemPosition).Append(": ").Append(Quote(ShownText(spinner.SelectedView) ?? spinner.SelectedItem?.ToString())).Append(']');
+                sb.Append(" [selected ").Append(spinner.SelectedItemPosition).Append(": ").Append(Quote(ShownText(spinner.SelectedView) ?? spinner.RawAdapter.GetItem(spinner.SelectedItemPosition)?.ToString())).Append(']');
             if (!view.Enabled)
                 sb.Append(" [disabled]");
             return sb.ToString();

@@ -16,6 +16,13 @@ namespace Android.Views
         {
         }
 
+        public bool ZOrderMediaOverlay { get; private set; }
+
+        public void SetZOrderMediaOverlay(bool isMediaOverlay)
+        {
+            ZOrderMediaOverlay = isMediaOverlay;
+        }
+
         protected SurfaceView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

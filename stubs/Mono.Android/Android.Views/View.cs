@@ -17,8 +17,7 @@ namespace Android.Views
     public partial class View : Java.Lang.Object
     {
         private ViewStates visibility = ViewStates.Visible;
-        private IOnClickListener onClickListener;
-        private IOnFocusChangeListener onFocusChangeListener;
+                private IOnFocusChangeListener onFocusChangeListener;
         private int scrollX, scrollY;
 
         public View(Context context)
@@ -46,6 +45,8 @@ namespace Android.Views
         }
 
         public Context Context { get; internal set; }
+
+        public Android.Content.Res.Resources Resources => Context?.Resources ?? Android.Content.Res.Resources.System;
 
         public const int NoId = -1;
 
@@ -83,11 +84,14 @@ namespace Android.Views
                     Visibility = ViewStates.Gone;
                     break;
             }
-            Enabled = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "enabled", Enabled);
-            Clickable = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "clickable", Clickable);
-            LongClickable = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "longClickable", LongClickable);
-            Focusable = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "focusable", Focusable);
-            FocusableInTouchMode = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "focusableInTouchMode", FocusableInTouchMode);
+            if (attrs.GetAttributeValue(Dimension.AndroidNs, "enabled") != null)
+                Enabled = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "enabled", true);
+            if (attrs.GetAttributeValue(Dimension.AndroidNs, "clickable") != null)
+                Clickable = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "clickable", false);
+            if (attrs.GetAttributeValue(Dimension.AndroidNs, "focusable") != null)
+                Focusable = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "focusable", false);
+            if (attrs.GetAttributeValue(Dimension.AndroidNs, "focusableInTouchMode") != null)
+                FocusableInTouchMode = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "focusableInTouchMode", false);
             var onClick = attrs.GetAttributeValue(Dimension.AndroidNs, "onClick");
             if (onClick != null)
             {
@@ -126,25 +130,32 @@ namespace Android.Views
 
         public virtual bool Enabled { get; set; } = true;
 
-        public virtual bool Clickable { get; set; }
+        private bool? clickable;
+        private bool? focusableInTouchMode;
 
-        public virtual bool LongClickable { get; set; }
+        public virtual bool Clickable
+        {
+            get => clickable ?? ClickableByDefault;
+            set => clickable = value;
+        }
+
+        // Buttons take taps without being told to; plain views only once they have a click handler.
+        internal virtual bool ClickableByDefault => false;
 
         public virtual bool Focusable { get; set; }
 
-        public virtual bool FocusableInTouchMode { get; set; }
+        public virtual bool FocusableInTouchMode
+        {
+            get => focusableInTouchMode ?? FocusableInTouchModeByDefault;
+            set => focusableInTouchMode = value;
+        }
+
+        // Edit boxes take the focus when tapped.
+        internal virtual bool FocusableInTouchModeByDefault => false;
 
         public virtual bool Selected { get; set; }
 
-        public virtual bool Activated { get; set; }
-
         public virtual float Alpha { get; set; } = 1f;
-
-        public virtual float TranslationX { get; set; }
-
-        public virtual float TranslationY { get; set; }
-
-        public virtual float Elevation { get; set; }
 
         public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 
@@ -163,11 +174,7 @@ namespace Android.Views
             }
         }
 
-        public bool IsShown => Visibility == ViewStates.Visible && (Parent is not View p || p.IsShown);
-
         public bool IsFocused { get; private set; }
-
-        public bool HasFocus => IsFocused;
 
         // No window stands behind the Device's screen, so there is no token to hand out.
         public IBinder WindowToken => null;
@@ -180,7 +187,6 @@ namespace Android.Views
         public int PaddingBottom { get; private set; }
 
         public int MinimumHeight { get; private set; }
-        public int MinimumWidth { get; private set; }
 
         // Width and height: an explicit size from the layout params, else the parent's, else the screen's.
         public int Width
@@ -205,12 +211,10 @@ namespace Android.Views
             }
         }
 
-        public int MeasuredWidth => Width;
-        public int MeasuredHeight => Height;
-        public int Left { get; private set; }
-        public int Top { get; private set; }
-        public int Right => Left + Width;
-        public int Bottom => Top + Height;
+        public int Left { get; set; }
+        public int Top { get; set; }
+        public int Right { get; set; }
+        public int Bottom { get; set; }
 
         public int ScrollX
         {
@@ -224,9 +228,6 @@ namespace Android.Views
             set => ScrollTo(scrollX, value);
         }
 
-        public float GetX() => Left + TranslationX;
-        public float GetY() => Top + TranslationY;
-
         public event EventHandler Click;
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<TouchEventArgs> Touch;
@@ -234,17 +235,7 @@ namespace Android.Views
         public event EventHandler<FocusChangeEventArgs> FocusChange;
         public event EventHandler<ScrollChangeEventArgs> ScrollChange;
 
-        public void SetOnClickListener(IOnClickListener l)
-        {
-            onClickListener = l;
-            if (l != null)
-                Clickable = true;
-        }
-
-        public void SetOnFocusChangeListener(IOnFocusChangeListener l)
-        {
-            onFocusChangeListener = l;
-        }
+        public bool HasOnClickListeners => Click != null;
 
         public IOnFocusChangeListener OnFocusChangeListener
         {
@@ -259,11 +250,6 @@ namespace Android.Views
             if (Click != null)
             {
                 Click(this, EventArgs.Empty);
-                handled = true;
-            }
-            if (onClickListener != null)
-            {
-                onClickListener.OnClick(this);
                 handled = true;
             }
             if (OnClickExportName != null)
@@ -323,20 +309,24 @@ namespace Android.Views
             return OnTouchEvent(e);
         }
 
-        // Lifting the finger over a clickable view is a click.
+        // Lifting the finger over a view gives it the focus if it takes it in touch mode; otherwise, over a
+        // clickable view, it is a click.
         public virtual bool OnTouchEvent(MotionEvent e)
         {
+            bool clickable = Clickable || HasOnClickListeners || OnClickExportName != null;
             if (!Enabled)
-                return Clickable;
-            if (e.Action == MotionEventActions.Up && (Clickable || Click != null || onClickListener != null || OnClickExportName != null))
-            {
+                return clickable;
+            if (e.Action != MotionEventActions.Up)
+                return clickable || FocusableInTouchMode;
+            bool focusTaken = false;
+            if (FocusableInTouchMode && !IsFocused)
+                focusTaken = RequestFocus();
+            if (!focusTaken && clickable)
                 PerformClick();
-                return true;
-            }
-            return Clickable;
+            return clickable || focusTaken;
         }
 
-        // A key press reaches the KeyPress handlers; unhandled ones go to OnKeyDown/OnKeyUp.
+        // A key press reaches the KeyPress handlers.
         public virtual bool DispatchKeyEvent(KeyEvent e)
         {
             var handler = KeyPress;
@@ -347,12 +337,8 @@ namespace Android.Views
                 if (args.Handled)
                     return true;
             }
-            return e.Action == KeyEventActions.Down ? OnKeyDown(e.KeyCode, e) : OnKeyUp(e.KeyCode, e);
+            return false;
         }
-
-        public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
-
-        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
 
         public bool RequestFocus()
         {
@@ -415,8 +401,6 @@ namespace Android.Views
                 ScrollChange?.Invoke(this, new ScrollChangeEventArgs(this, x, y, oldX, oldY));
         }
 
-        public void ScrollBy(int x, int y) => ScrollTo(scrollX + x, scrollY + y);
-
         public virtual View FindViewById(int id)
         {
             return FindViewTraversal(id);
@@ -430,16 +414,6 @@ namespace Android.Views
         internal virtual View FindViewTraversal(int id)
         {
             return id == Id ? this : null;
-        }
-
-        public View FindViewWithTag(Java.Lang.Object tag)
-        {
-            return FindViewWithTagTraversal(tag);
-        }
-
-        internal virtual View FindViewWithTagTraversal(Java.Lang.Object tag)
-        {
-            return tag != null && Equals(tag, Tag) ? this : null;
         }
 
         public static View Inflate(Context context, int resource, ViewGroup root)
@@ -484,6 +458,8 @@ namespace Android.Views
         {
             Left = left;
             Top = top;
+            Right = right;
+            Bottom = bottom;
         }
 
         public void SetMinimumHeight(int minHeight)
@@ -491,39 +467,12 @@ namespace Android.Views
             MinimumHeight = minHeight;
         }
 
-        public void SetMinimumWidth(int minWidth)
-        {
-            MinimumWidth = minWidth;
-        }
-
-        public void SetX(float x) => TranslationX = x - Left;
-        public void SetY(float y) => TranslationY = y - Top;
-
-        public void Layout(int l, int t, int r, int b)
-        {
-            Left = l;
-            Top = t;
-        }
-
-        public void Measure(int widthMeasureSpec, int heightMeasureSpec)
-        {
-        }
-
         public void Invalidate()
-        {
-        }
-
-        public void RequestLayout()
         {
         }
 
         protected virtual void OnDraw(Canvas canvas)
         {
-        }
-
-        public virtual void Draw(Canvas canvas)
-        {
-            OnDraw(canvas);
         }
 
         protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh)
@@ -534,17 +483,8 @@ namespace Android.Views
         {
         }
 
-        protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom)
-        {
-        }
-
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight)
         {
-        }
-
-        public interface IOnClickListener : IJavaObject
-        {
-            void OnClick(View v);
         }
 
         public interface IOnFocusChangeListener : IJavaObject

@@ -38,11 +38,6 @@ namespace Android.Views
             return index >= 0 && index < children.Count ? children[index] : null;
         }
 
-        public int IndexOfChild(View child)
-        {
-            return children.IndexOf(child);
-        }
-
         public virtual void AddView(View child)
         {
             AddView(child, -1);
@@ -131,20 +126,6 @@ namespace Android.Views
             foreach (var c in children)
             {
                 var v = c.FindViewTraversal(id);
-                if (v != null)
-                    return v;
-            }
-            return null;
-        }
-
-        internal override View FindViewWithTagTraversal(Java.Lang.Object tag)
-        {
-            var self = base.FindViewWithTagTraversal(tag);
-            if (self != null)
-                return self;
-            foreach (var c in children)
-            {
-                var v = c.FindViewWithTagTraversal(tag);
                 if (v != null)
                     return v;
             }

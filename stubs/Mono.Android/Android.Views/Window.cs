@@ -7,8 +7,6 @@ namespace Android.Views
 
         public string Title { get; private set; }
 
-        public SoftInput SoftInputMode { get; private set; }
-
         public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask)
         {
             Flags = (Flags & ~mask) | (flags & mask);
@@ -27,11 +25,6 @@ namespace Android.Views
         public void SetTitle(string title)
         {
             Title = title;
-        }
-
-        public void SetSoftInputMode(SoftInput mode)
-        {
-            SoftInputMode = mode;
         }
     }
 }

@@ -84,10 +84,6 @@ namespace Android.Webkit
             Show(previous.Url, previous.Html, false);
         }
 
-        public void StopLoading()
-        {
-        }
-
         private void Show(string url, string html, bool remember)
         {
             Url = url;

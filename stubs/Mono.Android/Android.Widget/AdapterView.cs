@@ -1,5 +1,5 @@
 // Stand-in for android.widget.AdapterView: a view showing the items of an adapter. It keeps a selected
-// position, raises ItemClick/ItemLongClick when an item is tapped, and ItemSelected/NothingSelected when
+// position, raises ItemClick when an item is tapped, and ItemSelected/NothingSelected when
 // the selection changes (told on the UI thread's next turn, as a device does in its layout pass).
 using System;
 using Android.Content;
@@ -42,7 +42,6 @@ namespace Android.Widget
         }
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
-        public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
         public event EventHandler<NothingSelectedEventArgs> NothingSelected;
 
@@ -67,15 +66,7 @@ namespace Android.Widget
 
         public virtual int FirstVisiblePosition => 0;
 
-        public int LastVisiblePosition => Count - 1;
-
         public int SelectedItemPosition => selectedPosition;
-
-        public long SelectedItemId => selectedPosition >= 0 && selectedPosition < Count ? adapter.GetItemId(selectedPosition) : long.MinValue;
-
-        public Java.Lang.Object SelectedItem => selectedPosition >= 0 && selectedPosition < Count ? adapter.GetItem(selectedPosition) : null;
-
-        public Java.Lang.Object GetItemAtPosition(int position) => adapter?.GetItem(position);
 
         public virtual void SetSelection(int position)
         {
@@ -83,7 +74,7 @@ namespace Android.Widget
             RequestLayoutPass();
         }
 
-        // A tap on the item at a position: the view's click sound plays and ItemClick is raised.
+        // A tap on the item at a position: ItemClick is raised.
         public bool PerformItemClick(View view, int position, long id)
         {
             var handler = ItemClick;
@@ -91,16 +82,6 @@ namespace Android.Widget
                 return false;
             handler(this, new ItemClickEventArgs(this, view, position, id));
             return true;
-        }
-
-        public bool PerformItemLongClick(View view, int position, long id)
-        {
-            var handler = ItemLongClick;
-            if (handler == null)
-                return false;
-            var args = new ItemLongClickEventArgs(true, this, view, position, id);
-            handler(this, args);
-            return args.Handled;
         }
 
         // The item views as the device lays them out (lists keep one child per item).
@@ -157,11 +138,6 @@ namespace Android.Widget
             {
                 owner.RequestLayoutPass();
             }
-
-            public override void OnInvalidated()
-            {
-                owner.RequestLayoutPass();
-            }
         }
 
         public partial class ItemClickEventArgs : EventArgs
@@ -174,24 +150,6 @@ namespace Android.Widget
                 Id = id;
             }
 
-            public AdapterView Parent { get; }
-            public View View { get; }
-            public int Position { get; }
-            public long Id { get; }
-        }
-
-        public partial class ItemLongClickEventArgs : EventArgs
-        {
-            public ItemLongClickEventArgs(bool handled, AdapterView parent, View view, int position, long id)
-            {
-                Handled = handled;
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public bool Handled { get; set; }
             public AdapterView Parent { get; }
             public View View { get; }
             public int Position { get; }

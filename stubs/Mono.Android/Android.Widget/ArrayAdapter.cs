@@ -13,7 +13,6 @@ namespace Android.Widget
         private readonly Context context;
         private readonly int resource;
         private readonly List<T> objects;
-        private int dropDownResource;
 
         public ArrayAdapter(Context context, int textViewResourceId, T[] objects) : this(context, textViewResourceId, (IList<T>)objects)
         {
@@ -23,15 +22,10 @@ namespace Android.Widget
         {
             this.context = context;
             resource = textViewResourceId;
-            dropDownResource = textViewResourceId;
             this.objects = objects.ToList();
         }
 
-        public Context Context => context;
-
         public override int Count => objects.Count;
-
-        public T this[int position] => objects[position];
 
         public override Java.Lang.Object GetItem(int position)
         {
@@ -41,24 +35,9 @@ namespace Android.Widget
 
         public override long GetItemId(int position) => position;
 
-        public void SetDropDownViewResource(int resource)
-        {
-            dropDownResource = resource;
-        }
-
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            return CreateViewFromResource(position, convertView, parent, resource);
-        }
-
-        public View GetDropDownView(int position, View convertView, ViewGroup parent)
-        {
-            return CreateViewFromResource(position, convertView, parent, dropDownResource);
-        }
-
-        private View CreateViewFromResource(int position, View convertView, ViewGroup parent, int layout)
-        {
-            var view = convertView ?? LayoutInflater.From(context).Inflate(layout, parent, false);
+            var view = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
             if (!(view is TextView text))
                 throw new InvalidOperationException("ArrayAdapter requires the resource ID to be a TextView");
             text.Text = objects[position]?.ToString() ?? "";

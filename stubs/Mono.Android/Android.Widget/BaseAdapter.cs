@@ -44,11 +44,5 @@ namespace Android.Widget
             foreach (var o in observers.ToArray())
                 o.OnChanged();
         }
-
-        public virtual void NotifyDataSetInvalidated()
-        {
-            foreach (var o in observers.ToArray())
-                o.OnInvalidated();
-        }
     }
 }

@@ -23,5 +23,7 @@ namespace Android.Widget
         protected Button(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+
+        internal override bool ClickableByDefault => true;
     }
 }

@@ -32,8 +32,6 @@ namespace Android.Widget
 
         public long MinDate { get; set; }
 
-        public long MaxDate { get; set; }
-
         public void UpdateDate(int year, int month, int dayOfMonth)
         {
             Year = year;

@@ -34,5 +34,7 @@ namespace Android.Widget
         {
             SetSelectionRange(start, stop);
         }
+
+        internal override bool FocusableInTouchModeByDefault => true;
     }
 }

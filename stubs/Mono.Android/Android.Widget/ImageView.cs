@@ -54,6 +54,20 @@ namespace Android.Widget
             Drawable = bm == null ? null : new BitmapDrawable(bm);
         }
 
+        public Color? ColorFilter { get; private set; }
+
+        public bool AdjustViewBounds { get; private set; }
+
+        public void SetColorFilter(Color color)
+        {
+            ColorFilter = color;
+        }
+
+        public void SetAdjustViewBounds(bool adjustViewBounds)
+        {
+            AdjustViewBounds = adjustViewBounds;
+        }
+
         public void SetScaleType(ScaleType scaleType)
         {
             ImageScaleType = scaleType;

@@ -28,8 +28,6 @@ namespace Android.Widget
 
         public Orientation Orientation { get; set; } = Orientation.Horizontal;
 
-        public float WeightSum { get; set; }
-
         internal override void ApplyXmlAttributes(IAttributeSet attrs)
         {
             base.ApplyXmlAttributes(attrs);

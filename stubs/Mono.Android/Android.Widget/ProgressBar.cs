@@ -1,4 +1,5 @@
-// Stand-in for android.widget.ProgressBar: keeps its progress (held within 0..Max) and whether it is indeterminate.
+// Stand-in for android.widget.ProgressBar: keeps its progress (held within 0..Max) and whether it is
+// indeterminate (a turning wheel showing no amount).
 using System;
 using Android.Content;
 using Android.Content.Res;
@@ -29,7 +30,8 @@ namespace Android.Widget
         {
         }
 
-        public bool Indeterminate { get; set; }
+        // A plain progress bar is the turning (indeterminate) kind; the horizontal style and seek bars show an amount.
+        public bool Indeterminate { get; set; } = true;
 
         public virtual int Max
         {
@@ -66,6 +68,8 @@ namespace Android.Widget
             base.ApplyXmlAttributes(attrs);
             max = attrs.GetAttributeIntValue(Dimension.AndroidNs, "max", max);
             progress = Math.Min(max, attrs.GetAttributeIntValue(Dimension.AndroidNs, "progress", progress));
+            if ((attrs.GetAttributeValue(null, "style") ?? "").Contains("Horizontal"))
+                Indeterminate = false;
             Indeterminate = attrs.GetAttributeBooleanValue(Dimension.AndroidNs, "indeterminate", Indeterminate);
         }
     }

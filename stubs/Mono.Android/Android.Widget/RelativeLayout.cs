@@ -72,14 +72,6 @@ namespace Android.Widget
             {
                 rules.Remove(verb);
             }
-
-            public int[] GetRules()
-            {
-                var result = new int[16];
-                foreach (var rule in rules)
-                    result[(int)rule.Key] = rule.Value;
-                return result;
-            }
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for android.widget.SeekBar: a progress bar the person drags; a change of progress raises
-// ProgressChanged, and a drag is framed by StartTrackingTouch and StopTrackingTouch.
+// ProgressChanged (StartTrackingTouch and StopTrackingTouch would frame a drag, which the Device has not).
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -11,14 +11,17 @@ namespace Android.Widget
     {
         public SeekBar(Context context) : base(context)
         {
+            Indeterminate = false;
         }
 
         public SeekBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
+            Indeterminate = attrs?.GetAttributeBooleanValue(Android.Content.Res.Dimension.AndroidNs, "indeterminate", false) ?? false;
         }
 
         public SeekBar(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
+            Indeterminate = attrs?.GetAttributeBooleanValue(Android.Content.Res.Dimension.AndroidNs, "indeterminate", false) ?? false;
         }
 
         protected SeekBar(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -28,14 +31,6 @@ namespace Android.Widget
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
         public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
         public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
-
-        // The person drags the thumb to a position.
-        public void DragTo(int progress)
-        {
-            StartTrackingTouch?.Invoke(this, new StartTrackingTouchEventArgs(this));
-            SetProgressFrom(progress, true);
-            StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
-        }
 
         internal override void OnProgressRefresh(bool fromUser)
         {

@@ -1,5 +1,5 @@
 // Stand-in for android.widget.TextView: keeps its text, hint and text attributes; setting the text runs
-// the input filters and raises BeforeTextChanged, TextChanged and AfterTextChanged (and the text watchers).
+// the input filters and raises BeforeTextChanged, TextChanged and AfterTextChanged.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -16,7 +16,6 @@ namespace Android.Widget
     public partial class TextView : View
     {
         private string text = "";
-        private readonly List<ITextWatcher> watchers = new List<ITextWatcher>();
         private IInputFilter[] filters = System.Array.Empty<IInputFilter>();
 
         public TextView(Context context) : base(context)
@@ -89,27 +88,17 @@ namespace Android.Widget
             Text = Android.Content.Res.Resources.System.GetString(resid);
         }
 
+        public int Length() => text.Length;
+
         public void Append(string text)
         {
             Text = this.text + text;
-        }
-
-        public void AddTextChangedListener(ITextWatcher watcher)
-        {
-            watchers.Add(watcher);
-        }
-
-        public void RemoveTextChangedListener(ITextWatcher watcher)
-        {
-            watchers.Remove(watcher);
         }
 
         public void SetFilters(IInputFilter[] filters)
         {
             this.filters = filters ?? System.Array.Empty<IInputFilter>();
         }
-
-        public IInputFilter[] GetFilters() => filters;
 
         public void SetTextColor(Color color)
         {
@@ -124,6 +113,13 @@ namespace Android.Widget
         public void SetTypeface(Typeface tf, TypefaceStyle style)
         {
             Typeface = new Typeface(style);
+        }
+
+        public bool TextIsSelectable { get; private set; }
+
+        public void SetTextIsSelectable(bool selectable)
+        {
+            TextIsSelectable = selectable;
         }
 
         public void SetLines(int lines)
@@ -155,7 +151,7 @@ namespace Android.Widget
             SelectionEnd = stop;
         }
 
-        // The text goes through the input filters, then the watchers hear of the change, as on a device.
+        // The text goes through the input filters, then the text-changed events are raised, as on a device.
         private void SetTextAndNotify(string value)
         {
             value ??= "";
@@ -166,19 +162,11 @@ namespace Android.Widget
                     value = r.ToString();
             }
             var old = text;
-            var oldSeq = new SpannedString(old);
             BeforeTextChanged?.Invoke(this, new TextChangedEventArgs(old, 0, old.Length, value.Length));
-            foreach (var w in watchers.ToArray())
-                w.BeforeTextChanged(oldSeq, 0, old.Length, value.Length);
             text = value;
             SelectionStart = SelectionEnd = value.Length;
-            var seq = new SpannedString(value);
             TextChanged?.Invoke(this, new TextChangedEventArgs(value, 0, old.Length, value.Length));
-            foreach (var w in watchers.ToArray())
-                w.OnTextChanged(seq, 0, old.Length, value.Length);
-            AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(seq));
-            foreach (var w in watchers.ToArray())
-                w.AfterTextChanged(seq);
+            AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(new SpannedString(value)));
         }
 
         internal override void ApplyXmlAttributes(IAttributeSet attrs)

@@ -44,6 +44,8 @@ namespace Core.Droid
 		/// </summary>
 		public async System.Threading.Tasks.Task Logout(bool apagarSenha = true)
 		{
+            // The background check reads the logged user, so it stops before the user is cleared.
+            App.StopPedidoService();
             ChatAPI.Instance.Reset();
             try
             {

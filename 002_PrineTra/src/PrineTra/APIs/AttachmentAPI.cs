@@ -177,7 +177,7 @@ namespace PrineTra.APIs
                 };
             }
 
-            using (Stream sr = new FileStream(file, FileMode.Open, FileAccess.Read))
+            using (Stream sr = new FileStream(file, FileMode.Open, System.IO.FileAccess.Read))
             {
                 sr.Seek(seek, SeekOrigin.Begin);
 

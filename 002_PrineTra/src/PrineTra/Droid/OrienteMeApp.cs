@@ -52,7 +52,7 @@ namespace PrineTra.Droid
             RalnevexBridge.InitAll(this);
             ResourceManager.Init(typeof(Resource.Id), typeof(Resource.Layout), typeof(Resource.Drawable));
             Core.Droid.SessionManager.Init(this);
-            OrienteMeRestService.Init(new HttpRest());
+            PrineTraRestService.Init(new HttpRest());
             AttachmentAPI.Init(new HttpRest());
             ChatAPI.Init(new HttpRest(new CookieManager()));
             AppStyle.Init(this);

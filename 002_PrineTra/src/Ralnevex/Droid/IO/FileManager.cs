@@ -30,7 +30,7 @@ namespace Ralnevex.Droid.IO
         {
             switch (directory)
             {
-                case AppDirectories.Documents:
+                case AppDirectories.Document:
                     return System.IO.Path.Combine(_context.FilesDir.AbsolutePath, filename);
                 case AppDirectories.Cache:
                     return System.IO.Path.Combine(_context.CacheDir.AbsolutePath, filename);
