@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Microsoft.AppCenter.Crashes;
 using System.IO;
 using Ralnevex.IO;
+using FileAccess = System.IO.FileAccess;
 using System.Net.Http.Headers;
 
 namespace PrineTra

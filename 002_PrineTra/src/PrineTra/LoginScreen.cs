@@ -9,6 +9,7 @@ using Firebase.Iid;
 using Newtonsoft.Json;
 using PrineTra.Droid;
 using Xamarin.Essentials;
+using Connectivity = Xamarin.Essentials.Connectivity;
 
 namespace PrineTra
 {

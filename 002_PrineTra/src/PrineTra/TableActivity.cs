@@ -15,6 +15,7 @@ namespace PrineTra
         [FromLayout] private ListView lvData;
         [FromLayout] private RelativeLayout rlHeader;
         private View _header = null;
+        private System.EventHandler<AdapterView.ItemClickEventArgs> _itemClick;
         /// <summary>
         /// When true, taps are not passed to ItemClicked, leaving selection to the adapter.
         /// </summary>
@@ -46,15 +47,15 @@ namespace PrineTra
 
         protected override void ViewDidCreated ()
         {
-            // The handler is wrapped in SingleClick, so the detach in OnDestroy removes a
-            // different delegate.
-            this.lvData.ItemClick += new SingleClick (LvData_ItemClick).ClickItem;
+            // The handler is wrapped in SingleClick; the wrapper is kept so OnDestroy detaches it.
+            _itemClick = new SingleClick (LvData_ItemClick).ClickItem;
+            this.lvData.ItemClick += _itemClick;
         }
 
         protected override void OnDestroy ()
         {
             base.OnDestroy ();
-            this.lvData.ItemClick -= LvData_ItemClick;
+            this.lvData.ItemClick -= _itemClick;
         }
 
         private void LvData_ItemClick (object sender, AdapterView.ItemClickEventArgs e)

@@ -403,6 +403,13 @@ namespace Android.App
                     case Context.NotificationService: service = new NotificationManager(); break;
                     case Context.PowerService: service = new PowerManager(); break;
                     case Context.WindowService: service = new Android.Views.WindowManager(); break;
+                    case Context.AudioService: service = new Android.Media.AudioManager(); break;
+                    case Context.SensorService: service = new Android.Hardware.SensorManager(); break;
+                    case Context.ConnectivityService: service = new Android.Net.ConnectivityManager(); break;
+                    case Context.ClipboardService: service = new ClipboardManager(); break;
+                    case Context.TelephonyService: service = new Android.Telephony.TelephonyManager(); break;
+                    case Context.InputMethodService: service = new Android.Views.InputMethods.InputMethodManager(); break;
+                    case Context.LayoutInflaterService: return Android.Views.LayoutInflater.From(context);
                     default: return null;
                 }
                 systemServices[name] = service;
@@ -424,12 +431,14 @@ namespace Android.App
             return service;
         }
 
-        private static Type ResolveService(Intent intent)
+        // The app's service an intent names: its component, or the first whose [IntentFilter] has the action.
+        public static Type ResolveService(Intent intent)
         {
             var component = intent.Component;
-            if (component == null)
-                return null;
-            return component.Type ?? AppTypes.FirstOrDefault(t => JavaName(t) == component.ClassName && typeof(Service).IsAssignableFrom(t));
+            if (component != null)
+                return component.Type ?? AppTypes.FirstOrDefault(t => JavaName(t) == component.ClassName && typeof(Service).IsAssignableFrom(t));
+            return AppTypes.Where(t => typeof(Service).IsAssignableFrom(t) && !t.IsAbstract)
+                .FirstOrDefault(t => t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions != null && f.Actions.Contains(intent.Action)));
         }
 
         internal static ComponentName StartService(Context from, Intent intent)

@@ -12,6 +12,7 @@ namespace Android.App
     internal sealed class ContextImpl : Context
     {
         private static readonly PackageManager Packages = new PackageManager();
+        private static readonly AssetManager AppAssets = new AssetManager();
 
         private readonly Context outer;
         private ContentResolver contentResolver;
@@ -35,6 +36,8 @@ namespace Android.App
         public override PackageManager PackageManager => Packages;
 
         public override Resources Resources => Resources.System;
+
+        public override AssetManager Assets => AppAssets;
 
         public override Context ApplicationContext => (Context)ActivityThread.Application ?? outer;
 

@@ -13,7 +13,7 @@ namespace Android.App
 {
     internal sealed class SharedPreferencesImpl : Java.Lang.Object, ISharedPreferences
     {
-        private static readonly Dictionary<string, SharedPreferencesImpl> Open = new Dictionary<string, SharedPreferencesImpl>();
+        private static readonly Dictionary<string, SharedPreferencesImpl> OpenFiles = new Dictionary<string, SharedPreferencesImpl>();
 
         private readonly string file;
         private readonly Dictionary<string, object> map = new Dictionary<string, object>();
@@ -41,10 +41,10 @@ namespace Android.App
         public static SharedPreferencesImpl Get(string folder, string name)
         {
             var file = Path.GetFullPath(Path.Combine(folder, "shared_prefs", name + ".xml"));
-            lock (Open)
+            lock (OpenFiles)
             {
-                if (!Open.TryGetValue(file, out var prefs))
-                    Open[file] = prefs = new SharedPreferencesImpl(file);
+                if (!OpenFiles.TryGetValue(file, out var prefs))
+                    OpenFiles[file] = prefs = new SharedPreferencesImpl(file);
                 return prefs;
             }
         }
@@ -52,8 +52,8 @@ namespace Android.App
         // A new Device start reads the files again.
         public static void Reset()
         {
-            lock (Open)
-                Open.Clear();
+            lock (OpenFiles)
+                OpenFiles.Clear();
         }
 
         public IDictionary<string, object> All
@@ -71,7 +71,7 @@ namespace Android.App
                 return map.ContainsKey(key);
         }
 
-        private T Get<T>(string key, T defValue)
+        private T Read<T>(string key, T defValue)
         {
             lock (map)
             {
@@ -81,15 +81,15 @@ namespace Android.App
             }
         }
 
-        public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
+        public bool GetBoolean(string key, bool defValue) => Read(key, defValue);
 
-        public float GetFloat(string key, float defValue) => Get(key, defValue);
+        public float GetFloat(string key, float defValue) => Read(key, defValue);
 
-        public int GetInt(string key, int defValue) => Get(key, defValue);
+        public int GetInt(string key, int defValue) => Read(key, defValue);
 
-        public long GetLong(string key, long defValue) => Get(key, defValue);
+        public long GetLong(string key, long defValue) => Read(key, defValue);
 
-        public string GetString(string key, string defValue) => Get(key, defValue);
+        public string GetString(string key, string defValue) => Read(key, defValue);
 
         public ISharedPreferencesEditor Edit() => new Editor(this);
 

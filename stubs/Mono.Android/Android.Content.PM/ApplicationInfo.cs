@@ -8,5 +8,13 @@ namespace Android.Content.PM
         public string PackageName { get; set; }
 
         public Bundle MetaData { get; set; }
+
+        internal string Label { get; set; }
+
+        // The manifest's application label, else the package name.
+        public string LoadLabel(PackageManager pm)
+        {
+            return Label ?? PackageName;
+        }
     }
 }

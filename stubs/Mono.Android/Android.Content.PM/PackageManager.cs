@@ -64,7 +64,8 @@ namespace Android.Content.PM
         {
             if (packageName != AppPackageName)
                 throw new NameNotFoundException(packageName);
-            var info = new ApplicationInfo { PackageName = packageName };
+            var label = (string)Manifest.Element("application")?.Attribute(AndroidNs + "label");
+            var info = new ApplicationInfo { PackageName = packageName, Label = label == null ? null : Android.Content.Res.ResourceTable.ResolveValue(label) };
             if ((flags & PackageInfoFlags.MetaData) != 0)
             {
                 var metaData = new Bundle();

@@ -36,6 +36,8 @@ namespace Android.Content
 
         public abstract Resources Resources { get; }
 
+        public abstract AssetManager Assets { get; }
+
         public abstract Context ApplicationContext { get; }
 
         public abstract ContentResolver ContentResolver { get; }

@@ -37,6 +37,8 @@ namespace Android.Content
 
         public override Resources Resources => BaseContext.Resources;
 
+        public override AssetManager Assets => BaseContext.Assets;
+
         public override Context ApplicationContext => BaseContext.ApplicationContext;
 
         public override ContentResolver ContentResolver => BaseContext.ContentResolver;

@@ -85,6 +85,15 @@ namespace Android.Content
 
         public Bundle Extras { get; private set; }
 
+        // The activity that takes this intent: one of the app's, else the outside app the Device stands for.
+        public ComponentName ResolveActivity(Android.Content.PM.PackageManager pm)
+        {
+            var type = Android.App.ActivityThread.ResolveActivity(this);
+            if (type != null)
+                return new ComponentName(Android.Content.PM.PackageManager.AppPackageName, Android.App.ActivityThread.JavaName(type));
+            return new ComponentName("outside", Action ?? "");
+        }
+
         public static Intent CreateChooser(Intent target, string title)
         {
             var chooser = new Intent(ActionChooser);

@@ -14,7 +14,6 @@ namespace Android.Graphics
         {
         }
 
-        [Register("android/graphics/SurfaceTexture$OnFrameAvailableListener", "", "Android.Graphics.SurfaceTexture/IOnFrameAvailableListenerInvoker")]
         public partial interface IOnFrameAvailableListener : IJavaObject
         {
             void OnFrameAvailable(SurfaceTexture surfaceTexture);

@@ -10,6 +10,11 @@ namespace Android.Util
             return Write("D", tag, msg);
         }
 
+        public static int Debug(string tag, string format, params object[] args)
+        {
+            return Write("D", tag, string.Format(format, args));
+        }
+
         private static int Write(string level, string tag, string msg)
         {
             var line = level + "/" + tag + ": " + msg;

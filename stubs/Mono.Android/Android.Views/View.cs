@@ -17,7 +17,7 @@ namespace Android.Views
     public partial class View : Java.Lang.Object
     {
         private ViewStates visibility = ViewStates.Visible;
-                private IOnFocusChangeListener onFocusChangeListener;
+        private IOnFocusChangeListener onFocusChangeListener;
         private int scrollX, scrollY;
 
         public View(Context context)
@@ -118,7 +118,7 @@ namespace Android.Views
             return new Drawable { ResourceId = id, ResourceName = ResourceTable.GetEntryName(id) ?? value };
         }
 
-        public virtual int Id { get; set; } = -1;
+        public virtual int Id { get; set; } = NoId;
 
         public virtual Java.Lang.Object Tag { get; set; }
 
@@ -492,7 +492,6 @@ namespace Android.Views
             void OnFocusChange(View v, bool hasFocus);
         }
 
-        [Register("android/view/View$OnLayoutChangeListener", "", "Android.Views.View/IOnLayoutChangeListenerInvoker")]
         public interface IOnLayoutChangeListener : IJavaObject
         {
             void OnLayoutChange(View v, int left, int top, int right, int bottom, int oldLeft, int oldTop, int oldRight, int oldBottom);

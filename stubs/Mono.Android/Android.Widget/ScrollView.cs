@@ -1,4 +1,4 @@
-// Stand-in for android.widget.ScrollView: a vertically scrolling frame; its scroll position is kept.
+// Stand-in for android.widget.ScrollView: a vertically scrolling frame (the app names it in using aliases).
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -22,11 +22,6 @@ namespace Android.Widget
 
         protected ScrollView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
-        }
-
-        public void SmoothScrollTo(int x, int y)
-        {
-            ScrollTo(x, y);
         }
     }
 }

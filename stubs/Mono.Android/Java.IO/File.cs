@@ -41,6 +41,21 @@ namespace Java.IO
             return true;
         }
 
+        public bool Delete()
+        {
+            if (System.IO.File.Exists(Path))
+            {
+                System.IO.File.Delete(Path);
+                return true;
+            }
+            if (System.IO.Directory.Exists(Path) && System.IO.Directory.GetFileSystemEntries(Path).Length == 0)
+            {
+                System.IO.Directory.Delete(Path);
+                return true;
+            }
+            return false;
+        }
+
         public override string ToString() => Path;
     }
 }

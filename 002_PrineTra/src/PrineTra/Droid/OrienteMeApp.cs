@@ -55,6 +55,7 @@ namespace PrineTra.Droid
             PrineTraRestService.Init(new HttpRest());
             AttachmentAPI.Init(new HttpRest());
             ChatAPI.Init(new HttpRest(new CookieManager()));
+            WebSiteApi.Init(new HttpRest());
             AppStyle.Init(this);
 
             AttachmentHelper.Init(this);

@@ -3,41 +3,6 @@ using Android.Runtime;
 
 namespace IO.Agora.Metachat {
 
-	/// <summary>
-	/// Binds the Java interface of the same name. DoNotGenerateAcw means no Java wrapper class is
-	/// produced for this type. Each member's Register attribute names the static Get…Handler method
-	/// that the runtime uses to route Java calls into managed implementations.
-	/// </summary>
-	[global::Android.Runtime.Register ("io/agora/metachat/IMetachatSceneEventHandler", DoNotGenerateAcw=true)]
-	[global::Java.Interop.JniTypeSignature ("io/agora/metachat/IMetachatSceneEventHandler", GenerateJavaPeer=false)]
-	// Metadata.xml XPath interface reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']"
-	interface IMetachatSceneEventHandler : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onEnterSceneResult' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("onEnterSceneResult", "(I)V", "GetOnEnterSceneResult_IHandler")]
-		void OnEnterSceneResult (int errorCode);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onEnumerateVideoDisplaysResult' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
-		[global::Android.Runtime.Register ("onEnumerateVideoDisplaysResult", "([Ljava/lang/String;)V", "GetOnEnumerateVideoDisplaysResult_arrayLjava_lang_String_Handler")]
-		void OnEnumerateVideoDisplaysResult (string[] displayIds);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onLeaveSceneResult' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("onLeaveSceneResult", "(I)V", "GetOnLeaveSceneResult_IHandler")]
-		void OnLeaveSceneResult (int errorCode);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onRecvMessageFromScene' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[global::Android.Runtime.Register ("onRecvMessageFromScene", "([B)V", "GetOnRecvMessageFromScene_arrayBHandler")]
-		void OnRecvMessageFromScene (byte[] message);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onReleasedScene' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("onReleasedScene", "(I)V", "GetOnReleasedScene_IHandler")]
-		void OnReleasedScene (int status);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']/method[@name='onUserPositionChanged' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.agora.metachat.MetachatUserPositionInfo']]"
-		[global::Android.Runtime.Register ("onUserPositionChanged", "(Ljava/lang/String;Lio/agora/metachat/MetachatUserPositionInfo;)V", "GetOnUserPositionChanged_Ljava_lang_String_Lio_agora_metachat_MetachatUserPositionInfo_Handler")]
-		void OnUserPositionChanged (string uid, MetachatUserPositionInfo posInfo);
-	}
-
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.agora.metachat']/interface[@name='IMetachatSceneEventHandler']"
 	[global::Android.Runtime.Register ("io/agora/metachat/IMetachatSceneEventHandler", DoNotGenerateAcw=true)]
 	internal class IMetachatSceneEventHandlerInvoker : global::Java.Lang.Object, IMetachatSceneEventHandler {

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace JalraLia.Xamarin.Android {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2']/class[@name='IRtcEngineEventHandler']"
-	[global::Android.Runtime.Register ("io/agora/rtc2/IRtcEngineEventHandler", DoNotGenerateAcw=true)]
 	public abstract partial class IRtcEngineEventHandler : global::Java.Lang.Object, global::JalraLia.Xamarin.Android.IAgoraEventHandler {
 		/// <summary>
 		/// Hides the base member and returns the JNI class handle for

@@ -4,7 +4,6 @@ using Java.Interop;
 using Android.Views;
 
 namespace JalraLia.Xamarin.Android {
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	public abstract partial class RtcEngine : global::Java.Lang.Object {
 		
 		/// <summary>

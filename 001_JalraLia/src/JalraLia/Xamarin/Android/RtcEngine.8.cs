@@ -16,7 +16,7 @@ namespace JalraLia.Xamarin.Android
             // thrown inside it is caught and handed to the Android runtime. Without the wrapper,
             // the exception would unwind through the native frame.
             if (cb_stopAudioMixing == null)
-                cb_stopAudioMixing = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopAudioMixing);
+                cb_stopAudioMixing = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopAudioMixing);
             return cb_stopAudioMixing;
         }
 
@@ -37,7 +37,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopAudioRecordingHandler()
         {
             if (cb_stopAudioRecording == null)
-                cb_stopAudioRecording = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopAudioRecording);
+                cb_stopAudioRecording = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopAudioRecording);
             return cb_stopAudioRecording;
         }
 
@@ -55,7 +55,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_Handler()
         {
             if (cb_stopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_ == null)
-                cb_stopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_StopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_);
+                cb_stopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_StopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_);
             return cb_stopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_;
         }
 
@@ -75,7 +75,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopChannelMediaRelayHandler()
         {
             if (cb_stopChannelMediaRelay == null)
-                cb_stopChannelMediaRelay = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopChannelMediaRelay);
+                cb_stopChannelMediaRelay = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopChannelMediaRelay);
             return cb_stopChannelMediaRelay;
         }
 
@@ -88,7 +88,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopDirectCdnStreamingHandler()
         {
             if (cb_stopDirectCdnStreaming == null)
-                cb_stopDirectCdnStreaming = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopDirectCdnStreaming);
+                cb_stopDirectCdnStreaming = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopDirectCdnStreaming);
             return cb_stopDirectCdnStreaming;
         }
 
@@ -101,7 +101,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopEchoTestHandler()
         {
             if (cb_stopEchoTest == null)
-                cb_stopEchoTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopEchoTest);
+                cb_stopEchoTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopEchoTest);
             return cb_stopEchoTest;
         }
 
@@ -118,7 +118,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopEffect_IHandler()
         {
             if (cb_stopEffect_I == null)
-                cb_stopEffect_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPI_I)n_StopEffect_I);
+                cb_stopEffect_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPI_I)n_StopEffect_I);
             return cb_stopEffect_I;
         }
 
@@ -134,7 +134,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopLastmileProbeTestHandler()
         {
             if (cb_stopLastmileProbeTest == null)
-                cb_stopLastmileProbeTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopLastmileProbeTest);
+                cb_stopLastmileProbeTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopLastmileProbeTest);
             return cb_stopLastmileProbeTest;
         }
 
@@ -147,7 +147,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopLocalVideoTranscoderHandler()
         {
             if (cb_stopLocalVideoTranscoder == null)
-                cb_stopLocalVideoTranscoder = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopLocalVideoTranscoder);
+                cb_stopLocalVideoTranscoder = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopLocalVideoTranscoder);
             return cb_stopLocalVideoTranscoder;
         }
 
@@ -160,7 +160,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopPreviewHandler()
         {
             if (cb_stopPreview == null)
-                cb_stopPreview = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopPreview);
+                cb_stopPreview = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopPreview);
             return cb_stopPreview;
         }
 
@@ -177,7 +177,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopPreview_Lio_agora_rtc2_Constants_VideoSourceType_Handler()
         {
             if (cb_stopPreview_Lio_agora_rtc2_Constants_VideoSourceType_ == null)
-                cb_stopPreview_Lio_agora_rtc2_Constants_VideoSourceType_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_StopPreview_Lio_agora_rtc2_Constants_VideoSourceType_);
+                cb_stopPreview_Lio_agora_rtc2_Constants_VideoSourceType_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_StopPreview_Lio_agora_rtc2_Constants_VideoSourceType_);
             return cb_stopPreview_Lio_agora_rtc2_Constants_VideoSourceType_;
         }
 
@@ -192,7 +192,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopRecordingDeviceTestHandler()
         {
             if (cb_stopRecordingDeviceTest == null)
-                cb_stopRecordingDeviceTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopRecordingDeviceTest);
+                cb_stopRecordingDeviceTest = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopRecordingDeviceTest);
             return cb_stopRecordingDeviceTest;
         }
 
@@ -205,7 +205,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopRhythmPlayerHandler()
         {
             if (cb_stopRhythmPlayer == null)
-                cb_stopRhythmPlayer = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopRhythmPlayer);
+                cb_stopRhythmPlayer = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopRhythmPlayer);
             return cb_stopRhythmPlayer;
         }
 
@@ -222,7 +222,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopRtmpStream_Ljava_lang_String_Handler()
         {
             if (cb_stopRtmpStream_Ljava_lang_String_ == null)
-                cb_stopRtmpStream_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_StopRtmpStream_Ljava_lang_String_);
+                cb_stopRtmpStream_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_StopRtmpStream_Ljava_lang_String_);
             return cb_stopRtmpStream_Ljava_lang_String_;
         }
 
@@ -238,7 +238,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetStopScreenCaptureHandler()
         {
             if (cb_stopScreenCapture == null)
-                cb_stopScreenCapture = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_StopScreenCapture);
+                cb_stopScreenCapture = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_StopScreenCapture);
             return cb_stopScreenCapture;
         }
 
@@ -251,7 +251,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetSwitchCameraHandler()
         {
             if (cb_switchCamera == null)
-                cb_switchCamera = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_SwitchCamera);
+                cb_switchCamera = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_SwitchCamera);
             return cb_switchCamera;
         }
 
@@ -269,7 +269,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetTakeSnapshot_ILjava_lang_String_Handler()
         {
             if (cb_takeSnapshot_ILjava_lang_String_ == null)
-                cb_takeSnapshot_ILjava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPIL_I)n_TakeSnapshot_ILjava_lang_String_);
+                cb_takeSnapshot_ILjava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPIL_I)n_TakeSnapshot_ILjava_lang_String_);
             return cb_takeSnapshot_ILjava_lang_String_;
         }
 
@@ -289,7 +289,7 @@ namespace JalraLia.Xamarin.Android
             // The observer is an interface type, yet it is still passed as a single object
             // reference under the PPL_I shape.
             if (cb_unRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_ == null)
-                cb_unRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UnRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_);
+                cb_unRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UnRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_);
             return cb_unRegisterAudioSpectrumObserver_Lio_agora_rtc2_audio_IAudioSpectrumObserver_;
         }
 
@@ -305,7 +305,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUnloadAllEffectsHandler()
         {
             if (cb_unloadAllEffects == null)
-                cb_unloadAllEffects = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_I)n_UnloadAllEffects);
+                cb_unloadAllEffects = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_I)n_UnloadAllEffects);
             return cb_unloadAllEffects;
         }
 
@@ -321,7 +321,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUnloadEffect_IHandler()
         {
             if (cb_unloadEffect_I == null)
-                cb_unloadEffect_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPI_I)n_UnloadEffect_I);
+                cb_unloadEffect_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPI_I)n_UnloadEffect_I);
             return cb_unloadEffect_I;
         }
 
@@ -338,7 +338,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUnregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_IHandler()
         {
             if (cb_unregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I == null)
-                cb_unregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPLI_I)n_UnregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I);
+                cb_unregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPLI_I)n_UnregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I);
             return cb_unregisterMediaMetadataObserver_Lio_agora_rtc2_IMetadataObserver_I;
         }
 
@@ -354,7 +354,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_Handler()
         {
             if (cb_updateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_ == null)
-                cb_updateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_);
+                cb_updateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_);
             return cb_updateChannelMediaOptions_Lio_agora_rtc2_ChannelMediaOptions_;
         }
 
@@ -375,7 +375,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_Handler()
         {
             if (cb_updateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_ == null)
-                cb_updateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_);
+                cb_updateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_);
             return cb_updateChannelMediaRelay_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_;
         }
 
@@ -396,7 +396,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_Handler()
         {
             if (cb_updateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_ == null)
-                cb_updateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_);
+                cb_updateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_);
             return cb_updateDirectCdnStreamingMediaOptions_Lio_agora_rtc2_DirectCdnStreamingMediaOptions_;
         }
 
@@ -412,7 +412,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_Handler()
         {
             if (cb_updateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_ == null)
-                cb_updateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_);
+                cb_updateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_);
             return cb_updateLocalTranscoderConfiguration_Lio_agora_rtc2_LocalTranscoderConfiguration_;
         }
 
@@ -427,7 +427,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_Handler()
         {
             if (cb_updateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_ == null)
-                cb_updateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_);
+                cb_updateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_);
             return cb_updateRtmpTranscoding_Lio_agora_rtc2_live_LiveTranscoding_;
         }
 
@@ -442,7 +442,7 @@ namespace JalraLia.Xamarin.Android
         static System.Delegate GetUpdateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_Handler()
         {
             if (cb_updateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_ == null)
-                cb_updateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PPL_I)n_UpdateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_);
+                cb_updateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PPL_I)n_UpdateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_);
             return cb_updateScreenCaptureParameters_Lio_agora_rtc2_ScreenCaptureParameters_;
         }
 
@@ -460,7 +460,7 @@ namespace JalraLia.Xamarin.Android
             // The cached delegate must use the PP_L shape, because this forwarder returns a handle
             // rather than an int.
             if (cb_uploadLogFile == null)
-                cb_uploadLogFile = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::JalraLia.Xamarin.Android.RtcEngine._JniMarshal_PP_L)n_UploadLogFile);
+                cb_uploadLogFile = global::Android.Runtime.JNINativeWrapper.CreateDelegate((global::_JniMarshal_PP_L)n_UploadLogFile);
             return cb_uploadLogFile;
         }
 

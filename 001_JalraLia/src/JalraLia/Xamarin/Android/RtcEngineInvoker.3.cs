@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace JalraLia.Xamarin.Android {
-	[global::Android.Runtime.Register ("io/agora/rtc2/RtcEngine", DoNotGenerateAcw=true)]
 	internal partial class RtcEngineInvoker : RtcEngine {
 
 		/// <summary>

@@ -4,6 +4,7 @@ using Android.Util;
 using Android.Widget;
 using Ralnevex.UI;
 using PrineTra;
+using PrineTra.Droid;
 
 namespace Core.Droid.Views
 {
@@ -53,7 +54,7 @@ namespace Core.Droid.Views
         private void Initialize()
         {
             // Must run first, because the loader below is built from ivThumb.
-            this.AutoLayoutViewGroup(this.Context);
+            AutoLayout.AutoLayoutViewGroup(this, this.Context);
 
             loader = new AsyncImageLoader(this.ivThumb);
             loader.DefaultImage = BitmapFactory.DecodeResource(this.Context.Resources, Resource.Drawable.icon_001_01_pc_12842);

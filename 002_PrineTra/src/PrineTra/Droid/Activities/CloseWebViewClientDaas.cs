@@ -59,9 +59,9 @@ namespace PrineTra.Droid.Activities
             var msg = "Parabéns! Seu formulário de saúde emocional foi realizado com sucesso.";
 
             //NUTRISAAS
-            if (WhiteLabelConfiguration.ProfissaoTipo == (int)eTipoProfissao.eProfissional_Nutricional)
+            if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
                 msg = "Parabéns! Seu formulário nutricional foi realizado com sucesso.";
-            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)eTipoProfissao.eProfissional_Orientacao_Fisica)
+            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
                 msg = "Parabéns! Seu formulário de orientação física foi realizado com sucesso.";
 
 

@@ -14,7 +14,7 @@ using PrineTra;
 namespace PrineTra.Droid.Activities
 {
     [Activity(Label = "Confirmar Ativação", Theme = "@style/AppThemeWithTitle", ScreenOrientation = Android.Content.PM.ScreenOrientation.UserPortrait)]
-    public class ConfirmarAtivacaoActivity : PrineTra.Droid.ConfirmarAtivacaoScreen
+    public class ConfirmarAtivacaoActivity : ConfirmarAtivacaoScreen
     {
         #region Widgets
         [FromLayout] private TextView lbTitulo;
@@ -45,8 +45,8 @@ namespace PrineTra.Droid.Activities
             }
 
             // Read before the click handler is attached; when the extra is missing the type
-            // defaults to Chat.
-            TipoAtendimento = (TipoAtendimento)Intent.GetIntExtra("TipoAtendimento", (int)TipoAtendimento.Chat);
+            // defaults to Mensagem.
+            TipoAtendimento = (TipoAtendimento)Intent.GetIntExtra("TipoAtendimento", (int)TipoAtendimento.Mensagem);
 
             btnProsseguir.Click += BtnProsseguir_Click;
         }

@@ -49,12 +49,12 @@ namespace PrineTra.Droid.Activities
 				// patient is chosen.
 				this.PacienteId = paciente.Id;
 
-				if (PsicologoAPI.Instance.Info.TipoProfissao == TipoProfissao.Nutricao)
+				if (PsicologoAPI.Instance.Info.TipoProfissao == (int)ProfissoesImplementadas.Nutricao)
 				{
 					Title = "Progresso Nutricional";
 				}
 
-				else  if (PsicologoAPI.Instance.Info.TipoProfissao == TipoProfissao.OrientacaoFisica)
+				else  if (PsicologoAPI.Instance.Info.TipoProfissao == (int)ProfissoesImplementadas.OrientacaoFisica)
 				{
 					Title = "Progresso Orientação Fisica";
 				}
@@ -67,12 +67,12 @@ namespace PrineTra.Droid.Activities
 
 				// For patients the title follows the app's configured profession; for
 				// professionals it follows their own profile. Psychology keeps the activity label.
-				if (WhiteLabelConfiguration.ProfissaoTipo == TipoProfissao.Nutricao)
+				if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
 				{
 					Title = "Progresso Nutricional";
 				}
 
-				else if (WhiteLabelConfiguration.ProfissaoTipo == TipoProfissao.OrientacaoFisica)
+				else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
 				{
 					Title = "Progresso Orientação Fisica";
 				}

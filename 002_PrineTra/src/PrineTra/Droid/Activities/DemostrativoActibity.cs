@@ -17,7 +17,7 @@ using Android.Net;
 namespace PrineTra.Droid.Activities
 {
     [Activity(Label = "Demonstrativos de Pagamento", Theme = "@style/AppThemeWithTitle", ScreenOrientation = Android.Content.PM.ScreenOrientation.UserPortrait)]
-    public class DemostrativoActibity : PrineTra.Droid.DemonstrativoScreen
+    public class DemostrativoActibity : DemonstrativoScreen
     {
         #region BaseActivity        
         protected override void ViewDidCreated()

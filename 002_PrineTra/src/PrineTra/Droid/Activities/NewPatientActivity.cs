@@ -15,7 +15,7 @@ using PrineTra;
 namespace PrineTra.Droid.Activities
 {
     [Activity(Label = "Novo Paciente", Theme = "@style/AppThemeWithTitle", ScreenOrientation = Android.Content.PM.ScreenOrientation.UserPortrait)]
-    public class NewPatientActivity : PrineTra.Droid.NewPatientScreen
+    public class NewPatientActivity : NewPatientScreen
     {
         #region Widgets
         [FromLayout] private TextView tvPatient;
@@ -109,8 +109,7 @@ namespace PrineTra.Droid.Activities
         public void DetailsClick(Android.Views.View view)
         {
             var intent = new Intent(this, typeof(PatientExtraInfoActivity));
-            // The patient goes through SessionManager and only its key travels in the intent.
-            intent.PutExtra("PATIENT", Core.Droid.SessionManager.Instance.SaveData(Paciente));
+            intent.PutExtra("PATIENT", Paciente.Id);
             this.StartActivity(intent);
         }
         #endregion

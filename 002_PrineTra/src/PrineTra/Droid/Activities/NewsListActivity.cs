@@ -12,6 +12,7 @@ namespace PrineTra.Droid.Activities
     {
         protected override void ViewDidCreated()
         {
+            base.ViewDidCreated();
             this.LoadData();
         }
 

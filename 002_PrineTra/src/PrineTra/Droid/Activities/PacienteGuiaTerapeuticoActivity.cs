@@ -32,11 +32,11 @@ namespace PrineTra.Droid.Activities
             web.Settings.DomStorageEnabled = true;
             web.Settings.LoadWithOverviewMode = true;
 
-            if (WhiteLabelConfiguration.ProfissaoTipo == (int)Profissao.Nutricionista)
+            if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
             {
                 Title = "Guia Nutricional";
             }
-            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)Profissao.Tecnico)
+            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
             {
                 Title = "Guia Orientação Física";
             }
@@ -70,11 +70,11 @@ namespace PrineTra.Droid.Activities
             // Document id chosen per profession; any profession not matched below falls back to
             // 266, same as the default title.
             int DocId = 266;
-            if (WhiteLabelConfiguration.ProfissaoTipo == (int)Profissao.Nutricionista)
+            if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
             {
                 DocId = 338;
             }
-            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)Profissao.Tecnico)
+            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
             {
                 DocId = 467;
             }

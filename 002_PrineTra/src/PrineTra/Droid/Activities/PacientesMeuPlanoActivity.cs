@@ -130,7 +130,7 @@ namespace PrineTra.Droid.Activities
             var validacao = await this.ValidarDadosPacienteLogado(TipoAtendimento.VC, this);
 
             // A pending health plan token still leads to the calendar, the same as a full success.
-            if (validacao.Status == StatusValidacaoAtivacao.Sucess || validacao.Status == StatusValidacaoAtivacao.SolicitarTokenPlanoSaude) {
+            if (validacao.Status == StatusValidacaoAtivacao.Liberado || validacao.Status == StatusValidacaoAtivacao.SolicitarTokenPlanoSaude) {
                 this.StartActivity(typeof(PatientsVideoChatCalendarActivity));
             }
             else if (validacao.Status == StatusValidacaoAtivacao.SolicitarRequisicaoMedica) {

@@ -23,8 +23,8 @@ namespace PrineTra.Droid.Activities
             var patientId = Intent.GetIntExtra("PATIENT", -1);
             var anamnese = Intent.GetBooleanExtra("Anamnese", false);
 
-            var patient = PsicologoAPI.Instance.Patients.FirstOrDefault(p => p.Id == patientId);
-            if (patient == null)//something went wrong
+            // Only the id is needed: a new patient, not yet among Patients, has details too.
+            if (patientId < 0)//something went wrong
             {
                 Finish();
                 return;
@@ -33,7 +33,7 @@ namespace PrineTra.Droid.Activities
             if (anamnese)
             {
                 ShowLoading();
-                var result = await PsicologoAPI.Instance.ListarAnamnese(patient.Id);
+                var result = await PsicologoAPI.Instance.ListarAnamnese(patientId);
                 HideLoading();
 
                 if (result.Success)
@@ -49,7 +49,7 @@ namespace PrineTra.Droid.Activities
             {
                 Title = "Informações Extras";
                 ShowLoading();
-                var result = await PsicologoAPI.Instance.ListarInformacoesExtra(patient.Id);
+                var result = await PsicologoAPI.Instance.ListarInformacoesExtra(patientId);
                 HideLoading();
 
                 if (result.Success)

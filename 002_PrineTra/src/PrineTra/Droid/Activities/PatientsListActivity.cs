@@ -63,12 +63,12 @@ namespace PrineTra.Droid.Activities
             {
                 try
                 {
-                    cell.ChangeIcon(this.GetDrawable(this.CellIcon));
+                    cell?.ChangeIcon(this.GetDrawable(this.CellIcon));
                 }
                 catch (Exception ex)
                 {
                     Crashes.TrackError(ex);
-                    cell.ChangeIcon(AndroidX.Core.Content.ContextCompat.GetDrawable(this, this.CellIcon));
+                    cell?.ChangeIcon(AndroidX.Core.Content.ContextCompat.GetDrawable(this, this.CellIcon));
                 }
             }
         }

@@ -61,7 +61,7 @@ namespace PrineTra.Droid.Activities
 
             var plano = Plans[page];
 
-            if (plano.TipoPlano == TipoPlano.Corp)
+            if (plano.TipoPlano == (int)TipoPlano.B2B)
             {
                 // A patient with an active plan must use all remaining credits before moving to a
                 // corporate plan. The alert then leaves the screen.
@@ -71,7 +71,7 @@ namespace PrineTra.Droid.Activities
                     var diasMsg = string.Format("Você ainda possui {0} {1} no seu plano atual. Para mudar de plano, você deve primeiro utilizar todos os seus créditos", d, d > 1 ? "sessões disponíveis" : "sessão disponível");
                     Alert("Atenção", diasMsg, () =>
                     {
-                        StartActivity(typeof(Activities.MainActivity));
+                        StartActivity(typeof(MainActivity));
                         Finish();
                     });
                     return;
@@ -92,7 +92,7 @@ namespace PrineTra.Droid.Activities
                     {
                         Alert("Parabéns", "Parabéns, sua sala está pronta para atendimento.", () =>
                         {
-                            StartActivity(typeof(Activities.MainActivity));
+                            StartActivity(typeof(MainActivity));
                             Finish();
                         });
                     }
@@ -337,7 +337,7 @@ namespace PrineTra.Droid.Activities
                 {
                     Alert("Parabéns", "Parabéns, sua sala está pronta para atendimento.", () =>
                     {
-                        StartActivity(typeof(Activities.MainActivity));
+                        StartActivity(typeof(MainActivity));
                         Finish();
                     });
                 }

@@ -19,6 +19,7 @@ using Android.Widget;
 using AndroidX.Core.Content;
 using Ralnevex;
 using Ralnevex.IO;
+using FileAccess = System.IO.FileAccess;
 using Ralnevex.Network;
 using Ralnevex.UI;
 using Core.Droid;

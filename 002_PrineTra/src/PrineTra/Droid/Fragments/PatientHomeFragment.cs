@@ -546,7 +546,7 @@ namespace PrineTra.Droid.Fragments
                 vwDoctor.Clickable = true;
                 vwDoctor.Click += new SingleClick((object sender, EventArgs e) =>
                 {
-                    Activity.StartActivity(typeof(MyDoctorActivity));
+                    Activity.StartActivity(typeof(AboutDoctorActivity));
                 }).Click;
                 return true;
             }
@@ -560,7 +560,7 @@ namespace PrineTra.Droid.Fragments
         private async void BtAtendimento_Click(object sender, EventArgs e)
         {
             var validar = await ValidarDadosPacienteLogado(TipoAtendimento.Mensagem, Activity);
-            if (validar.Status == StatusValidacaoAtivacao.Ativo)
+            if (validar.Status == StatusValidacaoAtivacao.Liberado)
             {
                 // When the plan has no chat, the patient is sent to the external purchase page if
                 // one is configured. Otherwise an alert explains that the plan is video-only.
@@ -708,7 +708,7 @@ namespace PrineTra.Droid.Fragments
 
             // A health-plan token request still opens the video calendar, unlike the messages
             // path.
-            if (validar.Status == StatusValidacaoAtivacao.Ativo || validar.Status == StatusValidacaoAtivacao.SolicitarTokenPlanoSaude)
+            if (validar.Status == StatusValidacaoAtivacao.Liberado || validar.Status == StatusValidacaoAtivacao.SolicitarTokenPlanoSaude)
             {
                 StartActivity(new Intent(Context, typeof(PatientsVideoChatCalendarActivity)));
             }

@@ -275,12 +275,12 @@ namespace PrineTra.Droid.Fragments {
                 HideLoading();
             }
 
-            // The RelativeLayout Tag must hold an integer string; it becomes the STATUS extra that
+            // The RelativeLayout Tag must hold an integer string; it becomes the URGENCY extra that
             // selects which pending list opens, and a missing or non-numeric tag throws here.
             var status = int.Parse(view.Tag.ToString());
 
-            var intent = new Intent(Activity, typeof(PendentListActivity));
-            intent.PutExtra("STATUS", status);
+            var intent = new Intent(Activity, typeof(PsicoServiceListActivity));
+            intent.PutExtra("URGENCY", status);
             StartActivity(intent);
         }
 

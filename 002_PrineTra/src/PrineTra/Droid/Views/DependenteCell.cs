@@ -93,7 +93,7 @@ namespace PrineTra.Droid.Views
 
         private void Initialize()
         {
-            this.AutoLayoutViewGroup(Context);
+            AutoLayout.AutoLayoutViewGroup(this, Context);
             // The delete button's action comes from its Tag, which ActionClicked parses as a
             // PatientAction number.
             imgDelete.Click += new SingleClick(ActionClicked).Click;

@@ -66,7 +66,7 @@ namespace PrineTra.Droid.Views
         {
             // Must run before the handler is attached, since this call fills swDados from the
             // layout and it is null until then.
-            this.AutoLayoutViewGroup(Context);
+            AutoLayout.AutoLayoutViewGroup(this, Context);
             swDados.CheckedChange += SwDados_CheckedChange;
         }
 

@@ -13,7 +13,7 @@ using Enum = Java.Lang.Enum;
 namespace JalraLia.Xamarin.Android.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
 	[global::Android.Runtime.Register ("io/agora/rtc2/internal/RtcEngineImpl", DoNotGenerateAcw=true)]
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='setLocalRenderMode' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("setLocalRenderMode", "(II)I", "GetSetLocalRenderMode_IIHandler")]
 		public override unsafe int SetLocalRenderMode (int renderMode, int mirrorMode)

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace JalraLia.Xamarin.Android.Internal
 {
 
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 
 		/// <java-name>
 		/// setPreferHeadset

@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace JalraLia.Xamarin.Android.Internal {
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.Internal.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the Java-to-managed callback delegate the first time it is asked for and caches
@@ -32,7 +32,7 @@ namespace JalraLia.Xamarin.Android.Internal {
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl? __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A zero handle from Java comes through as a null connection rather than an exception,
 			// and the override must accept that.
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetConnectionStateEx (connection);
 			return __ret;
 		}
@@ -45,7 +45,7 @@ namespace JalraLia.Xamarin.Android.Internal {
 		/// string, breaks the binding at runtime, not at compile time.
 		/// </summary>
 		[Register ("getConnectionStateEx", "(Lio/agora/rtc2/RtcConnection;)I", "GetGetConnectionStateEx_Lio_agora_rtc2_RtcConnection_Handler")]
-		public unsafe override int GetConnectionStateEx (global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection)
+		public unsafe override int GetConnectionStateEx (global::JalraLia.Xamarin.Android.RtcConnection? connection)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -153,7 +153,7 @@ namespace JalraLia.Xamarin.Android.Internal {
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl? __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? provider = JNIEnv.GetString (native_provider, JniHandleOwnership.DoNotTransfer);
 			string? @extension = JNIEnv.GetString (native_extension, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.ExtensionInfo? extensionInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.ExtensionInfo> (native_extensionInfo, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.ExtensionInfo? extensionInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.ExtensionInfo> (native_extensionInfo, JniHandleOwnership.DoNotTransfer);
 			string? key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
 			string? __ret = __this.GetExtensionProperty (provider, @extension, extensionInfo, key);
 			// The string result is returned to Java as a new local reference. The JNI frame takes
@@ -164,7 +164,7 @@ namespace JalraLia.Xamarin.Android.Internal {
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("getExtensionProperty", "(Ljava/lang/String;Ljava/lang/String;Lio/agora/rtc2/ExtensionInfo;Ljava/lang/String;)Ljava/lang/String;", "GetGetExtensionProperty_Ljava_lang_String_Ljava_lang_String_Lio_agora_rtc2_ExtensionInfo_Ljava_lang_String_Handler")]
-		public unsafe override string? GetExtensionProperty (string? provider, string? @extension, global::JalraLia.Xamarin.Android.Internal.ExtensionInfo? extensionInfo, string? key)
+		public unsafe override string? GetExtensionProperty (string? provider, string? @extension, global::JalraLia.Xamarin.Android.ExtensionInfo? extensionInfo, string? key)
 		{
 			// All three strings are converted before the try block. If a later NewString throws,
 			// the references already created are not covered by the finally block.
@@ -258,14 +258,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 			string? provider = JNIEnv.GetString (native_provider, JniHandleOwnership.DoNotTransfer);
 			string? @extension = JNIEnv.GetString (native_extension, JniHandleOwnership.DoNotTransfer);
 			string? key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.Constants.MediaSourceType? sourceType = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.Constants.MediaSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.Constants.MediaSourceType? sourceType = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Constants.MediaSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer);
 			string? __ret = __this.GetExtensionProperty (provider, @extension, key, sourceType);
 			return JNIEnv.NewString (__ret);
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("getExtensionProperty", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lio/agora/rtc2/Constants$MediaSourceType;)Ljava/lang/String;", "GetGetExtensionProperty_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lio_agora_rtc2_Constants_MediaSourceType_Handler")]
-		public unsafe override string? GetExtensionProperty (string? provider, string? @extension, string? key, global::JalraLia.Xamarin.Android.Internal.Constants.MediaSourceType? sourceType)
+		public unsafe override string? GetExtensionProperty (string? provider, string? @extension, string? key, global::JalraLia.Xamarin.Android.Constants.MediaSourceType? sourceType)
 		{
 			IntPtr native_provider = JNIEnv.NewString (provider);
 			IntPtr native_extension = JNIEnv.NewString (@extension);
@@ -420,14 +420,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 		static int n_GetUserInfoByUid_ILio_agora_rtc2_UserInfo_ (IntPtr jnienv, IntPtr native__this, int uid, IntPtr native_userInfo)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl? __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetUserInfoByUid (uid, userInfo);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		[Register ("getUserInfoByUid", "(ILio/agora/rtc2/UserInfo;)I", "GetGetUserInfoByUid_ILio_agora_rtc2_UserInfo_Handler")]
-		public unsafe override int GetUserInfoByUid (int uid, global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo)
+		public unsafe override int GetUserInfoByUid (int uid, global::JalraLia.Xamarin.Android.UserInfo? userInfo)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -457,15 +457,15 @@ namespace JalraLia.Xamarin.Android.Internal {
 		static int n_GetUserInfoByUidEx_ILio_agora_rtc2_UserInfo_Lio_agora_rtc2_RtcConnection_ (IntPtr jnienv, IntPtr native__this, int uid, IntPtr native_userInfo, IntPtr native_connection)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl? __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetUserInfoByUidEx (uid, userInfo, connection);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		[Register ("getUserInfoByUidEx", "(ILio/agora/rtc2/UserInfo;Lio/agora/rtc2/RtcConnection;)I", "GetGetUserInfoByUidEx_ILio_agora_rtc2_UserInfo_Lio_agora_rtc2_RtcConnection_Handler")]
-		public unsafe override int GetUserInfoByUidEx (int uid, global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo, global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection)
+		public unsafe override int GetUserInfoByUidEx (int uid, global::JalraLia.Xamarin.Android.UserInfo? userInfo, global::JalraLia.Xamarin.Android.RtcConnection? connection)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -497,14 +497,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl? __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? userAccount = JNIEnv.GetString (native_userAccount, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetUserInfoByUserAccount (userAccount, userInfo);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("getUserInfoByUserAccount", "(Ljava/lang/String;Lio/agora/rtc2/UserInfo;)I", "GetGetUserInfoByUserAccount_Ljava_lang_String_Lio_agora_rtc2_UserInfo_Handler")]
-		public unsafe override int GetUserInfoByUserAccount (string? userAccount, global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo)
+		public unsafe override int GetUserInfoByUserAccount (string? userAccount, global::JalraLia.Xamarin.Android.UserInfo? userInfo)
 		{
 			// The account string is a local reference owned here and deleted in finally. userInfo
 			// is borrowed and only kept alive.
@@ -543,8 +543,8 @@ namespace JalraLia.Xamarin.Android.Internal {
 			// A null account from Java arrives as a null string, and the override receives it
 			// unchanged.
 			string? userAccount = JNIEnv.GetString (native_userAccount, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.UserInfo? userInfo = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.UserInfo> (native_userInfo, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection? connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetUserInfoByUserAccountEx (userAccount, userInfo, connection);
 			return __ret;
 		}

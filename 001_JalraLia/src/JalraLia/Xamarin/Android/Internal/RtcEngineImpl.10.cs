@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace JalraLia.Xamarin.Android.Internal
 {
-    public partial class RtcEngineImpl : JalraLia.Xamarin.Android.Internal.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager {
+    public partial class RtcEngineImpl : JalraLia.Xamarin.Android.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager {
         // Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='sendCustomReportMessage' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='int']]"
         [global::Android.Runtime.Register("sendCustomReportMessage", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;I)I", "GetSendCustomReportMessage_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IHandler")]
         public override unsafe int SendCustomReportMessage(string? id, string? category, string? e, string? label, int value)

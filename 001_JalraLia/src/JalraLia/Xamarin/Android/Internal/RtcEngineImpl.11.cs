@@ -356,7 +356,7 @@ public partial class RtcEngineImpl {
 	/// each has its own cached delegate field.
 	/// </summary>
 	[Register ("setClientRole", "(ILio/agora/rtc2/ClientRoleOptions;)I", "GetSetClientRole_ILio_agora_rtc2_ClientRoleOptions_Handler")]
-	public override unsafe int SetClientRole (int role, JalraLia.Xamarin.Android.Internal.ClientRoleOptions? options)
+	public override unsafe int SetClientRole (int role, JalraLia.Xamarin.Android.ClientRoleOptions? options)
 	{
 		const string __id = "setClientRole.(ILio/agora/rtc2/ClientRoleOptions;)I";
 		try {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace JalraLia.Xamarin.Android.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='setRemoteVoicePositionEx' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='io.agora.rtc2.RtcConnection']]"
 		[global::Android.Runtime.Register ("setRemoteVoicePositionEx", "(IDDLio/agora/rtc2/RtcConnection;)I", "GetSetRemoteVoicePositionEx_IDDLio_agora_rtc2_RtcConnection_Handler")]
 		public override unsafe int SetRemoteVoicePositionEx (int uid, double pan, double gain, global::JalraLia.Xamarin.Android.RtcConnection connection)
@@ -55,7 +55,6 @@ namespace JalraLia.Xamarin.Android.Internal
 		/// The attribute ties this method to the unmanaged signature Java calls through. PPL_I
 		/// means env pointer, object pointer and one reference argument, returning int.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_I))]
 		static int n_SetScreenCaptureScenario_Lio_agora_rtc2_Constants_ScreenScenarioType_ (nint jnienv, nint native__this, nint native_screenScenario)
 		{
 			// This is reached only when Java calls the method on an object whose managed peer
@@ -102,7 +101,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeAudioAllowlist_arrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_I))]
 		static int n_SetSubscribeAudioAllowlist_arrayI (nint jnienv, nint native__this, nint native_uidList)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -163,7 +161,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeAudioAllowlistEx_arrayILio_agora_rtc2_RtcConnection_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_I))]
 		static int n_SetSubscribeAudioAllowlistEx_arrayILio_agora_rtc2_RtcConnection_ (nint jnienv, nint native__this, nint native_uidList, nint native_connection)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -217,7 +214,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeAudioBlocklist_arrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_I))]
 		static int n_SetSubscribeAudioBlocklist_arrayI (nint jnienv, nint native__this, nint native_uidList)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -259,7 +255,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeAudioBlocklistEx_arrayILio_agora_rtc2_RtcConnection_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_I))]
 		static int n_SetSubscribeAudioBlocklistEx_arrayILio_agora_rtc2_RtcConnection_ (nint jnienv, nint native__this, nint native_uidList, nint native_connection)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -304,7 +299,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeVideoAllowlist_arrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_I))]
 		static int n_SetSubscribeVideoAllowlist_arrayI (nint jnienv, nint native__this, nint native_uidList)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -346,7 +340,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeVideoAllowlistEx_arrayILio_agora_rtc2_RtcConnection_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_I))]
 		static int n_SetSubscribeVideoAllowlistEx_arrayILio_agora_rtc2_RtcConnection_ (nint jnienv, nint native__this, nint native_uidList, nint native_connection)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -391,7 +384,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeVideoBlocklist_arrayI;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_I))]
 		static int n_SetSubscribeVideoBlocklist_arrayI (nint jnienv, nint native__this, nint native_uidList)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -433,7 +425,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setSubscribeVideoBlocklistEx_arrayILio_agora_rtc2_RtcConnection_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_I))]
 		static int n_SetSubscribeVideoBlocklistEx_arrayILio_agora_rtc2_RtcConnection_ (nint jnienv, nint native__this, nint native_uidList, nint native_connection)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -487,7 +478,6 @@ namespace JalraLia.Xamarin.Android.Internal
 		/// In PPILIIJ_I, the int, long and int arguments cross as plain values. Only the EGL
 		/// context is a reference handle.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPILIIJ_I))]
 		static int n_SetTextureId_ILandroid_opengl_EGLContext_IIJ (nint jnienv, nint native__this, int id, nint native_sharedContext, int width, int height, long ts)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -532,7 +522,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setTextureId_ILjavax_microedition_khronos_egl_EGLContext_IIJ;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPILIIJ_I))]
 		static int n_SetTextureId_ILjavax_microedition_khronos_egl_EGLContext_IIJ (nint jnienv, nint native__this, int id, nint native_sharedContext, int width, int height, long ts)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -577,7 +566,6 @@ namespace JalraLia.Xamarin.Android.Internal
 			return cb_setTextureIdWithMatrix_ILandroid_opengl_EGLContext_IIIJarrayF;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPILIIIJL_I))]
 		static int n_SetTextureIdWithMatrix_ILandroid_opengl_EGLContext_IIIJarrayF (nint jnienv, nint native__this, int id, nint native_sharedContext, int format, int width, int height, long ts, nint native_matrix)
 		{
 			global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

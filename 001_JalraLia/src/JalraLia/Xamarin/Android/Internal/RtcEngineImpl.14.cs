@@ -6,7 +6,7 @@ namespace JalraLia.Xamarin.Android.Internal {
 	/// <summary>
 	///   <para>Rtc engine service implement. </para>
 	/// </summary>
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 		/// <summary>
 		/// Cached delegate for Java-to-managed calls of setTextureIdWithMatrix. It is created
 		/// lazily once and kept in a static field so the GC never collects a delegate the runtime

@@ -7,8 +7,7 @@ using JalraLia.Xamarin.Android.Video;
 namespace JalraLia.Xamarin.Android.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']"
-	[global::Android.Runtime.Register ("io/agora/rtc2/internal/RtcEngineImpl", DoNotGenerateAcw=true)]
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 
 #pragma warning disable 0169
 		/// <summary>

@@ -6,7 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace JalraLia.Xamarin.Android.Internal {
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 #pragma warning disable 0169
 		static Delegate GetStartMediaRenderingTracingHandler ()
 		{
@@ -61,14 +61,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 			JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The connection argument may be null and is handed on as null, because GetObject
 			// returns null for a zero handle.
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			return __this.StartMediaRenderingTracingEx (connection);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='startMediaRenderingTracingEx' and count(parameter)=1 and parameter[1][@type='io.agora.rtc2.RtcConnection']]"
 		[Register ("startMediaRenderingTracingEx", "(Lio/agora/rtc2/RtcConnection;)I", "GetStartMediaRenderingTracingEx_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StartMediaRenderingTracingEx (global::JalraLia.Xamarin.Android.Internal.RtcConnection connection)
+		public override unsafe int StartMediaRenderingTracingEx (global::JalraLia.Xamarin.Android.RtcConnection connection)
 		{
 			const string __id = "startMediaRenderingTracingEx.(Lio/agora/rtc2/RtcConnection;)I";
 			try {
@@ -138,14 +138,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 		{
 			JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			JalraLia.Xamarin.Android.Video.ChannelMediaRelayConfiguration channelMediaRelayConfiguration = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Video.ChannelMediaRelayConfiguration> (native_channelMediaRelayConfiguration, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			return __this.StartOrUpdateChannelMediaRelayEx (channelMediaRelayConfiguration, connection);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='startOrUpdateChannelMediaRelayEx' and count(parameter)=2 and parameter[1][@type='io.agora.rtc2.video.ChannelMediaRelayConfiguration'] and parameter[2][@type='io.agora.rtc2.RtcConnection']]"
 		[Register ("startOrUpdateChannelMediaRelayEx", "(Lio/agora/rtc2/video/ChannelMediaRelayConfiguration;Lio/agora/rtc2/RtcConnection;)I", "GetStartOrUpdateChannelMediaRelayEx_Lio_agora_rtc2_video_ChannelMediaRelayConfiguration_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StartOrUpdateChannelMediaRelayEx (JalraLia.Xamarin.Android.Video.ChannelMediaRelayConfiguration channelMediaRelayConfiguration, global::JalraLia.Xamarin.Android.Internal.RtcConnection connection)
+		public override unsafe int StartOrUpdateChannelMediaRelayEx (JalraLia.Xamarin.Android.Video.ChannelMediaRelayConfiguration channelMediaRelayConfiguration, global::JalraLia.Xamarin.Android.RtcConnection connection)
 		{
 			const string __id = "startOrUpdateChannelMediaRelayEx.(Lio/agora/rtc2/video/ChannelMediaRelayConfiguration;Lio/agora/rtc2/RtcConnection;)I";
 			try {
@@ -431,14 +431,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 			JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
 			JalraLia.Xamarin.Android.Live.LiveTranscoding transcoding = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Live.LiveTranscoding> (native_transcoding, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			return __this.StartRtmpStreamWithTranscodingEx (url, transcoding, connection);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='startRtmpStreamWithTranscodingEx' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.agora.rtc2.live.LiveTranscoding'] and parameter[3][@type='io.agora.rtc2.RtcConnection']]"
 		[Register ("startRtmpStreamWithTranscodingEx", "(Ljava/lang/String;Lio/agora/rtc2/live/LiveTranscoding;Lio/agora/rtc2/RtcConnection;)I", "GetStartRtmpStreamWithTranscodingEx_Ljava_lang_String_Lio_agora_rtc2_live_LiveTranscoding_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StartRtmpStreamWithTranscodingEx (string url, JalraLia.Xamarin.Android.Live.LiveTranscoding transcoding, global::JalraLia.Xamarin.Android.Internal.RtcConnection connection)
+		public override unsafe int StartRtmpStreamWithTranscodingEx (string url, JalraLia.Xamarin.Android.Live.LiveTranscoding transcoding, global::JalraLia.Xamarin.Android.RtcConnection connection)
 		{
 			const string __id = "startRtmpStreamWithTranscodingEx.(Ljava/lang/String;Lio/agora/rtc2/live/LiveTranscoding;Lio/agora/rtc2/RtcConnection;)I";
 			IntPtr native_url = JNIEnv.NewString (url);
@@ -506,14 +506,14 @@ namespace JalraLia.Xamarin.Android.Internal {
 		{
 			JalraLia.Xamarin.Android.Internal.RtcEngineImpl __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer);
-			global::JalraLia.Xamarin.Android.Internal.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.RtcConnection connection = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer);
 			return __this.StartRtmpStreamWithoutTranscodingEx (url, connection);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='startRtmpStreamWithoutTranscodingEx' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.agora.rtc2.RtcConnection']]"
 		[Register ("startRtmpStreamWithoutTranscodingEx", "(Ljava/lang/String;Lio/agora/rtc2/RtcConnection;)I", "GetStartRtmpStreamWithoutTranscodingEx_Ljava_lang_String_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StartRtmpStreamWithoutTranscodingEx (string url, global::JalraLia.Xamarin.Android.Internal.RtcConnection connection)
+		public override unsafe int StartRtmpStreamWithoutTranscodingEx (string url, global::JalraLia.Xamarin.Android.RtcConnection connection)
 		{
 			const string __id = "startRtmpStreamWithoutTranscodingEx.(Ljava/lang/String;Lio/agora/rtc2/RtcConnection;)I";
 			// The URL local reference is freed in finally, and the connection is covered by

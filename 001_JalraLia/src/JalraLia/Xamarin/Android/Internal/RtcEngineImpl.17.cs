@@ -8,7 +8,7 @@ namespace JalraLia.Xamarin.Android.Internal
 	/// <para>The <c>RtcEngineImpl</c> class. </para>
 	/// </summary>
 	/// <java-name>io/agora/rtc2/internal/RtcEngineImpl</java-name>
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.Internal.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 
 		/// <summary>
 		/// Called from Java when the Java side invokes startScreenCapture on an instance whose
@@ -22,7 +22,7 @@ namespace JalraLia.Xamarin.Android.Internal
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java argument becomes null here despite the null-forgiving operator, and the
 			// override receives it as null.
-			var parameters = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.ScreenCaptureParameters> (native_parameters, JniHandleOwnership.DoNotTransfer)!;
+			var parameters = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.ScreenCaptureParameters> (native_parameters, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.StartScreenCapture (parameters);
 			return __ret;
 		}
@@ -47,7 +47,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		/// dispatch from Java.
 		/// </summary>
 		[global::Android.Runtime.Register ("startScreenCapture", "(Lio/agora/rtc2/ScreenCaptureParameters;)I", "GetStartScreenCapture_Lio_agora_rtc2_ScreenCaptureParameters_Handler")]
-		public override unsafe int StartScreenCapture (global::JalraLia.Xamarin.Android.Internal.ScreenCaptureParameters? parameters)
+		public override unsafe int StartScreenCapture (global::JalraLia.Xamarin.Android.ScreenCaptureParameters? parameters)
 		{
 			// The try/finally exists only so that the argument stays reachable until the Java call
 			// returns.
@@ -163,7 +163,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		static int n_StopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceType)
 		{
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var sourceType = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.Constants.VideoSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer)!;
+			var sourceType = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Constants.VideoSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.StopCameraCapture (sourceType);
 			return __ret;
 		}
@@ -180,7 +180,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		/// name uses a dot, but the JNI string must keep the dollar sign.
 		/// </summary>
 		[global::Android.Runtime.Register ("stopCameraCapture", "(Lio/agora/rtc2/Constants$VideoSourceType;)I", "GetStopCameraCapture_Lio_agora_rtc2_Constants_VideoSourceType_Handler")]
-		public override unsafe int StopCameraCapture (global::JalraLia.Xamarin.Android.Internal.Constants.VideoSourceType? sourceType)
+		public override unsafe int StopCameraCapture (global::JalraLia.Xamarin.Android.Constants.VideoSourceType? sourceType)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -219,7 +219,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		static int n_StopChannelMediaRelayEx_Lio_agora_rtc2_RtcConnection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_connection)
 		{
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var connection = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer)!;
+			var connection = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.StopChannelMediaRelayEx (connection);
 			return __ret;
 		}
@@ -232,7 +232,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		}
 
 		[global::Android.Runtime.Register ("stopChannelMediaRelayEx", "(Lio/agora/rtc2/RtcConnection;)I", "GetStopChannelMediaRelayEx_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StopChannelMediaRelayEx (global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection)
+		public override unsafe int StopChannelMediaRelayEx (global::JalraLia.Xamarin.Android.RtcConnection? connection)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -373,7 +373,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		static int n_StopPreview_Lio_agora_rtc2_Constants_VideoSourceType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceType)
 		{
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var sourceType = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.Constants.VideoSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer)!;
+			var sourceType = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Constants.VideoSourceType> (native_sourceType, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.StopPreview (sourceType);
 			return __ret;
 		}
@@ -386,7 +386,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		}
 
 		[global::Android.Runtime.Register ("stopPreview", "(Lio/agora/rtc2/Constants$VideoSourceType;)I", "GetStopPreview_Lio_agora_rtc2_Constants_VideoSourceType_Handler")]
-		public override unsafe int StopPreview (global::JalraLia.Xamarin.Android.Internal.Constants.VideoSourceType? sourceType)
+		public override unsafe int StopPreview (global::JalraLia.Xamarin.Android.Constants.VideoSourceType? sourceType)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -550,7 +550,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		{
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer)!;
-			var connection = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.Internal.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer)!;
+			var connection = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.RtcConnection> (native_connection, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.StopRtmpStreamEx (url, connection);
 			return __ret;
 		}
@@ -563,7 +563,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		}
 
 		[global::Android.Runtime.Register ("stopRtmpStreamEx", "(Ljava/lang/String;Lio/agora/rtc2/RtcConnection;)I", "GetStopRtmpStreamEx_Ljava_lang_String_Lio_agora_rtc2_RtcConnection_Handler")]
-		public override unsafe int StopRtmpStreamEx (string? url, global::JalraLia.Xamarin.Android.Internal.RtcConnection? connection)
+		public override unsafe int StopRtmpStreamEx (string? url, global::JalraLia.Xamarin.Android.RtcConnection? connection)
 		{
 			// The string reference is created before the try, so if creation fails there is
 			// nothing to delete.

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace JalraLia.Xamarin.Android.Internal
 {
-    public partial class RtcEngineImpl : JalraLia.Xamarin.Android.Internal.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager
+    public partial class RtcEngineImpl : JalraLia.Xamarin.Android.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager
     {
         static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/agora/rtc2/internal/RtcEngineImpl", typeof (RtcEngineImpl));
 

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace JalraLia.Xamarin.Android.Internal
 {
-    public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
+    public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc2.internal']/class[@name='RtcEngineImpl']/method[@name='clearVideoWatermarkEx' and count(parameter)=1 and parameter[1][@type='io.agora.rtc2.RtcConnection']]"
 		[global::Android.Runtime.Register ("clearVideoWatermarkEx", "(Lio/agora/rtc2/RtcConnection;)I", "GetClearVideoWatermarkEx_Lio_agora_rtc2_RtcConnection_Handler")]
 		public override unsafe int ClearVideoWatermarkEx (global::JalraLia.Xamarin.Android.RtcConnection? connection)

@@ -1,5 +1,5 @@
 namespace JalraLia.Xamarin.Android.Internal {
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.Internal.IAudioEffectManager {
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager {
 		/// <java-name>
 		/// muteAllRemoteVideoStreams
 		/// </java-name>

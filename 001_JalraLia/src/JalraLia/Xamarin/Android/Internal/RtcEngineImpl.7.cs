@@ -6,12 +6,12 @@ using System.Text;
 
 namespace JalraLia.Xamarin.Android.Internal
 {
-	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.Internal.IAudioEffectManager
+	public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager
 	{
 
 #pragma warning disable 0169
 		[Register ("pauseAllChannelMediaRelayEx", "(Lio/agora/rtc2/RtcConnection;)I", "GetPauseAllChannelMediaRelayEx_Lio_agora_rtc2_RtcConnection_Handler")]
-		public unsafe override int PauseAllChannelMediaRelayEx (global::JalraLia.Xamarin.Android.Internal.RtcConnection connection)
+		public unsafe override int PauseAllChannelMediaRelayEx (global::JalraLia.Xamarin.Android.RtcConnection connection)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -502,7 +502,7 @@ namespace JalraLia.Xamarin.Android.Internal
 			byte[] data = (byte[]) JNIEnv.GetArray (native_data, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			// Wraps the incoming enum handle without taking ownership, because the Java caller
 			// still owns that local reference.
-			global::JalraLia.Xamarin.Android.Internal.Constants.BytesPerSample bytesPerSample = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Internal.Constants.BytesPerSample> (native_bytesPerSample, JniHandleOwnership.DoNotTransfer);
+			global::JalraLia.Xamarin.Android.Constants.BytesPerSample bytesPerSample = global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.Constants.BytesPerSample> (native_bytesPerSample, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.PushExternalAudioFrame (data, timestamp, sampleRate, channels, bytesPerSample, trackId);
 			if (data != null)
 				JNIEnv.CopyArray (data, native_data);
@@ -510,7 +510,7 @@ namespace JalraLia.Xamarin.Android.Internal
 		}
 
 		[Register ("pushExternalAudioFrame", "([BJIILio/agora/rtc2/Constants$BytesPerSample;I)I", "GetPushExternalAudioFrame_arrayBJIILio_agora_rtc2_Constants_BytesPerSample_IHandler")]
-		public unsafe override int PushExternalAudioFrame (byte[] data, long timestamp, int sampleRate, int channels, global::JalraLia.Xamarin.Android.Internal.Constants.BytesPerSample bytesPerSample, int trackId)
+		public unsafe override int PushExternalAudioFrame (byte[] data, long timestamp, int sampleRate, int channels, global::JalraLia.Xamarin.Android.Constants.BytesPerSample bytesPerSample, int trackId)
 		{
 			IntPtr native_data = JNIEnv.NewArray (data);
 			try {

@@ -5,8 +5,7 @@ using Java.Interop;
 
 namespace JalraLia.Xamarin.Android.Internal;
 
-[global::Android.Runtime.Register ("io/agora/rtc2/internal/RtcEngineImpl", DoNotGenerateAcw=true)]
-public partial class RtcEngineImpl : JalraLia.Xamarin.Android.Internal.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager {
+public partial class RtcEngineImpl : JalraLia.Xamarin.Android.RtcEngineInternal, JalraLia.Xamarin.Android.IAudioEffectManager {
 
 	[global::Android.Runtime.Register ("registerExtension", "(Ljava/lang/String;Ljava/lang/String;Lio/agora/rtc2/Constants$MediaSourceType;)I", "GetRegisterExtension_Ljava_lang_String_Ljava_lang_String_Lio_agora_rtc2_Constants_MediaSourceType_Handler")]
 	public override unsafe int RegisterExtension (string? provider, string? extension, global::JalraLia.Xamarin.Android.Constants.MediaSourceType? sourceType)

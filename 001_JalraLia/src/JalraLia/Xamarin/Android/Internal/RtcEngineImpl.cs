@@ -5,7 +5,7 @@ using System.Text;
 
 namespace JalraLia.Xamarin.Android.Internal
 {
-    public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.Internal.RtcEngineInternal, global::JalraLia.Xamarin.Android.Internal.IAudioEffectManager
+    public partial class RtcEngineImpl : global::JalraLia.Xamarin.Android.RtcEngineInternal, global::JalraLia.Xamarin.Android.IAudioEffectManager
     {
         /// <summary>
         /// Java long (J) maps directly to a C# long. The value is read fresh from Java on each get

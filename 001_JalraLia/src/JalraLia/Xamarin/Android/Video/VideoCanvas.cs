@@ -24,6 +24,7 @@ namespace JalraLia.Xamarin.Android.Video
 
 		[Register ("RENDER_MODE_HIDDEN")]
 		public const int RenderModeHidden = 1;
+		public const int RENDER_MODE_HIDDEN = RenderModeHidden;
 
 		[Register ("VIEW_SETUP_MODE_ADD")]
 		public const int ViewSetupModeAdd = 1;

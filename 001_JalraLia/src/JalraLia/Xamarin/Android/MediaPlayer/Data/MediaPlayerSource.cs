@@ -223,12 +223,12 @@ namespace JalraLia.Xamarin.Android.MediaPlayer.Data {
 		{
 			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.MediaPlayer.Data.MediaPlayerSource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// DoNotTransfer because the provider reference belongs to the Java caller.
-			var provider = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.MediaPlayer.Data.IMediaPlayerCustomDataProvider> (native_provider, JniHandleOwnership.DoNotTransfer)!;
+			var provider = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.MediaPlayer.IMediaPlayerCustomDataProvider> (native_provider, JniHandleOwnership.DoNotTransfer)!;
 			__this.Provider = provider;
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe JalraLia.Xamarin.Android.MediaPlayer.Data.IMediaPlayerCustomDataProvider Provider {
+		public virtual unsafe JalraLia.Xamarin.Android.MediaPlayer.IMediaPlayerCustomDataProvider Provider {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.mediaplayer.data']/class[@name='MediaPlayerSource']/method[@name='getProvider' and count(parameter)=0]"
 			[Register ("getProvider", "()Lio/agora/mediaplayer/IMediaPlayerCustomDataProvider;", "GetGetProviderHandler")]
 			get {
@@ -236,7 +236,7 @@ namespace JalraLia.Xamarin.Android.MediaPlayer.Data {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The returned local reference is consumed here. The same Java object can come
 					// back as an existing managed peer rather than a new wrapper.
-					return global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.MediaPlayer.Data.IMediaPlayerCustomDataProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.MediaPlayer.IMediaPlayerCustomDataProvider> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.mediaplayer.data']/class[@name='MediaPlayerSource']/method[@name='setProvider' and count(parameter)=1 and parameter[1][@type='io.agora.mediaplayer.IMediaPlayerCustomDataProvider']]"

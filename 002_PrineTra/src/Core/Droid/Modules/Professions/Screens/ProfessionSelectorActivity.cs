@@ -8,6 +8,7 @@ using Android.Views;
 using Android.Widget;
 using PrineTra.Droid.Activities;
 using PrineTra;
+using PrineTra.Droid;
 using PrineTra.Modules.Professions.Screens;
 
 namespace Core.Droid.Modules.Professions.Screens

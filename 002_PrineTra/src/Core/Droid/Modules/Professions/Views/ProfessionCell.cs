@@ -40,7 +40,7 @@ namespace Core.Droid.Modules.Professions.Views
     void Initialize()
     {
       // Must run before the loader is built, because the loader takes ivThumb.
-      this.AutoLayoutViewGroup(this.Context);
+      AutoLayout.AutoLayoutViewGroup(this, this.Context);
       loader = new AsyncImageLoader(ivThumb);
     }
 

@@ -1,0 +1,9 @@
+// Stand-in for Sensor.TYPE_*.
+namespace Android.Hardware
+{
+    public enum SensorType
+    {
+        Accelerometer = 1,
+        Proximity = 8,
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for MediaMetadataRetriever.METADATA_KEY_*.
+namespace Android.Media
+{
+    public enum MetadataKey
+    {
+        Duration = 9,
+    }
+}
