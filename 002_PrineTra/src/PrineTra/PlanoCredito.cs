@@ -15,6 +15,11 @@ namespace PrineTra
 
         public decimal Valor { get; set; }
 
+        /// <summary>
+        /// On sale; the plan list is shown only when at least one pack is.
+        /// </summary>
+        public bool Ativo { get; set; }
+
         public override string ToString()
         {
             return Nome;

@@ -104,6 +104,7 @@ namespace Java.Interop
             public unsafe int InvokeVirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) JniSignature.Coerce(Virtual(id, self, parameters), "I");
             public unsafe long InvokeVirtualInt64Method(string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) JniSignature.Coerce(Virtual(id, self, parameters), "J");
             public unsafe float InvokeVirtualSingleMethod(string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) JniSignature.Coerce(Virtual(id, self, parameters), "F");
+            public unsafe double InvokeVirtualDoubleMethod(string id, IJavaPeerable self, JniArgumentValue* parameters) => (double) JniSignature.Coerce(Virtual(id, self, parameters), "D");
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* parameters) => Reference(Virtual(id, self, parameters));
 
             public unsafe void InvokeAbstractVoidMethod(string id, IJavaPeerable self, JniArgumentValue* parameters) => Abstract(id, self, parameters);

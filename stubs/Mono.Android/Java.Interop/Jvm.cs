@@ -192,6 +192,12 @@ namespace Java.Interop
             }
         }
 
+        // The Java object of a managed peer (made for it when it has none yet).
+        public static JvmObject ObjectOf(IJavaPeerable peer)
+        {
+            return peer == null ? null : Deref(peer.PeerReference.Handle);
+        }
+
         // The object a JNI reference points at (null for 0).
         public static JvmObject Deref(IntPtr handle)
         {

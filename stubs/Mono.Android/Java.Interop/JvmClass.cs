@@ -83,9 +83,9 @@ namespace Java.Interop
                 staticFields[name] = value;
         }
 
-        // A static field read through JNI: found on this class or a superclass, else made by the
-        // initializer, else the type's default value.
-        internal object ReadStaticField(string name, string type)
+        // A static field as JNI reads it (name and type descriptor): found on this class or a
+        // superclass, else made by the initializer, else the type's default value.
+        public object ReadStaticField(string name, string type)
         {
             for (var c = this; c != null; c = c.Superclass)
             {

@@ -163,6 +163,9 @@ namespace PrineTra.Droid
                     await PsicologoAPI.Instance.GetInfo();
                     HideLoading();
                 }
+                // The background session check reads Info, so it starts once Info is loaded.
+                if (PsicologoAPI.Instance.Info != null)
+                    App.StartPedidoService(this);
 
                 // Info may still be null if GetInfo fails, and then the automatic video-call check
                 // is skipped.

@@ -126,7 +126,7 @@ namespace IO.Agora.Metachat
 		protected IMetachatScene(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		[Register(".ctor", "()V", "")]
-		public IMetachatScene() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IMetachatScene() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this managed peer is being
 			// attached to it. Creating a second Java instance here would leave one of the two

@@ -10,7 +10,7 @@ using JalraLia.Xamarin.Android.MediaPlayer;
 
 namespace JalraLia.Xamarin.Android
 {
-	internal partial class RtcEngineExInvoker : RtcEngineEx {
+	internal unsafe partial class RtcEngineExInvoker : RtcEngineEx {
 
 		/// <summary>
 		/// Each member forwards to the Java method named in its lookup string. The text after the

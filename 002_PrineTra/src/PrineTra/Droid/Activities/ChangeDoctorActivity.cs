@@ -108,7 +108,7 @@ namespace PrineTra.Droid.Activities
 
                 Intent it = new Intent(this, typeof(ProfessionInfoUpdateActivity));
 
-                string url = profissao.UrlCadastro + "?SessionId=" + PrineTraRestService.Manager.SessionId + "&HideMenuFooter=1";
+                string url = profissao.UrlCadastro + "?SessionId=" + ((HttpRest)PrineTraRestService.Manager).SessionId + "&HideMenuFooter=1";
 
                 // Only the free-text comment is escaped; the reason and gender are numeric ids.
                 url += $"&comentario={Uri.EscapeDataString(comentario)}";
@@ -120,7 +120,7 @@ namespace PrineTra.Droid.Activities
                 }
 
                 it.PutExtra("PROFISSAOURL", url);
-                it.PutExtra("TipoProfissao", (int)profissao.Tipo);
+                it.PutExtra("TipoProfissao", (int)profissao.TipoProfissao);
                 it.PutExtra("ProfissaoId", profissao.Id);
                 StartActivity(it);
                 return;

@@ -1,5 +1,6 @@
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Ralnevex.Network;

@@ -105,6 +105,8 @@ namespace PrineTra.Droid.Fragments
                 HideLoading();
                 return;
             }
+            // The background session check reads MyInfo, so it starts once MyInfo is loaded.
+            App.StartPedidoService(Activity);
 			// Whether a professional is assigned decides the top offset passed to CriarTela (100dp
 			// or 10dp) and whether a pending call acceptance is checked.
 			bool possuiProfissional = await LoadDoctor();

@@ -105,7 +105,7 @@ namespace IO.Agora.Spatialaudio.Internal
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.spatialaudio.internal']/class[@name='LocalSpatialAudioImpl']/method[@name='clearRemotePositions' and count(parameter)=0]"
 		[Register ("clearRemotePositions", "()I", "GetClearRemotePositionsHandler")]
-		public override int ClearRemotePositions ()
+		public override unsafe int ClearRemotePositions ()
 		{
 			// The method name plus its JNI signature; "()I" means no arguments and an int result.
 			// The text must match the Java method exactly, or the lookup fails when the method is
@@ -297,7 +297,7 @@ namespace IO.Agora.Spatialaudio.Internal
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.spatialaudio.internal']/class[@name='LocalSpatialAudioImpl']/method[@name='release' and count(parameter)=0]"
 		[Register ("release", "()I", "GetReleaseHandler")]
-		protected override int Release ()
+		protected override unsafe int Release ()
 		{
 			// Release is protected, so on the managed side only subclasses can reach it through
 			// this wrapper.

@@ -343,9 +343,8 @@ public partial class RtcEngineImpl {
 	static int n_SetClientRole_ILio_agora_rtc2_ClientRoleOptions_ (IntPtr jnienv, IntPtr native__this, int role, IntPtr native_options)
 	{
 		var __this = Java.Lang.Object.GetObject<Internal.RtcEngineImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// ClientRoleOptions is resolved from the Internal namespace, unlike the Video types used
-		// by other methods.
-		var options = Java.Lang.Object.GetObject<Internal.ClientRoleOptions> (native_options, JniHandleOwnership.DoNotTransfer)!;
+		// ClientRoleOptions is a class of io.agora.rtc2, not of the internal package.
+		var options = Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.ClientRoleOptions> (native_options, JniHandleOwnership.DoNotTransfer)!;
 		int __ret = __this.SetClientRole (role, options);
 		return __ret;
 	}

@@ -11,7 +11,7 @@ namespace JalraLia.Xamarin.Android.SpatialAudio
 		[Register ("mRtcEngine")]
 		public global::JalraLia.Xamarin.Android.RtcEngine MRtcEngine {
 			get {
-				global::Java.Lang.Object __ret = _members.InstanceFields.GetObjectValue ("mRtcEngine.Lio/agora/rtc2/RtcEngine;", this);
+				var __ret = _members.InstanceFields.GetObjectValue ("mRtcEngine.Lio/agora/rtc2/RtcEngine;", this);
 				return global::Java.Lang.Object.GetObject<global::JalraLia.Xamarin.Android.RtcEngine> (__ret.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			set {

@@ -14,7 +14,7 @@ namespace JalraLia.Xamarin.Android.SpatialAudio
 			get {
 				// Reads the Java float[] field; the getter takes over the returned local
 				// reference.
-				global::Java.Lang.Object __ret = _members.InstanceFields.GetObjectValue ("forward.[F", this);
+				var __ret = _members.InstanceFields.GetObjectValue ("forward.[F", this);
 				return global::Android.Runtime.JavaArray<float>.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -33,7 +33,7 @@ namespace JalraLia.Xamarin.Android.SpatialAudio
 		[Register ("position")]
 		public System.Collections.Generic.IList<float> Position {
 			get {
-				global::Java.Lang.Object __ret = _members.InstanceFields.GetObjectValue ("position.[F", this);
+				var __ret = _members.InstanceFields.GetObjectValue ("position.[F", this);
 				return global::Android.Runtime.JavaArray<float>.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {

@@ -1,0 +1,64 @@
+using System;
+using System.Globalization;
+using System.Threading.Tasks;
+using PrineTra;
+using Xunit;
+
+namespace PrineTra.Tests.Services
+{
+    /// <summary>
+    /// REST through the app's API classes: ApiResult envelopes are unwrapped to their Data, an
+    /// envelope's Error becomes ApiException, a plain-text error body becomes an error.
+    /// </summary>
+    [Collection("Service layer")]
+    public class RestServiceTests
+    {
+        private readonly AppBackend backend;
+
+        public RestServiceTests(AppBackend backend)
+        {
+            this.backend = backend;
+        }
+
+        [Fact]
+        public async Task Login_and_the_patient_record_are_unwrapped_from_the_envelope()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            Assert.True(AccountAPI.Instance.LoggedUser.IsPacient);
+
+            var me = await PacienteAPI.Instance.LoadMyInfo();
+
+            Assert.True(me.Success, me.Error?.Message);
+            Assert.Equal(AccountAPI.Instance.LoggedUser.UserId, me.Data.Id);
+            Assert.Equal("Ana", me.Data.Apelido);
+            Assert.Same(me.Data, PacienteAPI.Instance.MyInfo);
+        }
+
+        [Fact]
+        public async Task A_refused_login_is_an_ApiException_with_the_server_text()
+        {
+            await backend.LogOff();
+
+            var login = await AccountAPI.Instance.Login("ana.paciente@example.com", "wrong password", "android", "test", Guid.NewGuid().ToString(), "wifi", "1", "test", "", "", "");
+
+            Assert.False(login.Success);
+            Assert.IsType<ApiException>(login.Error);
+            Assert.StartsWith("ERRO:", login.Error.Message);
+            Assert.Null(AccountAPI.Instance.LoggedUser);
+        }
+
+        [Fact]
+        public async Task A_handler_read_without_envelope_gives_its_body_or_its_error_text()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+
+            var clock = await GeralAPI.Instance.GetDataServidor();
+            Assert.True(clock.Success, clock.Error?.Message);
+            DateTime.ParseExact(clock.Data.Data, "r", CultureInfo.InvariantCulture);
+
+            var missing = await GeralAPI.Instance.GetConteudo(-1, -1);
+            Assert.False(missing.Success);
+            Assert.StartsWith("ERRO:", missing.Error.Message);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using PrineTra;
+using Xunit;
+
+namespace PrineTra.Tests.Services
+{
+    /// <summary>
+    /// SOAP through the app's API classes: arguments go out named after the properties and come
+    /// back as the operation's result; "ERRO:" and "erro:deslogar:" results are errors.
+    /// </summary>
+    [Collection("Service layer")]
+    public class SoapServiceTests
+    {
+        private readonly AppBackend backend;
+
+        public SoapServiceTests(AppBackend backend)
+        {
+            this.backend = backend;
+        }
+
+        [Fact]
+        public async Task A_saved_mood_is_read_back_for_today()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            var note = "Dia difícil, ação " + Guid.NewGuid().ToString("N");
+
+            var saved = await PacienteAPI.Instance.Feeling(Mood.Bad, note);
+            Assert.True(saved.Success, saved.Error?.Message);
+
+            var clock = await GeralAPI.Instance.GetDataServidor();
+            Assert.True(clock.Success, clock.Error?.Message);
+            var today = DateTime.ParseExact(clock.Data.Data, "r", CultureInfo.InvariantCulture).AddHours(-3);
+            var month = await PacienteAPI.Instance.LoadMoodProgress(today.Year, today.Month);
+            Assert.True(month.Success, month.Error?.Message);
+            var entry = Assert.Single(month.Data, d => d.Obs == note);
+            Assert.Equal(Mood.Bad, entry.Mood);
+        }
+
+        [Fact]
+        public async Task A_result_starting_with_ERRO_is_an_error_with_the_server_text()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+
+            var refused = await PacienteAPI.Instance.Feeling(Mood.Unknown, "x");
+
+            Assert.False(refused.Success);
+            Assert.Null(refused.Data);
+            Assert.StartsWith("ERRO:", refused.Error.Message);
+
+            var unknownMail = await AccountAPI.Instance.ForgotPassword("nobody-" + Guid.NewGuid().ToString("N") + "@example.com");
+            Assert.False(unknownMail.Success);
+            Assert.StartsWith("ERRO:", unknownMail.Error.Message);
+        }
+
+        [Fact]
+        public async Task An_unknown_session_comes_back_as_a_logout_error()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            AccountAPI.Instance.SessionId = Guid.NewGuid().ToString();
+
+            var plan = await PacienteAPI.Instance.GetPlan();
+
+            Assert.False(plan.Success);
+            Assert.StartsWith("erro:deslogar:", plan.Error.Message, StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Fact]
+        public async Task A_number_result_is_parsed_and_agrees_with_the_rest_record()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+
+            var plan = await PacienteAPI.Instance.GetPlan();
+            var me = await PacienteAPI.Instance.LoadMyInfo();
+
+            Assert.True(plan.Success, plan.Error?.Message);
+            Assert.True(me.Success, me.Error?.Message);
+            Assert.NotNull(me.Data.PlanoAtual);
+            Assert.Equal(me.Data.PlanoAtual.Id, plan.Data);
+        }
+    }
+}
