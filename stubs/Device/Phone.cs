@@ -72,6 +72,7 @@ namespace Device
             PackageHost.AppAssembly = Assembly.Load("PrineTra");
             PackageHost.DataDirectory = DataDirectory;
             PackageHost.MetaDataOverrides["BackendUrl"] = BackendUrl;
+            VideoSdk.Sdk.Install();
             http = new HttpActivity();
             looper = Looper.StartMainThread();
             AndroidEnvironment.TakeCrashes();
@@ -261,14 +262,28 @@ namespace Device
         public string PeerJoin(int uid)
         {
             BeginAction();
-            // VideoSdk.Peers.Join(uid); -- waits for the video SDK stand-in
+            try
+            {
+                VideoSdk.Peers.Join(uid);
+            }
+            catch (InvalidOperationException e)
+            {
+                throw new DeviceException(e.Message);
+            }
             return Settle();
         }
 
         public string PeerLeave(int uid)
         {
             BeginAction();
-            // VideoSdk.Peers.Leave(uid); -- waits for the video SDK stand-in
+            try
+            {
+                VideoSdk.Peers.Leave(uid);
+            }
+            catch (InvalidOperationException e)
+            {
+                throw new DeviceException(e.Message);
+            }
             return Settle();
         }
 
@@ -366,7 +381,7 @@ namespace Device
             var popup = ScreenText.RenderPopup();
             if (popup.Length > 0)
                 sb.Append(popup).Append('\n');
-            if (top?.OptionsMenu is MenuBuilder options && options.HasVisibleItems)
+            if (top?.OptionsMenu is MenuBuilder options && options.Items.Any(i => i.IsVisible))
                 sb.Append("[menu] ").Append(string.Join(" | ", options.Items.Where(i => i.IsVisible).Select(i => Quote(i.Title)))).Append('\n');
             foreach (var t in transient)
                 sb.Append(t).Append('\n');
@@ -444,9 +459,22 @@ namespace Device
                 yield return top.ContentView;
         }
 
-        // The visible view with this resource id name.
+        // The visible view with this resource id name; or, for "TEXT" in double quotes, the view showing that
+        // text, or the nearest view around it that takes clicks (a tile without an id).
         private View Find(string id)
         {
+            if (id.Length > 1 && id.StartsWith("\"", StringComparison.Ordinal) && id.EndsWith("\"", StringComparison.Ordinal))
+            {
+                var text = id.Substring(1, id.Length - 2);
+                var shown = ScreenRoots().SelectMany(Walk).OfType<TextView>().FirstOrDefault(t => t.Text == text && IsShown(t))
+                    ?? throw new DeviceException("no text \"" + text + "\" on screen");
+                for (View v = shown; v != null; v = v.Parent as View)
+                {
+                    if (v.Clickable || v.HasOnClickListeners)
+                        return v;
+                }
+                return shown;
+            }
             var resId = ResourceTable.GetIdentifier(id, "id");
             if (resId == 0)
                 throw new DeviceException("the app has no id " + id);
@@ -457,7 +485,7 @@ namespace Device
                 {
                     if (v.Id != resId)
                         continue;
-                    if (v.IsShown)
+                    if (IsShown(v))
                         return v;
                     hidden ??= v;
                 }
@@ -467,7 +495,18 @@ namespace Device
 
         private static T FindVisible<T>(IEnumerable<View> roots) where T : View
         {
-            return roots.SelectMany(Walk).OfType<T>().FirstOrDefault(v => v.IsShown);
+            return roots.SelectMany(Walk).OfType<T>().FirstOrDefault(v => IsShown(v));
+        }
+
+        // Visible itself and every parent up to the root.
+        private static bool IsShown(View v)
+        {
+            for (; v != null; v = v.Parent as View)
+            {
+                if (v.Visibility != ViewStates.Visible)
+                    return false;
+            }
+            return true;
         }
 
         private static IEnumerable<View> Walk(View root)

@@ -36,14 +36,13 @@ namespace PrineTra
         /// </summary>
         private readonly Dictionary<string, int> _confirmations = new Dictionary<string, int>();
 
-        public async Task StartChat(ChatClient client, ChatConversation conversation, ChatMessagesScreen messages)
+        public Task StartChat(ChatClient client, ChatConversation conversation, ChatMessagesScreen messages)
         {
             _client = client;
             _conversation = conversation;
             _messages = messages;
             _emptyConversation = !conversation.Messages.Any();
-
-            _messages.ConversationToken = await ChatSecurity.Instance.ConversationToken(conversation);
+            _messages.ConversationToken = conversation.DecryptedToken;
 
             _client.NewMessage += Client_NewMessage;
             _client.MessageConfirmed += Client_MessageConfirmed;
@@ -53,6 +52,7 @@ namespace PrineTra
             _messages.OnReply += Messages_OnReply;
             _messages.OnDeleteMessage += Messages_OnDeleteMessage;
             _messages.onRequestOlder += Messages_OnRequestOlder;
+            return Task.CompletedTask;
         }
 
         /// <summary>
@@ -70,6 +70,7 @@ namespace PrineTra
 
             _conversation.Messages.Clear();
             _conversation.Messages.AddRange(shown);
+            _messages.ConversationToken = _conversation.DecryptedToken;
             _messages.SetMessages(shown.ToArray());
         }
 
@@ -110,10 +111,12 @@ namespace PrineTra
             ShowLoading();
             try
             {
+                var token = await ChatSecurity.Instance.ConversationToken(_conversation);
+                _messages.ConversationToken = token;
                 using (var input = new FileStream(path, FileMode.Open, System.IO.FileAccess.Read))
                 using (var output = new FileStream(encrypted, FileMode.Create, System.IO.FileAccess.Write))
                 {
-                    CriptographyManager.Instance.EncryptAes(input, output, _messages.ConversationToken);
+                    CriptographyManager.Instance.EncryptAes(input, output, token);
                 }
 
                 var upload = await AttachmentAPI.Instance.SendAttachment(_conversation.User.IdChatUser, uuid, uuid, mime, encrypted, new Dictionary<string, string>());
@@ -130,8 +133,7 @@ namespace PrineTra
             }
             catch (Exception error)
             {
-                Alert("Atenção", "Não foi possivel enviar o arquivo, erro na conexão.");
-                Android.Util.Log.Debug("PrineTra", error.ToString());
+                ProcessError(error);
                 return false;
             }
             finally
@@ -179,6 +181,7 @@ namespace PrineTra
             }
 
             _conversation.Messages.Add(message);
+            _messages.ConversationToken = _conversation.DecryptedToken;
             Show(message);
         }
 
@@ -223,7 +226,11 @@ namespace PrineTra
             if (message.From?.IdChatUser != _conversation.User.IdChatUser)
                 return;
 
-            Activity?.RunOnUiThread(() => Show(message));
+            Activity?.RunOnUiThread(() =>
+            {
+                _messages.ConversationToken = _conversation.DecryptedToken;
+                Show(message);
+            });
         }
 
         private void Client_MessageConfirmed(object sender, ChatMessageConfirmation confirmation)

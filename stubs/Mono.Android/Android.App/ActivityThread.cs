@@ -112,11 +112,14 @@ namespace Android.App
             return type.GetCustomAttribute<ServiceAttribute>()?.Name ?? type.FullName;
         }
 
-        // The label of an activity: [Activity(Label)], else the app's.
+        // The label of an activity: [Activity(Label)], else the app's (the manifest's application label).
         public static string LabelOf(Type type)
         {
             var label = type.GetCustomAttribute<ActivityAttribute>()?.Label;
-            return label == null ? null : Android.Content.Res.ResourceTable.ResolveValue(label);
+            if (label != null)
+                return Android.Content.Res.ResourceTable.ResolveValue(label);
+            var packages = Application?.PackageManager;
+            return packages?.GetApplicationInfo(Application.PackageName, 0).LoadLabel(packages);
         }
 
         internal static void Post(Action work)
@@ -340,7 +343,17 @@ namespace Android.App
                     return;
                 Intent result = null;
                 if (data != null)
+                {
+                    // A capture intent names where the outside app writes (MediaStore.EXTRA_OUTPUT): the file
+                    // the Device answers with is put there, as the camera app would write it.
+                    if (ok && pending.Intent.Extras?.Get(Android.Provider.MediaStore.ExtraOutput) is Android.Net.Uri output)
+                    {
+                        var target = ContentResolver.LocalPath(output);
+                        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(target)));
+                        System.IO.File.Copy(ContentResolver.LocalPath(data), target, true);
+                    }
                     result = new Intent().SetData(data);
+                }
                 caller.PendingResults.Add((pending.RequestCode, ok ? Result.Ok : Result.Canceled, result, pending.Fragment));
                 if (caller.State == Activity.LifeState.Resumed)
                 {

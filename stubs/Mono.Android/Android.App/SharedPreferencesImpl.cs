@@ -109,7 +109,8 @@ namespace Android.App
             }
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             var tmp = file + ".bak";
-            new XDocument(new XDeclaration("1.0", "utf-8", "yes"), root).Save(tmp);
+            using (var w = System.Xml.XmlWriter.Create(tmp, new System.Xml.XmlWriterSettings { Encoding = new System.Text.UTF8Encoding(false), Indent = true }))
+                new XDocument(new XDeclaration("1.0", "utf-8", "yes"), root).Save(w);
             System.IO.File.Move(tmp, file, true);
         }
 

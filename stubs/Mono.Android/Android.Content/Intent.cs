@@ -11,25 +11,15 @@ namespace Android.Content
     {
         public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
-        public const string ActionDial = "android.intent.action.DIAL";
-        public const string ActionCall = "android.intent.action.CALL";
-        public const string ActionSend = "android.intent.action.SEND";
-        public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
-        public const string ActionPick = "android.intent.action.PICK";
         public const string ActionChooser = "android.intent.action.CHOOSER";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-        public const string CategoryOpenable = "android.intent.category.OPENABLE";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
         public const string ExtraText = "android.intent.extra.TEXT";
-        public const string ExtraSubject = "android.intent.extra.SUBJECT";
-        public const string ExtraEmail = "android.intent.extra.EMAIL";
-        public const string ExtraStream = "android.intent.extra.STREAM";
         public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
-        public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";
 
         private readonly List<string> categories = new List<string>();
 
@@ -149,12 +139,6 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetClass(Context packageContext, Type type)
-        {
-            Component = new ComponentName(packageContext, type);
-            return this;
-        }
-
         public Intent SetComponent(ComponentName component)
         {
             Component = component;
@@ -171,33 +155,14 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string value) => Put(name, value);
         public Intent PutExtra(string name, int value) => Put(name, value);
-        public Intent PutExtra(string name, long value) => Put(name, value);
         public Intent PutExtra(string name, bool value) => Put(name, value);
         public Intent PutExtra(string name, double value) => Put(name, value);
-        public Intent PutExtra(string name, float value) => Put(name, value);
         public Intent PutExtra(string name, string[] value) => Put(name, value);
-        public Intent PutExtra(string name, int[] value) => Put(name, value);
-        public Intent PutExtra(string name, Bundle value) => Put(name, value);
         public Intent PutExtra(string name, Intent value) => Put(name, value);
         public Intent PutExtra(string name, Android.Net.Uri value) => Put(name, value);
 
-        public Intent PutExtras(Bundle extras)
-        {
-            if (Extras == null)
-                Extras = new Bundle();
-            Extras.PutAll(extras);
-            return this;
-        }
-
-        public bool HasExtra(string name) => Extras != null && Extras.ContainsKey(name);
-
         public string GetStringExtra(string name) => Extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
-        public long GetLongExtra(string name, long defaultValue) => Extras == null ? defaultValue : Extras.GetLong(name, defaultValue);
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
-        public double GetDoubleExtra(string name, double defaultValue) => Extras == null ? defaultValue : Extras.GetDouble(name, defaultValue);
-        public string[] GetStringArrayExtra(string name) => Extras?.GetStringArray(name);
-        public int[] GetIntArrayExtra(string name) => Extras?.GetIntArray(name);
-        public Bundle GetBundleExtra(string name) => Extras?.GetBundle(name);
     }
 }

@@ -5,7 +5,6 @@ namespace Android.OS
     {
         public static string Manufacturer => "Device";
         public static string Model => "Device";
-        public static string Brand => "Device";
 
         public partial class VERSION : Java.Lang.Object
         {

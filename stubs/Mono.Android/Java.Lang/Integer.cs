@@ -14,6 +14,16 @@ namespace Java.Lang
         {
         }
 
+        public Integer(int value) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            SetHandle(Jvm.NewReference(new JvmObject(_members.JniPeerType.Class, value)), JniHandleOwnership.TransferLocalRef);
+        }
+
+        public int IntValue()
+        {
+            return (int) Jvm.ObjectOf(this).Value;
+        }
+
         public override JniPeerMembers JniPeerMembers => _members;
 
         protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;

@@ -66,6 +66,19 @@ namespace Java.Lang
             return GetObject<T>(handle, transfer);
         }
 
+        // An int put where a Java object goes (a view's Tag) is boxed as a java.lang.Integer.
+        public static implicit operator Object(int value)
+        {
+            return new Integer(value);
+        }
+
+        public static explicit operator int(Object value)
+        {
+            if (value is Integer integer)
+                return integer.IntValue();
+            throw new InvalidCastException("Unable to convert instance of type '" + value?.GetType().FullName + "' to type 'int'.");
+        }
+
         public void Dispose()
         {
             Dispose(true);

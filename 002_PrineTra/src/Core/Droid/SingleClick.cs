@@ -15,7 +15,10 @@ namespace Core.Droid
         /// </summary>
         public delegate void Handler<in T>(object sender, T e);
 
-        public static TimeSpan Interval { get; set; } = TimeSpan.FromMilliseconds(500);
+        /// <summary>
+        /// A double tap's span (the platform's double-tap timeout).
+        /// </summary>
+        public static TimeSpan Interval { get; set; } = TimeSpan.FromMilliseconds(300);
 
         private readonly Handler<EventArgs> _click;
         private readonly Handler<AdapterView.ItemClickEventArgs> _clickItem;

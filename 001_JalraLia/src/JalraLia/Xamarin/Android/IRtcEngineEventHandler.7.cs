@@ -6,6 +6,28 @@ namespace JalraLia.Xamarin.Android {
 
 	public abstract partial class IRtcEngineEventHandler {
 
+		public partial class RtcStats {
+			/// <summary>
+			/// Used by the runtime to wrap the statistics Java hands to onLeaveChannel and onRtcStats.
+			/// </summary>
+			protected RtcStats (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnNetworkQuality_IIIHandler ()
+		{
+			if (cb_onNetworkQuality_III == null)
+				cb_onNetworkQuality_III = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIII_V) n_OnNetworkQuality_III);
+			return cb_onNetworkQuality_III;
+		}
+
+		static void n_OnNetworkQuality_III (IntPtr jnienv, IntPtr native__this, int uid, int txQuality, int rxQuality)
+		{
+			var __this = global::Java.Lang.Object.GetObject<JalraLia.Xamarin.Android.IRtcEngineEventHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnNetworkQuality (uid, txQuality, rxQuality);
+		}
+#pragma warning restore 0169
+
 #pragma warning disable 0169
 		static void n_OnFirstRemoteVideoFrame_IIII (IntPtr jnienv, IntPtr native__this, int uid, int width, int height, int elapsed)
 		{

@@ -1,0 +1,256 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.Views;
+using JalraLia.Xamarin.Android;
+using JalraLia.Xamarin.Android.Internal;
+using JalraLia.Xamarin.Android.Video;
+using VideoSdk;
+using Xunit;
+
+namespace PrineTra.Tests.Binding
+{
+    /// <summary>
+    /// The binding library (001) driven through its own classes, with the video SDK stand-in behind
+    /// the JNI stand-in: calls go down through the binding's marshalling to the SDK's Java classes,
+    /// and the SDK's callbacks come back up through the binding's connectors to a managed handler.
+    /// </summary>
+    [Collection("video SDK")]
+    public class EngineTests : IDisposable
+    {
+        private readonly Application context = new Application();
+        private readonly RecordingHandler handler = new RecordingHandler();
+        private readonly RtcEngine engine;
+
+        // The SDK's side of the engine made for the test.
+        private readonly Engine SdkEngine;
+
+        public EngineTests()
+        {
+            Sdk.Install();
+            Network.Reset();
+            engine = RtcEngine.Create(context, "test-app-id", handler);
+            SdkEngine = Sdk.LastEngine;
+        }
+
+        public void Dispose()
+        {
+            engine.Dispose();
+            RtcEngine.Destroy();
+            Network.Reset();
+        }
+
+        private static string NewChannel() => "room-" + Guid.NewGuid().ToString("N");
+
+        [Fact]
+        public void CreateJoinAndLeaveReachTheSdkAndCallBackOnTheSdkThread()
+        {
+            Assert.Equal("test-app-id", SdkEngine.AppId);
+            Assert.Same(handler, SdkEngine.EventHandler);
+            Assert.Same(context, SdkEngine.Context);
+
+            string channel = NewChannel();
+            Assert.Equal(0, engine.JoinChannel(null, channel, string.Empty, 1234));
+
+            var joined = handler.WaitFor(nameof(RecordingHandler.OnJoinChannelSuccess));
+            Assert.Equal(channel, joined.Args[0]);
+            Assert.Equal(1234, joined.Args[1]);
+            Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, joined.ThreadId);
+            Assert.Equal(channel, SdkEngine.ChannelName);
+            Assert.Equal(1234, SdkEngine.Uid);
+            handler.WaitFor(nameof(RecordingHandler.OnConnectionStateChanged), c => (int) c.Args[0] == 3);
+
+            Assert.Equal(0, engine.LeaveChannel());
+            var left = handler.WaitFor(nameof(RecordingHandler.OnLeaveChannel));
+            Assert.IsType<IRtcEngineEventHandler.RtcStats>(left.Args[0]);
+            handler.WaitFor(nameof(RecordingHandler.OnConnectionStateChanged), c => (int) c.Args[0] == 1);
+            Assert.Null(SdkEngine.ChannelName);
+
+            RtcEngine.Destroy();
+            Assert.True(SdkEngine.Destroyed);
+            Assert.Empty(Sdk.Engines);
+        }
+
+        [Fact]
+        public void OtherParticipantsJoiningAndLeavingReachTheHandler()
+        {
+            string channel = NewChannel();
+            engine.EnableVideo();
+            engine.JoinChannel(null, channel, string.Empty, 1);
+            handler.WaitFor(nameof(RecordingHandler.OnJoinChannelSuccess));
+
+            // Someone outside the process.
+            Peers.Join(77);
+            Assert.Equal(77, handler.WaitFor(nameof(RecordingHandler.OnUserJoined)).Args[0]);
+            var video = handler.WaitFor(nameof(RecordingHandler.OnFirstRemoteVideoDecoded));
+            Assert.Equal(new object[] { 77, 640, 360 }, video.Args.Take(3).ToArray());
+            Peers.Leave(77);
+            var offline = handler.WaitFor(nameof(RecordingHandler.OnUserOffline));
+            Assert.Equal(77, offline.Args[0]);
+
+            // A second engine of this process in the same channel: each sees the other.
+            var otherHandler = new RecordingHandler();
+            var other = RtcEngine.Create(context, "test-app-id", otherHandler);
+            other.JoinChannel(null, channel, string.Empty, 2);
+            Assert.Equal(1, otherHandler.WaitFor(nameof(RecordingHandler.OnUserJoined)).Args[0]);
+            Assert.Equal(2, handler.WaitFor(nameof(RecordingHandler.OnUserJoined)).Args[0]);
+            other.LeaveChannel();
+            Assert.Equal(2, handler.WaitFor(nameof(RecordingHandler.OnUserOffline)).Args[0]);
+            other.Dispose();
+        }
+
+        [Fact]
+        public void LocalAndRemoteCanvasesReachTheSdk()
+        {
+            engine.EnableVideo();
+            SurfaceView local = RtcEngine.CreateRendererView(context);
+            Assert.Same(context, local.Context);
+            engine.SetupLocalVideo(new VideoCanvas(local, VideoCanvas.RENDER_MODE_HIDDEN, 0));
+            Assert.Same(local, SdkEngine.LocalCanvas.View);
+            Assert.Equal(VideoCanvas.RenderModeHidden, SdkEngine.LocalCanvas.RenderMode);
+
+            engine.StartPreview();
+            Assert.True(SdkEngine.Previewing);
+            handler.WaitFor(nameof(RecordingHandler.OnFirstLocalVideoFrame));
+
+            SurfaceView remote = RtcEngine.CreateRendererView(context);
+            engine.SetupRemoteVideo(new VideoCanvas(remote, VideoCanvas.RenderModeFit, 55));
+            Assert.Same(remote, SdkEngine.RemoteCanvases[55].View);
+            Assert.Equal(VideoCanvas.RenderModeFit, SdkEngine.RemoteCanvases[55].RenderMode);
+
+            engine.StopPreview();
+            engine.SetupLocalVideo(null);
+            Assert.False(SdkEngine.Previewing);
+            Assert.Null(SdkEngine.LocalCanvas);
+        }
+
+        [Fact]
+        public void EncoderConfigurationReachesTheSdk()
+        {
+            engine.EnableVideo();
+            engine.SetVideoEncoderConfiguration(new VideoEncoderConfiguration
+            {
+                DegradationPrefer = VideoEncoderConfiguration.DEGRADATION_PREFERENCE.MaintainBalanced,
+                OrientationMode = VideoEncoderConfiguration.ORIENTATION_MODE.OrientationModeFixedPortrait,
+                FrameRate = (int) VideoEncoderConfiguration.FRAME_RATE.FrameRateFps15,
+                Bitrate = VideoEncoderConfiguration.STANDARD_BITRATE,
+                Dimensions = VideoEncoderConfiguration.VD640x360,
+                MinBitrate = 200
+            });
+
+            var config = SdkEngine.EncoderConfiguration;
+            Assert.Equal(640, config.Width);
+            Assert.Equal(360, config.Height);
+            Assert.Equal(15, config.FrameRate);
+            Assert.Equal(0, config.Bitrate);
+            Assert.Equal(200, config.MinBitrate);
+            Assert.Equal("MAINTAIN_BALANCED", config.DegradationPreference);
+            Assert.Equal("ORIENTATION_MODE_FIXED_PORTRAIT", config.OrientationMode);
+
+            // The first local frame stands upright, as the orientation asks.
+            engine.StartPreview();
+            var frame = handler.WaitFor(nameof(RecordingHandler.OnFirstLocalVideoFrame));
+            Assert.Equal(new object[] { 360, 640 }, frame.Args.Skip(1).Take(2).ToArray());
+        }
+
+        [Fact]
+        public void SwitchesReachTheSdk()
+        {
+            engine.EnableWebSdkInteroperability(true);
+            engine.EnableVideo();
+            engine.EnableAudio();
+            engine.SetChannelProfile(0);
+            engine.EnableDualStreamMode(true);
+            engine.SetLocalPublishFallbackOption(1);
+            engine.SetRemoteSubscribeFallbackOption(2);
+            Assert.True(SdkEngine.WebSdkInteroperability);
+            Assert.True(SdkEngine.VideoEnabled);
+            Assert.True(SdkEngine.AudioEnabled);
+            Assert.True(SdkEngine.DualStreamMode);
+            Assert.Equal(1, SdkEngine.LocalPublishFallbackOption);
+            Assert.Equal(2, SdkEngine.RemoteSubscribeFallbackOption);
+
+            engine.EnableDualStreamMode(false);
+            engine.DisableVideo();
+            Assert.False(SdkEngine.DualStreamMode);
+            Assert.False(SdkEngine.VideoEnabled);
+
+            bool front = SdkEngine.FrontCamera;
+            engine.SwitchCamera();
+            Assert.NotEqual(front, SdkEngine.FrontCamera);
+        }
+
+        [Fact]
+        public void MutingReachesTheSdkAndTheOtherParticipants()
+        {
+            string channel = NewChannel();
+            engine.EnableVideo();
+            engine.JoinChannel(null, channel, string.Empty, 1);
+            var otherHandler = new RecordingHandler();
+            var other = RtcEngine.Create(context, "test-app-id", otherHandler);
+            other.JoinChannel(null, channel, string.Empty, 2);
+            otherHandler.WaitFor(nameof(RecordingHandler.OnUserJoined));
+
+            var sdkEngine = Sdk.Engines.Single(e => e.ChannelName == channel && e.Uid == 1);
+            var sdkOther = Sdk.Engines.Single(e => e.ChannelName == channel && e.Uid == 2);
+            engine.MuteLocalVideoStream(true);
+            engine.MuteLocalAudioStream(true);
+            Assert.True(sdkEngine.LocalVideoMuted);
+            Assert.True(sdkEngine.LocalAudioMuted);
+            Assert.Equal(new object[] { 1, true }, otherHandler.WaitFor(nameof(RecordingHandler.OnUserMuteVideo)).Args);
+            Assert.Equal(new object[] { 1, true }, otherHandler.WaitFor(nameof(RecordingHandler.OnUserMuteAudio)).Args);
+
+            engine.MuteLocalVideoStream(false);
+            Assert.Equal(new object[] { 1, false }, otherHandler.WaitFor(nameof(RecordingHandler.OnUserMuteVideo)).Args);
+
+            other.MuteRemoteVideoStream(1, true);
+            other.MuteRemoteAudioStream(1, true);
+            Assert.Contains(1, sdkOther.MutedRemoteVideo);
+            Assert.Contains(1, sdkOther.MutedRemoteAudio);
+
+            other.LeaveChannel();
+            other.Dispose();
+        }
+
+        [Fact]
+        public void EchoTestRunsOnTheSdkUntilStopped()
+        {
+            Assert.Equal(0, engine.StartEchoTest(2));
+            Assert.Equal(2, SdkEngine.EchoTestInterval);
+            Assert.Equal(0, engine.StopEchoTest());
+            Assert.Null(SdkEngine.EchoTestInterval);
+        }
+
+        [Fact]
+        public void LastmileProbeResultsArriveAtTheHandler()
+        {
+            Network.Quality = Network.Poor;
+            Network.UplinkPacketLossRate = 5;
+            Network.DownlinkPacketLossRate = 7;
+            Network.RoundTripTimeMs = 40;
+
+            engine.StartLastmileProbeTest(new LastmileProbeConfig
+            {
+                ProbeUplink = true,
+                ProbeDownlink = true,
+                ExpectedUplinkBitrate = 100000,
+                ExpectedDownlinkBitrate = 100000
+            });
+
+            var probe = SdkEngine.LastmileProbe;
+            Assert.True(probe.ProbeUplink);
+            Assert.True(probe.ProbeDownlink);
+            Assert.Equal(100000, probe.ExpectedUplinkBitrate);
+            Assert.Equal(100000, probe.ExpectedDownlinkBitrate);
+
+            Assert.Equal(Network.Poor, handler.WaitFor(nameof(RecordingHandler.OnLastmileQuality)).Args[0]);
+            var result = handler.WaitFor(nameof(RecordingHandler.OnLastmileProbeResult));
+            // state (complete), rtt, uplink and downlink loss, bandwidth each way
+            Assert.Equal(new object[] { (short) 1, 40, 5, 7, 95000, 93000 }, result.Args);
+
+            engine.StopLastmileProbeTest();
+            Assert.False(probe.Running);
+        }
+    }
+}
