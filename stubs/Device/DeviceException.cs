@@ -1,4 +1,4 @@
-// An action the Device cannot do on what is on the screen (no such view, no dialog…).
+// Part of the stand-in for the phone (the Device): an action it cannot do on what is on the screen (no such view, no dialog…).
 using System;
 
 namespace Device

@@ -1,4 +1,4 @@
-// The Device's view of the app's network use: counts HttpClient requests in flight through the
+// Part of the stand-in for the phone (the Device): its view of the app's network use; counts HttpClient requests in flight through the
 // "HttpHandlerDiagnosticListener" of System.Net.Http, so that the Device waits for their answers.
 using System;
 using System.Collections.Generic;

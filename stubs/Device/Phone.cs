@@ -1,4 +1,4 @@
-// The phone that runs the app: it installs the app (its assembly, data folder and the BackendUrl
+// Stand-in for the phone that runs the app: it installs the app (its assembly, data folder and the BackendUrl
 // meta-data), starts the UI thread, creates the app's Application and its launcher activity, takes a
 // person's actions and prints the screen. Every action runs on the UI thread and then waits until the app
 // is idle: nothing queued to run, no HTTP request of the app in flight, and quiet for a short while
@@ -322,10 +322,11 @@ namespace Device
             });
         }
 
+        // Runs the work as the UI thread's next work (an exception is the app's crash) and waits until idle.
         private void Run(Action action)
         {
             BeginAction();
-            looper.Invoke(action);
+            new Handler(looper).Post(action);
             Settle();
         }
 

@@ -1,4 +1,4 @@
-// The Device on a terminal: starts the phone and takes a person's commands from stdin, one a line, printing
+// Stand-in for the phone, on a terminal: starts the phone and takes a person's commands from stdin, one a line, printing
 // the screen after each. Options: --backend URL (else a server stand-in starts in-process on a free
 // loopback port), --data DIR (the phone's storage, default .device-data, kept between runs), --echo (print
 // each command before its screen).

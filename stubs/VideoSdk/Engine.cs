@@ -344,7 +344,11 @@ namespace VideoSdk
             return 0;
         }
 
-        // Measures the link (Network) and reports the grade, then the result of each direction.
+        // How long the probe measures the link before it reports its result.
+        internal static readonly TimeSpan ProbeTime = TimeSpan.FromSeconds(1);
+
+        // Measures the link (Network): reports the grade at once and the result of each direction
+        // when the probe has run its time, unless it was stopped before.
         internal int StartLastmileProbe(LastmileProbe probe)
         {
             LastmileProbe = probe;
@@ -355,11 +359,11 @@ namespace VideoSdk
             result["rtt"] = Network.RoundTripTimeMs;
             result["uplinkReport"] = OneWay(probe.ProbeUplink, Network.UplinkPacketLossRate, probe.ExpectedUplinkBitrate);
             result["downlinkReport"] = OneWay(probe.ProbeDownlink, Network.DownlinkPacketLossRate, probe.ExpectedDownlinkBitrate);
-            events.Post(() =>
+            System.Threading.Tasks.Task.Delay(ProbeTime).ContinueWith(_ => events.Post(() =>
             {
-                if (LastmileProbe == probe && probe.Running)
+                if (handler != null && LastmileProbe == probe && probe.Running)
                     Jvm.Invoke(handler, "onLastmileProbeResult", "(Lio/agora/rtc2/IRtcEngineEventHandler$LastmileProbeResult;)V", result);
-            });
+            }));
             return 0;
         }
 

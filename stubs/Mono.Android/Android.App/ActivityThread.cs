@@ -131,6 +131,7 @@ namespace Android.App
         // OnCreate; on the UI thread.
         public static Application StartApplication()
         {
+            SharedPreferencesImpl.Reset();
             var type = AppTypes.FirstOrDefault(t => t.GetCustomAttribute<ApplicationAttribute>() != null && typeof(Application).IsAssignableFrom(t));
             Application app;
             if (type == null)
@@ -547,6 +548,9 @@ namespace Android.App
             lock (systemServices)
                 systemServices.Clear();
             NotificationManager.CancelEverything();
+            Android.Views.ScreenText.OpenPopup = null;
+            Android.Views.ScreenText.TakeToasts();
+            AndroidEnvironment.Reset();
             Application = null;
         }
     }

@@ -129,20 +129,10 @@ namespace Android.App
                 return this;
             }
 
-            public Builder SetTitle(int titleId)
-            {
-                return SetTitle(context.GetString(titleId));
-            }
-
             public Builder SetMessage(string message)
             {
                 this.message = message;
                 return this;
-            }
-
-            public Builder SetMessage(int messageId)
-            {
-                return SetMessage(context.GetString(messageId));
             }
 
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler)
@@ -173,12 +163,6 @@ namespace Android.App
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 buttons[-2] = (text, handler);
-                return this;
-            }
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                buttons[-3] = (text, handler);
                 return this;
             }
 

@@ -32,11 +32,6 @@ namespace Android.App
             callbacks.Add(callback);
         }
 
-        public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback)
-        {
-            callbacks.Remove(callback);
-        }
-
         internal void Dispatch(Action<IActivityLifecycleCallbacks> call)
         {
             foreach (var c in callbacks.ToArray())

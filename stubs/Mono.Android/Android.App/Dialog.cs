@@ -45,20 +45,11 @@ namespace Android.App
 
         public Window Window => window ??= new Window();
 
-        public event EventHandler ShowEvent;
-
         public event EventHandler DismissEvent;
-
-        public event EventHandler CancelEvent;
 
         public virtual void SetTitle(string title)
         {
             Title = title;
-        }
-
-        public void SetTitle(int titleId)
-        {
-            SetTitle(Context.GetString(titleId));
         }
 
         public void SetCancelable(bool flag)
@@ -110,7 +101,6 @@ namespace Android.App
             OnStart();
             IsShowing = true;
             ActivityThread.AddDialog(this);
-            ShowEvent?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void Dismiss()
@@ -125,7 +115,6 @@ namespace Android.App
 
         public virtual void Cancel()
         {
-            CancelEvent?.Invoke(this, EventArgs.Empty);
             Dismiss();
         }
 

@@ -37,19 +37,11 @@ namespace Android.App
 
         public string Tag { get; internal set; }
 
-        public bool IsAdded => Manager != null && Activity != null;
-
         public FragmentManager FragmentManager => Manager;
 
         public FragmentManager ChildFragmentManager => childManager ??= new FragmentManager(this);
 
         internal FragmentManager ChildManagerIfAny => childManager;
-
-        public Fragment ParentFragment => Manager?.ParentFragment;
-
-        public Android.Content.Res.Resources Resources => Activity.Resources;
-
-        public string GetString(int resId) => Activity.GetString(resId);
 
         public void StartActivity(Intent intent)
         {

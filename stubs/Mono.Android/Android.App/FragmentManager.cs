@@ -41,8 +41,6 @@ namespace Android.App
 
         private Activity HostActivity => Activity ?? ParentFragment.Activity;
 
-        public IList<Fragment> Fragments => added.ToList();
-
         public FragmentTransaction BeginTransaction()
         {
             return new FragmentTransaction(this);
@@ -51,16 +49,6 @@ namespace Android.App
         public Fragment FindFragmentById(int id)
         {
             return added.LastOrDefault(f => f.Id == id);
-        }
-
-        public Fragment FindFragmentByTag(string tag)
-        {
-            return added.LastOrDefault(f => f.Tag == tag);
-        }
-
-        public bool ExecutePendingTransactions()
-        {
-            return false;
         }
 
         // The state the host allows its fragments to reach.
@@ -111,13 +99,6 @@ namespace Android.App
             MoveToState(fragment, Initializing);
             added.Remove(fragment);
             fragment.Manager = null;
-        }
-
-        internal void Replace(Fragment fragment, int containerId, string tag)
-        {
-            foreach (var old in added.Where(f => f.ContainerId == containerId && f != fragment).ToList())
-                Remove(old);
-            Add(fragment, containerId, tag);
         }
 
         private ViewGroup Container(int containerId)

@@ -26,25 +26,9 @@ namespace Android.App
             return this;
         }
 
-        public FragmentTransaction Add(int containerViewId, Fragment fragment)
-        {
-            return Add(containerViewId, fragment, null);
-        }
-
         public FragmentTransaction Add(Fragment fragment, string tag)
         {
             return Add(0, fragment, tag);
-        }
-
-        public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag)
-        {
-            ops.Add(() => manager.Replace(fragment, containerViewId, tag));
-            return this;
-        }
-
-        public FragmentTransaction Replace(int containerViewId, Fragment fragment)
-        {
-            return Replace(containerViewId, fragment, null);
         }
 
         public FragmentTransaction Remove(Fragment fragment)
@@ -62,11 +46,6 @@ namespace Android.App
                     op();
             });
             return 0;
-        }
-
-        public int CommitAllowingStateLoss()
-        {
-            return Commit();
         }
     }
 }

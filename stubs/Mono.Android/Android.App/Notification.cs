@@ -11,12 +11,6 @@ namespace Android.App
 
         public string Text { get; private set; }
 
-        public PendingIntent ContentIntent { get; private set; }
-
-        public string ChannelId { get; private set; }
-
-        public bool AutoCancel { get; private set; }
-
         public partial class Builder : Java.Lang.Object
         {
             private readonly Notification n = new Notification();
@@ -27,7 +21,6 @@ namespace Android.App
 
             public Builder(Context context, string channelId)
             {
-                n.ChannelId = channelId;
             }
 
             public Builder SetContentTitle(string title)
@@ -49,7 +42,6 @@ namespace Android.App
 
             public Builder SetAutoCancel(bool autoCancel)
             {
-                n.AutoCancel = autoCancel;
                 return this;
             }
 
@@ -65,7 +57,6 @@ namespace Android.App
 
             public Builder SetContentIntent(PendingIntent intent)
             {
-                n.ContentIntent = intent;
                 return this;
             }
 

@@ -15,7 +15,5 @@ namespace Android.Content
         }
 
         public ClipData PrimaryClip { get; set; }
-
-        public bool HasPrimaryClip => PrimaryClip != null;
     }
 }

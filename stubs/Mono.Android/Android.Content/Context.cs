@@ -19,7 +19,6 @@ namespace Android.Content
         public const string PowerService = "power";
         public const string SensorService = "sensor";
         public const string TelephonyService = "phone";
-        public const string VibratorService = "vibrator";
         public const string WindowService = "window";
 
         protected Context()

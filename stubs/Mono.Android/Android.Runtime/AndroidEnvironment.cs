@@ -22,6 +22,14 @@ namespace Android.Runtime
             }
         }
 
+        // The app's process ends: its handlers and unread crashes go with it.
+        internal static void Reset()
+        {
+            UnhandledExceptionRaiser = null;
+            lock (crashes)
+                crashes.Clear();
+        }
+
         internal static void RaiseUnhandled(Exception e)
         {
             var args = new RaiseThrowableEventArgs(e);

@@ -52,8 +52,8 @@ namespace JalraLia.Xamarin.Android.Internal
 		}
 
 		/// <summary>
-		/// The attribute ties this method to the unmanaged signature Java calls through. PPL_I
-		/// means env pointer, object pointer and one reference argument, returning int.
+		/// Java calls this through the _JniMarshal_PPL_I delegate made above. PPL_I means env
+		/// pointer, object pointer and one reference argument, returning int.
 		/// </summary>
 		static int n_SetScreenCaptureScenario_Lio_agora_rtc2_Constants_ScreenScenarioType_ (nint jnienv, nint native__this, nint native_screenScenario)
 		{
