@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Loader;
+
+namespace PrineTra.Tests.Jobs
+{
+    /// <summary>
+    /// The Device's phone with the app in a process of its own, as on a real phone: the Device, the
+    /// platform stand-in and the app are loaded into their own load context, so the app's static state
+    /// starts empty at every start and two phones can run side by side. Calls go to Device.Phone.
+    /// </summary>
+    public sealed class PhoneProcess : IDisposable
+    {
+        private readonly AssemblyLoadContext context;
+        private readonly object phone;
+
+        public PhoneProcess(string dataDirectory, string backendUrl, bool fresh)
+        {
+            context = new ProcessContext();
+            var type = context.LoadFromAssemblyName(new AssemblyName("Device")).GetType("Device.Phone", true);
+            phone = fresh
+                ? Call(type, null, "StartFresh", dataDirectory, backendUrl)
+                : Activator.CreateInstance(type, dataDirectory, backendUrl);
+            if (!fresh)
+                Call("Start");
+        }
+
+        public string Screen() => (string)Call("Screen");
+        public string Tap(string id) => (string)Call("Tap", id);
+        public string LongTap(string id) => (string)Call("LongTap", id);
+        public string Type(string id, string text) => (string)Call("Type", id, text);
+        public string Check(string id) => (string)Call("Check", id);
+        public string Pick(string id, int n) => (string)Call("Pick", id, n);
+        public string Menu(string title) => (string)Call("Menu", title);
+        public string Dialog(string choice) => (string)Call("Dialog", choice);
+        public string Back() => (string)Call("Back");
+        public string Open(string url) => (string)Call("Open", url);
+        public string Result(bool ok, string uri = null) => (string)Call("Result", ok, uri);
+        public string Push(IDictionary<string, string> data) => (string)Call("Push", data);
+        public string Wait(double seconds) => (string)Call("Wait", seconds);
+        public string PeerJoin(int uid) => (string)Call("PeerJoin", uid);
+        public string PeerLeave(int uid) => (string)Call("PeerLeave", uid);
+
+        public void Dispose()
+        {
+            Call("Dispose");
+            context.Unload();
+        }
+
+        private object Call(string method, params object[] args) => Call(phone.GetType(), phone, method, args);
+
+        private static object Call(Type type, object target, string method, params object[] args)
+        {
+            try
+            {
+                return type.GetMethod(method).Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                // The Device's own exceptions (DeviceException) come out under their message.
+                throw new InvalidOperationException(e.InnerException.Message, e.InnerException);
+            }
+        }
+
+        private sealed class ProcessContext : AssemblyLoadContext
+        {
+            private static readonly string Folder = Path.GetDirectoryName(typeof(PhoneProcess).Assembly.Location);
+
+            public ProcessContext() : base("phone", isCollectible: true)
+            {
+            }
+
+            protected override Assembly Load(AssemblyName name)
+            {
+                var path = Path.Combine(Folder, name.Name + ".dll");
+                if (name.Name.StartsWith("xunit", StringComparison.Ordinal) || name.Name == "PrineTra.Tests" || !File.Exists(path))
+                    return null;
+                return LoadFromAssemblyPath(path);
+            }
+        }
+    }
+}
