@@ -55,7 +55,7 @@ namespace PrineTra.Droid
             PrineTraRestService.Init(new HttpRest());
             AttachmentAPI.Init(new HttpRest());
             ChatAPI.Init(new HttpRest(new CookieManager()));
-            WebSiteApi.Init(new HttpRest());
+            WebSiteApi.Init(PrineTraRestService.Manager);
             AppStyle.Init(this);
 
             AttachmentHelper.Init(this);
