@@ -461,14 +461,24 @@ namespace Device
         }
 
         // The visible view with this resource id name; or, for "TEXT" in double quotes, the view showing that
-        // text, or the nearest view around it that takes clicks (a tile without an id).
+        // text, or for @name the image showing that drawable, or the nearest view around either that takes
+        // clicks (a tile or a button without an id).
         private View Find(string id)
         {
+            View shown = null;
             if (id.Length > 1 && id.StartsWith("\"", StringComparison.Ordinal) && id.EndsWith("\"", StringComparison.Ordinal))
             {
                 var text = id.Substring(1, id.Length - 2);
-                var shown = ScreenRoots().SelectMany(Walk).OfType<TextView>().FirstOrDefault(t => t.Text == text && IsShown(t))
+                shown = ScreenRoots().SelectMany(Walk).OfType<TextView>().FirstOrDefault(t => t.Text == text && IsShown(t))
                     ?? throw new DeviceException("no text \"" + text + "\" on screen");
+            }
+            else if (id.Length > 1 && id.StartsWith("@", StringComparison.Ordinal))
+            {
+                shown = ScreenRoots().SelectMany(Walk).OfType<ImageView>().FirstOrDefault(i => i.Drawable?.ResourceName == id.Substring(1) && IsShown(i))
+                    ?? throw new DeviceException("no image " + id + " on screen");
+            }
+            if (shown != null)
+            {
                 for (View v = shown; v != null; v = v.Parent as View)
                 {
                     if (v.Clickable || v.HasOnClickListeners)

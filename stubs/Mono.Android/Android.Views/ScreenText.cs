@@ -145,6 +145,8 @@ namespace Android.Views
                 if (string.IsNullOrEmpty(text.Text) && !string.IsNullOrEmpty(text.Hint))
                     sb.Append(" hint=").Append(Quote(text.Hint));
             }
+            if (view is ImageView image && image.Drawable?.ResourceName != null)
+                sb.Append(" @").Append(image.Drawable.ResourceName);
             if (view is WebView web)
             {
                 if (web.Html != null)

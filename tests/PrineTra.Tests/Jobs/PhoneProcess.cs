@@ -43,6 +43,32 @@ namespace PrineTra.Tests.Jobs
         public string PeerJoin(int uid) => (string)Call("PeerJoin", uid);
         public string PeerLeave(int uid) => (string)Call("PeerLeave", uid);
 
+        /// <summary>
+        /// A value inside the phone's process, read by a path from a static member:
+        /// "Assembly:Namespace.Type.Member.Member…" (e.g. "VideoSdk:VideoSdk.Sdk.LastEngine.VideoEnabled").
+        /// For what the app handed to a stand-in (the video SDK's state), not for the app's own state.
+        /// </summary>
+        public object Read(string path)
+        {
+            var colon = path.IndexOf(':');
+            var assembly = context.LoadFromAssemblyName(new AssemblyName(path.Substring(0, colon)));
+            var names = path.Substring(colon + 1).Split('.');
+            int n = names.Length - 1;
+            Type type = null;
+            while (type == null && n > 0)
+                type = assembly.GetType(string.Join(".", names, 0, n--));
+            if (type == null)
+                throw new ArgumentException("no type in " + path);
+            object value = null;
+            for (int i = n + 1; i < names.Length; i++)
+            {
+                var t = value?.GetType() ?? type;
+                var member = (MemberInfo)t.GetProperty(names[i]) ?? t.GetField(names[i]);
+                value = member is PropertyInfo p ? p.GetValue(value) : ((FieldInfo)member).GetValue(value);
+            }
+            return value;
+        }
+
         public void Dispose()
         {
             Call("Dispose");
