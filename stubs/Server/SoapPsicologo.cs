@@ -147,8 +147,9 @@ namespace Server
                 var texto = (p.S("notes") ?? "").Trim();
                 if (texto.Length == 0)
                     throw new Erro("Escreva a anotação.");
-                pac.Anotacoes.Add(new Anotacao { Id = Store.NovoId(), ProfissionalId = p.Conta.Id, Texto = texto, Data = Relogio.Agora, DataAtualizacao = Relogio.Agora });
-                return Ok;
+                var nota = new Anotacao { Id = Store.NovoId(), ProfissionalId = p.Conta.Id, Texto = texto, Data = Relogio.Agora, DataAtualizacao = Relogio.Agora };
+                pac.Anotacoes.Add(nota);
+                return nota.Id.ToString();
             });
             Op("RemoverAnotacao", p =>
             {

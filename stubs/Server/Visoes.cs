@@ -216,7 +216,9 @@ namespace Server
                 ["RecorrenciaAtiva"] = p.RecorrenciaAtiva,
                 ["Empresa"] = p.Empresa?.DeepClone(),
                 ["DataUltimaAtivacao"] = p.PlanoInicio == null ? null : Relogio.Brasilia(p.PlanoInicio.Value).ToString("dd/MM/yyyy"),
-                ["DataUltimoAcesso"] = p.UltimoAcesso == null ? null : Relogio.Brasilia(p.UltimoAcesso.Value).ToString("dd/MM/yyyy HH:mm"),
+                // "r" as the patient list reads it; a patient not seen since this server started
+                // was last seen when the plan started.
+                ["DataUltimoAcesso"] = Relogio.R(p.UltimoAcesso ?? p.PlanoInicio),
                 ["Menor"] = p.Menor,
                 ["StandBy"] = p.StandBy,
                 ["NeedsNewKey"] = conversa != null && (conversa.TokenA == null || conversa.TokenB == null),

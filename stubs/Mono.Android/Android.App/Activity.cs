@@ -102,6 +102,8 @@ namespace Android.App
 
         public virtual void SetContentView(View view)
         {
+            // As the window does: the view set as content fills it (match-parent layout params).
+            view.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
             ContentView = view;
         }
 

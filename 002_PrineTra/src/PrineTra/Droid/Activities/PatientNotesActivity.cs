@@ -93,8 +93,9 @@ namespace PrineTra.Droid.Activities
                 if (request2.Success)
                 {
                     // The patient list is fetched again so the cached patient is current; the
-                    // notes list itself is only notified, not reloaded.
+                    // new note goes on top of the notes list.
                     patient = PsicologoAPI.Instance.Patients.FirstOrDefault(p => p.Id == patient.Id);
+                    adapter.Values.Insert(0, new PatientNote { Id = id, Texto = etMessage.Text, Data = DateTime.Now, DataAtualizacao = DateTime.Now, Apelido = patient.Apelido });
                     adapter.NotifyDataSetChanged();
                 }
                 else
