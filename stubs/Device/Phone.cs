@@ -78,6 +78,8 @@ namespace Device
             AndroidEnvironment.TakeCrashes();
             Run(() =>
             {
+                // The phone's language, as on the phones of the app's users: Portuguese (Brazil).
+                CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("pt-BR");
                 ActivityThread.StartApplication();
                 ActivityThread.StartLauncherActivity();
             });
@@ -111,6 +113,21 @@ namespace Device
                 var view = Find(id);
                 return () => ScreenText.LongTap(view);
             });
+        }
+
+        // A finger rests on the view for SECONDS while the app runs (hold-to-record), then lifts.
+        public string Hold(string id, double seconds)
+        {
+            View view = null;
+            long down = 0;
+            Act(() =>
+            {
+                view = Find(id);
+                down = Environment.TickCount64;
+                return () => view.DispatchTouchEvent(MotionEvent.Obtain(down, down, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, MetaKeyStates.None));
+            });
+            System.Threading.Thread.Sleep(TimeSpan.FromSeconds(seconds));
+            return Act(() => () => view.DispatchTouchEvent(MotionEvent.Obtain(down, Environment.TickCount64, MotionEventActions.Up, view.Width / 2f, view.Height / 2f, MetaKeyStates.None)));
         }
 
         public string Type(string id, string text)
@@ -484,7 +501,7 @@ namespace Device
                     if (v.Clickable || v.HasOnClickListeners)
                         return v;
                 }
-                return shown;
+                return Beneath(shown) ?? shown;
             }
             var resId = ResourceTable.GetIdentifier(id, "id");
             if (resId == 0)
@@ -502,6 +519,27 @@ namespace Device
                 }
             }
             throw new DeviceException(hidden != null ? "#" + id + " is not visible" : "no #" + id + " on screen");
+        }
+
+        // Where children overlap (a RelativeLayout or FrameLayout), a touch that the view and its parents do not
+        // take goes on to a sibling drawn beneath it that takes clicks (a calendar day: its number over its icon).
+        private static View Beneath(View shown)
+        {
+            for (View v = shown; v.Parent is ViewGroup g; v = g)
+            {
+                if (!(g is RelativeLayout || g is FrameLayout))
+                    continue;
+                View found = null;
+                for (int i = 0; i < g.ChildCount && g.GetChildAt(i) != v; i++)
+                {
+                    var s = g.GetChildAt(i);
+                    if (IsShown(s) && (s.Clickable || s.HasOnClickListeners))
+                        found = s;
+                }
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         private static T FindVisible<T>(IEnumerable<View> roots) where T : View

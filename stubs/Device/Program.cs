@@ -10,7 +10,7 @@ namespace Device
 {
     public static class Program
     {
-        private const string Help = "commands: screen | tap ID | longtap ID | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | quit";
+        private const string Help = "commands: screen | tap ID | longtap ID | hold ID SECONDS | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | quit";
 
         public static int Main(string[] args)
         {
@@ -75,6 +75,7 @@ namespace Device
                 case "screen": return phone.Screen();
                 case "tap": return phone.Tap(Required(rest));
                 case "longtap": return phone.LongTap(Required(rest));
+                case "hold": return phone.Hold(Required(First()), double.Parse(Second(), CultureInfo.InvariantCulture));
                 case "type": return phone.Type(Required(First()), rest.Contains(' ') ? Second() : "");
                 case "check": return phone.Check(Required(rest));
                 case "pick": return phone.Pick(Required(First()), int.Parse(Second(), CultureInfo.InvariantCulture));

@@ -395,10 +395,21 @@ namespace Server
             var cupom = Store.Cupons.FirstOrDefault(x => (int)x["Id"] == p.I("cupomid")) ?? throw new Erro("Cupom não encontrado.");
             var plano = Store.Plano(p.I("planoId")) ?? throw new Erro("Plano não encontrado.");
             Cobrar();
-            if ((decimal)cupom["Desconto"] < 100 || !CupomValePara(cupom, plano))
+            if (ComDesconto(cupom, (decimal)plano["Valor"]) > 0 || !CupomValePara(cupom, plano))
                 throw new Erro("Este cupom não cobre o valor do plano.");
             AplicarPlano(pac, plano, 0, 0);
             return Ok;
+        }
+
+        /// <summary>
+        /// The price after the coupon: TipoDesconto 1 takes off a fixed amount, any other value a
+        /// percentage (as the app's plan card shows it).
+        /// </summary>
+        public static decimal ComDesconto(JObject cupom, decimal valor)
+        {
+            var desconto = (decimal)cupom["Desconto"];
+            var novo = (int?)cupom["TipoDesconto"] == 1 ? valor - desconto : valor * (100 - desconto) / 100;
+            return Math.Max(0, novo);
         }
 
         public static bool CupomValePara(JObject cupom, JObject plano)
@@ -438,10 +449,11 @@ namespace Server
             {
                 ["Id"] = id,
                 ["DataCobranca"] = Relogio.Instante(Relogio.Agora),
-                ["DataPagamento"] = Relogio.Instante(Relogio.Agora),
-                ["Status"] = 2,
+                // A bank slip is issued now and paid later: it stays scheduled (1) until then.
+                ["DataPagamento"] = forma == 2 ? null : Relogio.Instante(Relogio.Agora),
+                ["Status"] = forma == 2 ? 1 : 2,
                 ["Valor"] = valor,
-                ["Mensagem"] = "Pagamento aprovado.",
+                ["Mensagem"] = forma == 2 ? "Aguardando o pagamento do boleto." : "Pagamento aprovado.",
                 ["FormaPagamentoId"] = forma,
                 ["CodigoFaturaLegado"] = "F" + id,
                 ["PacientePlanoId"] = pac.PlanoId ?? 0,
@@ -453,6 +465,8 @@ namespace Server
                 ["NomePagador"] = pac.Nome,
                 ["Plano"] = descricao,
             });
+            if (forma == 2)
+                Store.Enviar(pac.Email, "Boleto " + descricao, "Pague o boleto de " + valor.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " até " + Relogio.Brasilia(Relogio.Agora.AddDays(3)).ToString("dd/MM/yyyy") + ": " + Store.BaseUrl + "Boleto.aspx?id=" + id);
         }
 
         string ComprarCreditos(Pedido p, int forma)
@@ -479,7 +493,7 @@ namespace Server
             {
                 var cupom = Store.Cupons.FirstOrDefault(x => string.Equals((string)x["CupomPromocional"], cupomTexto, StringComparison.OrdinalIgnoreCase) && (bool?)x["Ativo"] == true);
                 if (cupom != null && CupomValePara(cupom, plano))
-                    valor = valor * (100 - (decimal)cupom["Desconto"]) / 100;
+                    valor = ComDesconto(cupom, valor);
             }
             AplicarPlano(pac, plano, forma, valor);
             return Ok;

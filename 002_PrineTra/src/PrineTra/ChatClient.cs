@@ -364,10 +364,9 @@ namespace PrineTra
                             var conv = this.conversations[sender];
                             var message = await this._security.DecryptMessage(pars[2], conv, false);
                             
-                            // The timestamp is the device clock shifted by the user's hour
-                            // difference, not a time from the server. With a difference of -3, a
-                            // message received at 15:00 is stamped 12:00.
-                            message.MessageDate = DateTime.Now.AddHours((double)AccountAPI.Instance.LoggedUser.TimeZoneHourDif);
+                            // The timestamp is the device clock, not a time from the server: the
+                            // phone's own time, as the history's dates are read.
+                            message.MessageDate = DateTime.Now;
                             message.From = conv.User;
                             message.ServerConfirmed = true;
                             int idmsg;

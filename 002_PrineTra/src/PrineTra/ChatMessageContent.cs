@@ -16,5 +16,10 @@ namespace PrineTra
         public string Alert { get; set; }
 
         public bool Deleted { get; set; }
+
+        /// <summary>
+        /// The token the message was sent under: the receiver matches a later DEL with it.
+        /// </summary>
+        public string Token { get; set; }
     }
 }

@@ -158,7 +158,8 @@ namespace PrineTra
 
         private async Task Send(ChatMessageContent content)
         {
-            var token = await _client.SendMessageTo(_conversation.User, JsonConvert.SerializeObject(content));
+            content.Token = Guid.NewGuid().ToString();
+            var token = await _client.SendMessageTo(_conversation.User, JsonConvert.SerializeObject(content), content.Token);
             if (token == null)
                 throw new Exception("Mensagem não enviada.");
 
@@ -171,7 +172,7 @@ namespace PrineTra
                 Token = token,
                 Decrypted = true,
                 Content = content,
-                MessageDate = DateTime.Now.AddHours((double)AccountAPI.Instance.LoggedUser.TimeZoneHourDif),
+                MessageDate = DateTime.Now,
             };
             if (_confirmations.TryGetValue(token, out var id))
             {

@@ -171,6 +171,7 @@ namespace PrineTra
                 Message = message,
                 Decrypted = true,
                 Content = content,
+                Token = content.Token,
                 From = sentByMe ? _user : conversation.User,
                 IdUserFrom = sentByMe ? me : conversation.User.IdChatUser,
                 IdUserTo = sentByMe ? conversation.User.IdChatUser : me,

@@ -7,6 +7,14 @@ namespace PrineTra
 	/// </summary>
 	public class News
 	{
+		/// <summary>
+		/// Used as list text (NewsListActivity).
+		/// </summary>
+		public override string ToString()
+		{
+			return Titulo;
+		}
+
 		public int Id { get; set; }
 
 		public DateTime Data { get; set; }

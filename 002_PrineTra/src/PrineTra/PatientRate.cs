@@ -16,5 +16,10 @@ namespace PrineTra
 		public int Nota { get; set; }
 
 		public DateTime DataAvaliacao { get; set; }
+
+		public override string ToString()
+		{
+			return this.DataAvaliacao.ToString("dd/MM/yyyy") + " - " + this.NomePaciente + " - Nota " + this.Nota + "\n" + this.Obs;
+		}
 	}
 }

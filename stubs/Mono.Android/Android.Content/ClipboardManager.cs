@@ -14,6 +14,17 @@ namespace Android.Content
         {
         }
 
-        public ClipData PrimaryClip { get; set; }
+        private ClipData primaryClip;
+
+        // As the system does on a copy, a short confirmation shows what was copied.
+        public ClipData PrimaryClip
+        {
+            get => primaryClip;
+            set
+            {
+                primaryClip = value;
+                Android.Views.ScreenText.AddToast("Copiado: " + value?.Text);
+            }
+        }
     }
 }

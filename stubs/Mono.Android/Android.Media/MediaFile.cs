@@ -1,5 +1,6 @@
 // Stand-in for the media framework's container reader, as far as the Device goes: the duration an MP4/M4A/3GP
-// file declares in its movie header (moov/mvhd), and the silent file a recorder with no microphone writes.
+// file declares in its movie header (moov/mvhd) or an MP3 file in its frames (the frame count of a Xing/Info
+// header, else the frames themselves), and the silent file a recorder with no microphone writes.
 using System;
 using System.IO;
 using System.Text;
@@ -8,13 +9,60 @@ namespace Android.Media
 {
     internal static class MediaFile
     {
-        // The declared duration in milliseconds; -1 when the file is not an MP4-family file with a movie header.
+        // The declared duration in milliseconds; -1 when the file is neither an MP4-family file with a movie
+        // header nor an MP3 file.
         public static long DurationMillis(string path)
         {
             if (path == null || !File.Exists(path))
                 return -1;
-            using (var s = File.OpenRead(path))
-                return FindMvhd(s, 0, s.Length);
+            return DurationMillis(File.ReadAllBytes(path));
+        }
+
+        public static long DurationMillis(byte[] data)
+        {
+            using (var s = new MemoryStream(data, false))
+            {
+                var mp4 = FindMvhd(s, 0, s.Length);
+                return mp4 >= 0 ? mp4 : Mp3Millis(data);
+            }
+        }
+
+        // MPEG audio frames after an optional ID3v2 tag: the first frame's Xing/Info header gives the frame
+        // count, else the frames are counted to the end; -1 when the file does not start with a frame.
+        private static long Mp3Millis(byte[] b)
+        {
+            int pos = 0;
+            if (b.Length >= 10 && b[0] == 'I' && b[1] == 'D' && b[2] == '3')
+                pos = 10 + (b[6] << 21 | b[7] << 14 | b[8] << 7 | b[9]);
+            long frames = 0;
+            int samples = 0, rate = 0;
+            while (pos + 4 <= b.Length)
+            {
+                uint h = ReadUInt32(b, pos);
+                if ((h >> 21) != 0x7FF)
+                    break;
+                int version = (int)(h >> 19) & 3, layer = (int)(h >> 17) & 3;
+                int bitrateIndex = (int)(h >> 12) & 15, rateIndex = (int)(h >> 10) & 3;
+                if (version == 1 || layer != 1 || bitrateIndex == 0 || bitrateIndex == 15 || rateIndex == 3)
+                    break;
+                bool mpeg1 = version == 3;
+                int[] bitrates = mpeg1
+                    ? new[] { 0, 32, 40, 48, 56, 64, 80, 96, 112, 128, 160, 192, 224, 256, 320 }
+                    : new[] { 0, 8, 16, 24, 32, 40, 48, 56, 64, 80, 96, 112, 128, 144, 160 };
+                rate = new[] { 44100, 48000, 32000 }[rateIndex] >> (mpeg1 ? 0 : version == 2 ? 1 : 2);
+                samples = mpeg1 ? 1152 : 576;
+                int length = samples / 8 * bitrates[bitrateIndex] * 1000 / rate + (int)((h >> 9) & 1);
+                if (frames == 0)
+                {
+                    bool mono = ((h >> 6) & 3) == 3;
+                    int tag = pos + 4 + (mpeg1 ? (mono ? 17 : 32) : (mono ? 9 : 17));
+                    if (tag + 12 <= b.Length && (Encoding.ASCII.GetString(b, tag, 4) == "Xing" || Encoding.ASCII.GetString(b, tag, 4) == "Info") && (b[tag + 7] & 1) != 0)
+                        return (long)ReadUInt32(b, tag + 8) * samples * 1000 / rate;
+                }
+                frames++;
+                pos += length;
+            }
+            return frames == 0 ? -1 : frames * samples * 1000 / rate;
         }
 
         private static long FindMvhd(System.IO.Stream s, long start, long end)

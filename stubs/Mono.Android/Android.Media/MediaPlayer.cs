@@ -1,7 +1,7 @@
 // Stand-in for android.media.MediaPlayer as a plain device with no speaker: it keeps its state (idle,
 // prepared, playing, paused, stopped), its position follows the clock while playing, and it completes when
-// the position reaches the duration the media file declares (MediaFile); a source of unknown length
-// (a stream) plays until stopped.
+// the position reaches the duration the media file declares (MediaFile; an http(s) source is fetched when it
+// is prepared); a source of unknown length (a stream) plays until stopped.
 using System;
 using System.Diagnostics;
 using Android.Content;
@@ -106,7 +106,7 @@ namespace Android.Media
             if (state != PlayerState.Initialized && state != PlayerState.Stopped)
                 throw new Java.Lang.IllegalStateException();
             if (IsRemote)
-                duration = -1;
+                duration = (int)MediaFile.DurationMillis(Fetch(source));
             else
             {
                 if (!System.IO.File.Exists(source))
@@ -117,6 +117,26 @@ namespace Android.Media
             }
             position = 0;
             state = PlayerState.Prepared;
+        }
+
+        // The remote file, as the player streams it; a source that cannot be fetched fails the preparation.
+        private static byte[] Fetch(string url)
+        {
+            try
+            {
+                using (var client = new System.Net.Http.HttpClient())
+                using (var response = client.Send(new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Get, url)))
+                using (var body = new System.IO.MemoryStream())
+                {
+                    response.EnsureSuccessStatusCode();
+                    response.Content.ReadAsStream().CopyTo(body);
+                    return body.ToArray();
+                }
+            }
+            catch (System.Net.Http.HttpRequestException)
+            {
+                throw new Java.IO.IOException("Prepare failed.: status=0x1");
+            }
         }
 
         public void PrepareAsync()

@@ -2,7 +2,7 @@
 // toasts shown since it last looked and the open popup menu.
 //
 // One line per visible view, two spaces of indent per level:
-//   <type> [#<id name>] ["<text>"] [hint="<hint>"] [url=<url> | html=<n> chars] [flags]
+//   <type> [#<id name>] ["<text>"] [hint="<hint>"] [url=<url> | html=<n chars> ["<page text>"] [frame=<src>…]] [flags]
 // <type> is the widget's short name (TextView, LinearLayout…) or the full name of an app class. Text
 // views show their text in quotes ("" when empty) and, when empty, their hint; quotes and backslashes in
 // text are escaped and line breaks written \n. Flags: [checked] (compound buttons), [disabled],
@@ -66,6 +66,35 @@ namespace Android.Views
         // focus or click, as on a device).
         public static void Tap(View view)
         {
+            // A tap inside a list item that nothing in the item takes: the list raises its item click.
+            for (View v = view; v != null && !v.Clickable && !v.HasOnClickListeners; v = v.Parent as View)
+            {
+                if (v.Parent is AdapterView list && !(list is Spinner))
+                {
+                    int position = 0;
+                    while (list.GetChildAt(position) != v)
+                        position++;
+                    list.PerformItemClick(v, position, list.RawAdapter.GetItemId(position));
+                    return;
+                }
+            }
+            // A tap on a view that takes no clicks falls through to what lies under it: children of a frame or
+            // relative layout are stacked, the earlier ones beneath.
+            if (!view.Clickable && !view.HasOnClickListeners && view.Parent is ViewGroup stack && (stack is FrameLayout || stack is RelativeLayout))
+            {
+                int index = 0;
+                while (stack.GetChildAt(index) != view)
+                    index++;
+                for (int i = index - 1; i >= 0; i--)
+                {
+                    var under = stack.GetChildAt(i);
+                    if (under.Visibility == ViewStates.Visible && (under.Clickable || under.HasOnClickListeners))
+                    {
+                        Tap(under);
+                        return;
+                    }
+                }
+            }
             long now = Environment.TickCount64;
             float x = view.Width / 2f, y = view.Height / 2f;
             view.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, x, y, MetaKeyStates.None));
@@ -79,10 +108,16 @@ namespace Android.Views
         }
 
         // The Device's `type ID TEXT`: the view takes the focus; a text view's text becomes TEXT (through
-        // its filters and text watchers), any other view gets the keys pressed one by one.
+        // its filters and text watchers), a seek bar is dragged to the progress TEXT, any other view gets the
+        // keys pressed one by one.
         public static void Type(View view, string text)
         {
             view.RequestFocus();
+            if (view is SeekBar seek && int.TryParse(text, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out var progress))
+            {
+                seek.Drag(progress);
+                return;
+            }
             if (view is TextView box)
             {
                 box.Text = text;
@@ -150,7 +185,14 @@ namespace Android.Views
             if (view is WebView web)
             {
                 if (web.Html != null)
+                {
                     sb.Append(" html=<").Append(web.Html.Length).Append(" chars>");
+                    var shown = PageText(web.Html);
+                    if (shown.Length > 0)
+                        sb.Append(' ').Append(Quote(shown));
+                    foreach (System.Text.RegularExpressions.Match frame in System.Text.RegularExpressions.Regex.Matches(web.Html, "<iframe[^>]*\\ssrc=\"([^\"]*)\"", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                        sb.Append(" frame=").Append(System.Net.WebUtility.HtmlDecode(frame.Groups[1].Value));
+                }
                 else if (web.Url != null)
                     sb.Append(" url=").Append(web.Url);
             }
@@ -163,6 +205,15 @@ namespace Android.Views
             if (!view.Enabled)
                 sb.Append(" [disabled]");
             return sb.ToString();
+        }
+
+        // The text a page of HTML shows: no head, style or script, tags as spaces, entities decoded.
+        private static string PageText(string html)
+        {
+            var text = System.Text.RegularExpressions.Regex.Replace(html, "<(head|style|script)[^>]*>.*?</\\1>", " ", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+            text = System.Text.RegularExpressions.Regex.Replace(text, "<[^>]*>", " ");
+            text = System.Net.WebUtility.HtmlDecode(text);
+            return System.Text.RegularExpressions.Regex.Replace(text, "\\s+", " ").Trim();
         }
 
         // The first text a view tree shows.

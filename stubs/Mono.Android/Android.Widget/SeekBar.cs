@@ -1,5 +1,5 @@
 // Stand-in for android.widget.SeekBar: a progress bar the person drags; a change of progress raises
-// ProgressChanged (StartTrackingTouch and StopTrackingTouch would frame a drag, which the Device has not).
+// ProgressChanged, and a drag (the Device's `type ID N`) is framed by StartTrackingTouch and StopTrackingTouch.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -31,6 +31,14 @@ namespace Android.Widget
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
         public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
         public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
+
+        // The person drags the thumb to a progress.
+        internal void Drag(int progress)
+        {
+            StartTrackingTouch?.Invoke(this, new StartTrackingTouchEventArgs(this));
+            SetProgressFrom(progress, true);
+            StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
+        }
 
         internal override void OnProgressRefresh(bool fromUser)
         {

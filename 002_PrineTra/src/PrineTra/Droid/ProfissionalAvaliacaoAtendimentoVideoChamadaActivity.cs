@@ -52,6 +52,7 @@ namespace PrineTra.Droid
         protected async override void ViewDidCreated()
         {
             base.ViewDidCreated();
+            AgendaAtendimentoId = Intent.GetIntExtra("AgendaAtendimentoId", 0);
             // Holds exactly five stars. llStars is expected to have no more than five ImageView
             // children, each with a numeric Tag from 0 to 4.
             stars = new ImageView[5];

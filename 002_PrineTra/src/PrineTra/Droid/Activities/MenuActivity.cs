@@ -85,7 +85,7 @@ namespace PrineTra.Droid.Activities
         private void ItensProfissional()
         {
             Item("Novos pacientes", NovosPacientes);
-            Item("Avaliação clínica do atendimento", typeof(ProfissionalAvaliacaoAtendimentoVideoChamadaActivity));
+            Item("Avaliação clínica do atendimento", AvaliacaoClinica);
             Item("Meu perfil", typeof(PerfilActivity));
             Item("Quantidade de pacientes", typeof(PacientesAmountActivity));
             Item("Anotações", typeof(PatientsNotesListActivity));
@@ -114,6 +114,38 @@ namespace PrineTra.Droid.Activities
             var intent = new Intent(this, typeof(PacienteMotivoCancelamentoActivity));
             intent.PutExtra("Tipo", tipo);
             intent.PutExtra("Valor", valor);
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// The clinical evaluation of the last session held, looked for in this month's agenda
+        /// and the month before.
+        /// </summary>
+        private async void AvaliacaoClinica()
+        {
+            VideoChatInfo sessao = null;
+            var mes = DateTime.Today;
+            for (int i = 0; i < 2 && sessao == null; i++, mes = mes.AddMonths(-1))
+            {
+                ShowLoading();
+                var res = await PsicologoAPI.Instance.LerAgendaVideoChamadaEmAberto(mes.Year, mes.Month);
+                HideLoading();
+                if (!res.Success)
+                {
+                    ProcessError(res.Error);
+                    return;
+                }
+                sessao = res.Data.Where(v => v.Confirmado && v.DataFim < DateTime.Now).OrderBy(v => v.DataInicio).LastOrDefault();
+            }
+
+            if (sessao == null)
+            {
+                Alert("Avaliação clínica", "Nenhum atendimento realizado para avaliar.");
+                return;
+            }
+
+            var intent = new Intent(this, typeof(ProfissionalAvaliacaoAtendimentoVideoChamadaActivity));
+            intent.PutExtra("AgendaAtendimentoId", sessao.Id);
             StartActivity(intent);
         }
 

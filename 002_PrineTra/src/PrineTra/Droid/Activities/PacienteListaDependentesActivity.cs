@@ -45,6 +45,13 @@ namespace PrineTra.Droid.Activities
             this.Adapter?.Dispose();
         }
 
+        // The insert screen comes back here with ClearTop | SingleTop: the list is read again.
+        protected override async void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            await this.LoadData();
+        }
+
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             // Returning false shows no menu, so the add action is hidden until a user is logged

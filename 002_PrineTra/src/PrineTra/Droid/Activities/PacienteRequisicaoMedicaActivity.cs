@@ -39,6 +39,12 @@ namespace PrineTra.Droid.Activities
             btDocVerso.Click += new SingleClick((sender, e) => Escolher(TipoArquivo.DocPessoalVerso)).Click;
             btEnviar.Click += new SingleClick(async (sender, e) =>
             {
+                // The request needs all four files (PacienteAPI.SalvarRequisicaoMedica).
+                if (Requisicao == null || CarteiraPlano == null || DocPessoalFrente == null || DocPessoalVerso == null)
+                {
+                    Alert("Atenção", "Escolha os quatro documentos antes de enviar.");
+                    return;
+                }
                 var res = await EnviarRequisicao(Requisicao, RequisicaoNome, RequisicaoMime,
                                                  CarteiraPlano, CarteiraPlanoNome, CarteiraPlanoMime,
                                                  DocPessoalFrente, DocPessoalFrenteNome, DocPessoalFrenteMime,

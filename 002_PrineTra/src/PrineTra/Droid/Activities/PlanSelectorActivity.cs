@@ -61,7 +61,7 @@ namespace PrineTra.Droid.Activities
 
             var plano = Plans[page];
 
-            if (plano.TipoPlano == (int)TipoPlano.B2B)
+            if (plano.TipoPlano == (int)TipoPlano.DescontoEmFolha)
             {
                 // A patient with an active plan must use all remaining credits before moving to a
                 // corporate plan. The alert then leaves the screen.

@@ -47,12 +47,17 @@ namespace PrineTra.Droid.Activities
                 case ServiceUrgency.High:
                     this.Patients = PsicologoAPI.Instance.Summary.UsuariosMais24;
                     break;
+                case ServiceUrgency.All:
+                    this.Patients = PsicologoAPI.Instance.Summary.UsuariosTotal;
+                    break;
                 default:
                     break;
             }
             // Urgency is set after Patients so the list is already chosen when the urgency change
-            // is handled.
+            // is handled; Low is the starting value, so it raises no change and is handled here.
             this.Urgency = urg;
+            if (urg == ServiceUrgency.Low)
+                UrgencyChanged();
         }
 
         protected override void ReloadData()

@@ -49,8 +49,7 @@ namespace PrineTra.Droid.Views
                     lbNome.Text = patient.NomeCompleto;
                     lbDataNascimento.Text = patient.DataIndicacao.ToString("dd/MM/yyyy");
                     lbEmail.Text = patient.Email;
-                    // The phone label shows the Cpf value.
-                    lbTelefone.Text = patient.Cpf;
+                    lbTelefone.Text = patient.Telefone;
                     // StatusId is cast straight to StatusDependente, so it must be one of that
                     // enum's values.
                     lbStatus.Text = ((StatusDependente)patient.StatusId).GetDescription();

@@ -1,0 +1,444 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Server;
+using Xunit;
+
+namespace PrineTra.Tests.Jobs
+{
+    /// <summary>
+    /// Self-care jobs on the shipped seed: the mood diary, the guide, the exercise audios and their tips,
+    /// the blog, inviting someone, my plan, and confirming a company activation for messages.
+    /// </summary>
+    public class SelfCareTests : SelfCareTest
+    {
+        // ---- J30 ----
+
+        [Fact]
+        public void Todays_mood_is_saved_with_its_note_shown_on_the_calendar_and_locked_until_tomorrow()
+        {
+            var phone = Home(Ana, AnaPassword);
+            var okDays = Count(phone.Tap("\"Bem estar\""), "tvOkDays");
+
+            var screen = phone.Tap("llOk");
+            Assert.Contains("[dialog] \"Observações:\" buttons: Ok | Não", screen);
+            phone.Type("\"\"", "Dia cansativo, mas tranquilo.");
+            Assert.Contains("[dialog] \"Obrigada\" \"Comentário salvo.\"", phone.Dialog("Ok"));
+            phone.Dialog("OK");
+            Assert.DoesNotContain("[dialog]", phone.Tap("llGood"));
+
+            phone.Back();
+            screen = phone.Tap("\"Bem estar\"");
+            Assert.Equal(okDays + 1, Count(screen, "tvOkDays"));
+            Assert.Contains("@icon_normal_com_obs", screen);
+            Assert.DoesNotContain("[dialog]", phone.Tap("llBad"));
+            Assert.Contains("[dialog] \"Observações:\" \"Dia cansativo, mas tranquilo.\"", phone.Tap("@icon_normal_com_obs"));
+        }
+
+        [Fact]
+        public void A_mood_saved_without_a_note_shows_no_note_and_a_long_note_stops_at_500_characters()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("\"Bem estar\"");
+
+            phone.Tap("llGood");
+            var screen = phone.Type("\"\"", new string('a', 520));
+            Assert.Contains("[dialog] \"Atenção\" \"Sua Observação ultrapassou o limite de 500 caracteres.\"", screen);
+            phone.Dialog("OK");
+            Assert.Contains("EditText \"" + new string('a', 500) + "\"", phone.Screen());
+            Assert.Contains("\"Obrigada\" \"Comentário salvo.\"", phone.Dialog("Não"));
+            phone.Dialog("OK");
+
+            phone.Back();
+            screen = phone.Tap("\"Bem estar\"");
+            Assert.Matches("ImageView @icon_bom\n\\s+TextView \"" + DateTime.Now.Day + "\"", screen);
+            var today = ((IEnumerable)Get(Patient(Ana), "Humores")).Cast<object>().Single(h => (DateTime)Get(h, "Dia") == BrasiliaToday);
+            Assert.Equal(0, Get(today, "MoodId"));
+            Assert.Null(Get(today, "Obs"));
+        }
+
+        // ---- J33 ----
+
+        [Fact]
+        public void The_guide_tile_shows_the_therapeutic_guide()
+        {
+            var phone = Home(Ana, AnaPassword);
+
+            var screen = phone.Tap("\"Guia Terapêutico\"");
+
+            Assert.StartsWith("== PacienteGuiaTerapeuticoActivity · Guia Terapêutico", screen);
+            Assert.Contains("\"Guia terapêutico A terapia online funciona por mensagens e videochamadas com seu profissional.\"", screen);
+        }
+
+        // ---- J34 ----
+
+        [Fact]
+        public void An_exercise_audio_plays_pauses_and_seeks_and_once_heard_to_the_end_frees_the_next_one()
+        {
+            var phone = Home(Ana, AnaPassword);
+            var screen = phone.Tap("\"Exercícios\"");
+            Assert.Contains("TextView #tvLabel \"Meditação para dormir\"", screen);
+            Assert.Contains("TextView #tvLabel \"Respiração completa\"", screen);
+
+            screen = phone.Tap("\"Meditação para dormir\"");
+            Assert.Contains("[dialog] \"Atenção\" \"Para ouvir esse áudio você precisar escutar o anterior.\"", screen);
+            Assert.DoesNotContain("#miniPlayer\n", screen);
+            phone.Dialog("OK");
+
+            screen = phone.Tap("\"Meditação guiada\"");
+            Assert.Contains("TextView #miniPlayerTitle \"Meditação guiada\"", screen);
+            Assert.Contains("SeekBar #miniPlayerTracker [progress 0/29988]", screen);
+            Assert.Contains("#miniPlayerActionButton @pause32px", screen);
+            Assert.InRange(Progress(phone.Wait(1.3)), 900, 2500);
+
+            screen = phone.Tap("miniPlayerActionButton");
+            Assert.Contains("#miniPlayerActionButton @play_white32px", screen);
+            Assert.Equal(Progress(screen), Progress(phone.Wait(1.2)));
+
+            screen = phone.Type("miniPlayerTracker", "29700");
+            Assert.Contains("[progress 29700/29988]", screen);
+            Assert.Contains("@play_white32px", screen);
+            Assert.Contains("@pause32px", phone.Tap("miniPlayerActionButton"));
+            Assert.DoesNotContain("#miniPlayer\n", phone.Wait(0.6));
+            Assert.Contains(1, (IEnumerable<int>)Get(Patient(Ana), "AudiosTocados"));
+
+            screen = phone.Tap("\"Meditação para dormir\"");
+            Assert.DoesNotContain("[dialog]", screen);
+            Assert.Contains("TextView #miniPlayerTitle \"Meditação para dormir\"", screen);
+        }
+
+        // ---- J35 ----
+
+        [Fact]
+        public void The_menu_shows_the_exercise_tips_and_the_authors_of_the_exercises()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+
+            var screen = phone.Tap("\"Dicas de exercícios\"");
+            Assert.StartsWith("== PacienteExerciciosDicasActivity", screen);
+            Assert.Contains("\"Ouça os áudios na ordem: alguns só são liberados depois que você ouve o anterior até o fim.\"", screen);
+
+            phone.Back();
+            screen = phone.Tap("\"Orientadores dos exercícios\"");
+            Assert.StartsWith("== PacienteExercicioOrientadorActivity", screen);
+            Assert.Contains("Escolha um lugar tranquilo, use fones de ouvido e siga o áudio.", screen);
+        }
+
+        // ---- J36 ----
+
+        [Fact]
+        public void The_blog_tile_opens_the_blog_and_its_links_stay_in_the_app()
+        {
+            var phone = Home(Ana, AnaPassword);
+
+            var screen = phone.Tap("\"Blog\"");
+            Assert.StartsWith("== WebViewGenerico · Blog", screen);
+            Assert.Contains("WebView url=https://portal.example/blog/?origin=android&mobile=1", screen);
+
+            screen = phone.Open("https://portal.example/blog/ansiedade-no-trabalho/");
+            Assert.StartsWith("== WebViewGenerico · Blog", screen);
+            Assert.Contains("WebView url=https://portal.example/blog/ansiedade-no-trabalho/", screen);
+            Assert.DoesNotContain("[outside]", screen);
+
+            Assert.StartsWith("== MainActivity", phone.Back());
+        }
+
+        // ---- J37 ----
+
+        [Fact]
+        public void An_invitation_is_mailed_to_the_friend_and_a_missing_address_is_refused()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("\"Compartilhe\"");
+
+            Assert.Contains("[dialog] \"Atenção\" \"E-mail inválido.\"", phone.Tap("btSend"));
+            phone.Dialog("OK");
+            phone.Type("etEmail", "joana.amiga@example.com");
+            phone.Type("etMessage", "Oi Joana, experimente o app!");
+            var screen = phone.Tap("btSend");
+
+            Assert.Contains("[dialog] \"Obrigada\" \"Convite enviado!\"", screen);
+            Assert.Contains("EditText #etEmail \"\" hint=\"E-mail\"", screen);
+            var mail = Mails().Single(m => (string)m["Para"] == "joana.amiga@example.com");
+            Assert.Equal("Convite", (string)mail["Assunto"]);
+            Assert.Contains("Oi Joana, experimente o app!", (string)mail["Texto"]);
+        }
+
+        // ---- J38 ----
+
+        [Fact]
+        public void My_plan_shows_its_counts_and_description_and_books_from_the_calendar()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+
+            var screen = phone.Tap("\"Meu plano\"");
+            Assert.Contains("TextView #txtNomePlano \"Mensagens + 4 videochamadas\"", screen);
+            Assert.Contains("TextView #txtSessoesAgendadas \"Sessões agendadas: 1\"", screen);
+            Assert.Contains("TextView #txtSessoesDisponiveis \"Sessões disponíveis: 3\"", screen);
+            Assert.Contains("TextView #txtSessoesRealizadas \"Sessões realizadas: 1\"", screen);
+            Assert.DoesNotContain("#llVideo", screen);
+
+            screen = phone.Tap("btAbrirDetalhes");
+            Assert.StartsWith("== WebViewGenerico · Detalhes do Plano", screen);
+            Assert.Contains("Mensagens ilimitadas com seu profissional", screen);
+
+            phone.Back();
+            Assert.StartsWith("== PatientsVideoChatCalendarActivity", phone.Tap("btnAgendar"));
+        }
+
+        // ---- J39 ----
+
+        [Fact]
+        public void A_company_patient_confirms_the_activation_for_messages_once()
+        {
+            var phone = LogIn(Diego, DiegoPassword);
+            phone.Tap("btFinalizar");
+            phone.Check("ckbAceitaContrato");
+            phone.Tap("botaoConfirmar");
+            phone.Dialog("OK");
+            phone.Dialog("OK");
+
+            var screen = phone.Tap("\"Mensagens\"");
+            Assert.StartsWith("== ConfirmarAtivacaoActivity · Confirmar Ativação", screen);
+            Assert.Contains("TextView #lbTitulo \"Deseja ativar o atendimento por mensagens?\"", screen);
+            Assert.True((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+
+            Assert.StartsWith("== MainActivity", phone.Tap("btnProsseguir"));
+            Assert.False((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+            Assert.StartsWith("== MainActivity", phone.Tap("\"Mensagens\""));
+        }
+
+        private static int Count(string screen, string id)
+        {
+            return int.Parse(Regex.Match(screen, "#" + id + " \"(\\d+)\"").Groups[1].Value);
+        }
+
+        private static int Progress(string screen)
+        {
+            return int.Parse(Regex.Match(screen, @"#miniPlayerTracker \[progress (\d+)/").Groups[1].Value);
+        }
+    }
+
+    /// <summary>
+    /// J31: a patient whose questionnaire is mandatory is sent to it from home and cannot leave it.
+    /// </summary>
+    public class SelfCareQuestionnaireTests : SelfCareTest
+    {
+        public SelfCareQuestionnaireTests() : base(Variant("questionario", seed => PatientIn(seed, Ana)["ConfiguracaoDass"] = 1))
+        {
+        }
+
+        [Fact]
+        public void A_mandatory_questionnaire_opens_from_home_holds_the_patient_and_ends_on_its_last_page()
+        {
+            var phone = Home(Ana, AnaPassword);
+            var form = Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=9a4d2f7e-1c3b-4e8a-b5d6-0f2e8c4a7b31";
+            var screen = phone.Screen();
+            Assert.StartsWith("== NovoDaasActivity · Saúde Emocional", screen);
+            Assert.Contains("WebView url=" + form, screen);
+
+            Assert.Contains("[dialog] \"Atenção\" \"Você não pode sair agora!\"", phone.Back());
+            phone.Dialog("OK");
+            screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?pagina=2");
+            Assert.StartsWith("== NovoDaasActivity", screen);
+            Assert.Contains("WebView url=" + Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?pagina=2", screen);
+            Assert.Contains("WebView url=" + form, phone.Back());
+
+            screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?fim=1");
+            Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional", screen);
+            Assert.Contains("[toast] \"Parabéns! Seu formulário de saúde emocional foi realizado com sucesso.\"", screen);
+            // The backend still answers that the questionnaire is mandatory, so it opens again at once.
+            Assert.Contains("WebView url=" + form, screen);
+        }
+    }
+
+    /// <summary>
+    /// J32: a patient with no plan yet reaches the questionnaire history when the questionnaire ends.
+    /// </summary>
+    public class SelfCareQuestionnaireHistoryTests : SelfCareTest
+    {
+        private static readonly DateTime ThisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 2);
+
+        public SelfCareQuestionnaireHistoryTests() : base(Variant("historico", seed =>
+        {
+            var ana = PatientIn(seed, Ana);
+            ana["ConfiguracaoDass"] = 1;
+            ana["PlanoId"] = null;
+            ana["Daas"] = new JArray(
+                new JObject { ["Id"] = 1, ["Data"] = ThisMonth.AddMonths(-1).AddDays(18).ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000001" },
+                new JObject { ["Id"] = 2, ["Data"] = ThisMonth.ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000002" });
+        }))
+        {
+        }
+
+        [Fact]
+        public void The_questionnaires_kept_by_the_backend_show_on_their_days_and_open_their_reports()
+        {
+            var phone = Home(Ana, AnaPassword);
+
+            var screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?fim=1");
+            Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional", screen);
+            Assert.Equal(1, Regex.Matches(screen, "@DASS_icon").Count);
+            Assert.DoesNotContain("#btnNovoDaas", screen);
+
+            screen = phone.Tap("@DASS_icon");
+            Assert.StartsWith("== WebViewGenerico · Saúde Emocional", screen);
+            Assert.Contains("WebView url=" + Server.BaseUrl + "AvaliacaoReport/daas.aspx?esconderbotoes=1&prosseguir=1&dassUuId=c1d2e3f4-0000-4000-8000-000000000002", screen);
+
+            phone.Back();
+            screen = phone.Tap("btPrevMonth");
+            Assert.Matches("TextView \"20\"\n\\s+ImageView @DASS_icon", screen);
+            Assert.Contains("dassUuId=c1d2e3f4-0000-4000-8000-000000000001", phone.Tap("@DASS_icon"));
+        }
+    }
+
+    /// <summary>
+    /// A plan with a video, and a patient of a health plan that asks for a procedure token before care.
+    /// </summary>
+    public class SelfCareHealthPlanTests : SelfCareTest
+    {
+        public SelfCareHealthPlanTests() : base(Variant("convenio", seed =>
+        {
+            ((JObject)seed["Planos"][0])["VideoLink"] = "https://www.youtube.com/embed/plano-mensagens";
+            var convenio = (JObject)seed["Empresas"][0].DeepClone();
+            convenio.Remove("Id");
+            convenio.Remove("Carteiras");
+            var bruno = PatientIn(seed, Bruno);
+            bruno["PlanoId"] = 1;
+            bruno["Empresa"] = convenio;
+            bruno["Corporativo"] = true;
+            bruno["SolicitarTokenPlanoSaude"] = true;
+            bruno["CarteiraConvenio"] = "8899001122";
+            bruno["ContatoEmergencia"] = new JObject { ["Nome"] = "Rita Lima", ["Telefone"] = "21955554444", ["TipoContato"] = 20, ["Obs"] = "" };
+        }))
+        {
+        }
+
+        // ---- J38 ----
+
+        [Fact]
+        public void The_plan_video_plays_from_my_plan()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+            phone.Tap("\"Meu plano\"");
+
+            var screen = phone.Tap("imgVideo");
+
+            Assert.StartsWith("== VideoPlano · Meu plano", screen);
+            Assert.Contains("frame=https://www.youtube.com/embed/plano-mensagens", screen);
+        }
+
+        [Fact]
+        public void A_pending_procedure_token_still_lets_the_plan_book_a_session()
+        {
+            var phone = Home(Bruno, BrunoPassword);
+            phone.Dialog("OK");
+            phone.Tap("@projeto_menu");
+            phone.Tap("\"Meu plano\"");
+
+            Assert.StartsWith("== PatientsVideoChatCalendarActivity", phone.Tap("btnAgendar"));
+        }
+
+        // ---- J40 ----
+
+        [Fact]
+        public void The_procedure_token_is_requested_and_confirmed_before_messages_open()
+        {
+            var phone = Home(Bruno, BrunoPassword);
+            Assert.Contains("[dialog] \"Bem-vindo/a!\" \"Seu atendimento é coberto pelo convênio Saúde Exemplo.\"", phone.Screen());
+            phone.Dialog("OK");
+
+            var screen = phone.Tap("\"Mensagens\"");
+            Assert.StartsWith("== ConfirmarDadosPlanoSaudeActivity", screen);
+            Assert.Contains("TextView #lbTitulo \"Solicitar Procedimento\"", screen);
+            screen = phone.Tap("btnProsseguir");
+            Assert.Contains("TextView #lbTitulo \"Confirmar Código\"", screen);
+            var mail = (string)Mails().Last(m => (string)m["Para"] == Bruno)["Texto"];
+            var pedido = Regex.Match(mail, @"Solicitação (\d+): token (\d+)");
+            Assert.Contains("Solicitação " + pedido.Groups[1].Value + "\"", screen);
+
+            Assert.Contains("\"Informe o token do seu procedimento. Ele consta no app de sua operadora.\"", phone.Tap("btnProsseguir"));
+            phone.Dialog("OK");
+            phone.Type("txtCodigo", "000000");
+            Assert.Contains("[dialog] \"Atenção\" \"Token inválido.\"", phone.Tap("btnProsseguir"));
+            phone.Dialog("OK");
+            Assert.False((bool)Get(Patient(Bruno), "TokenPlanoSaudeValidado"));
+
+            phone.Type("txtCodigo", pedido.Groups[2].Value);
+            Assert.Contains("[dialog] \"Parabéns\" \"Sua validação foi realizada com sucesso. Você poderá seguir com seu atendimento.\"", phone.Tap("btnProsseguir"));
+            Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
+            Assert.True((bool)Get(Patient(Bruno), "TokenPlanoSaudeValidado"));
+            Assert.StartsWith("== ChatActivity", phone.Tap("\"Mensagens\""));
+        }
+    }
+
+    /// <summary>
+    /// What the self-care tests share: reaching home, seed variants, and reading the backend's store.
+    /// </summary>
+    public abstract class SelfCareTest : DeviceTest
+    {
+        protected SelfCareTest(string seedFile = null) : base(seedFile)
+        {
+            if (seedFile != null)
+                File.Delete(seedFile);
+        }
+
+        /// <summary>Logged in and past the tutorial, on whatever home shows first.</summary>
+        protected PhoneProcess Home(string email, string password)
+        {
+            var phone = LogIn(email, password);
+            phone.Tap("btFinalizar");
+            return phone;
+        }
+
+        protected static DateTime BrasiliaToday => DateTime.UtcNow.AddHours(-3).Date;
+
+        protected object Patient(string email)
+        {
+            var store = typeof(BackendServer).GetField("Store", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Server);
+            return ((IEnumerable)Get(store, "Pacientes")).Cast<object>().Single(p => (string)Get(p, "Email") == email);
+        }
+
+        protected List<JObject> Mails()
+        {
+            var store = typeof(BackendServer).GetField("Store", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Server);
+            return ((IEnumerable)Get(store, "Mensagens_Email")).Cast<JObject>().ToList();
+        }
+
+        protected static object Get(object o, string name)
+        {
+            var t = o.GetType();
+            var p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (p != null)
+                return p.GetValue(o);
+            return t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        protected static JObject PatientIn(JObject seed, string email)
+        {
+            return seed["Pacientes"].Cast<JObject>().Single(p => (string)p["Email"] == email);
+        }
+
+        /// <summary>The shipped seed changed by the test, written to a file the server stand-in reads.</summary>
+        protected static string Variant(string name, Action<JObject> change)
+        {
+            JObject seed;
+            using (var s = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json"))
+            using (var r = new JsonTextReader(new StreamReader(s)) { DateParseHandling = DateParseHandling.None })
+                seed = JObject.Load(r, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
+            change(seed);
+            var file = Path.Combine(Path.GetTempPath(), "prinetra-self-care-" + name + "-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(file, seed.ToString(Formatting.None));
+            return file;
+        }
+    }
+}
