@@ -118,14 +118,15 @@ namespace Device
         // A finger rests on the view for SECONDS while the app runs (hold-to-record), then lifts.
         public string Hold(string id, double seconds)
         {
+            BeginAction();
             View view = null;
             long down = 0;
-            Act(() =>
+            looper.Invoke(() =>
             {
                 view = Find(id);
                 down = Environment.TickCount64;
-                return () => view.DispatchTouchEvent(MotionEvent.Obtain(down, down, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, MetaKeyStates.None));
             });
+            new Handler(looper).Post(() => view.DispatchTouchEvent(MotionEvent.Obtain(down, down, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, MetaKeyStates.None)));
             System.Threading.Thread.Sleep(TimeSpan.FromSeconds(seconds));
             return Act(() => () => view.DispatchTouchEvent(MotionEvent.Obtain(down, Environment.TickCount64, MotionEventActions.Up, view.Width / 2f, view.Height / 2f, MetaKeyStates.None)));
         }

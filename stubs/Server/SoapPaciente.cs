@@ -227,11 +227,12 @@ namespace Server
             Op("AlterarPsicologoFormulario", TrocarProfissional);
             Op("AvaliarPsicologo", p => AvaliarProfissional(p, true));
             Op("AvaliarPsicologoComPossibilidadeEnvio", p => AvaliarProfissional(p, p.B("compartilharFeedbackComProfissional")));
+            // Professionals rate the platform too, from the support screen (WriteSupport).
             Op("AvaliarPlataforma", p =>
             {
-                var pac = Paciente(p);
-                Store.AvaliacoesPlataforma.Add(new JObject { ["PacienteId"] = pac.Id, ["Nota"] = p.I("nota"), ["Avaliacao"] = p.S("avaliacao"), ["Data"] = Relogio.Instante(Relogio.Agora) });
-                pac.SolicitarAvalicaoAoLogar = false;
+                Store.AvaliacoesPlataforma.Add(new JObject { ["ContaId"] = p.Conta.Id, ["Papel"] = p.Conta.Papel, ["Nota"] = p.I("nota"), ["Avaliacao"] = p.S("avaliacao"), ["Data"] = Relogio.Instante(Relogio.Agora) });
+                if (p.Conta is Paciente pac)
+                    pac.SolicitarAvalicaoAoLogar = false;
                 return Ok;
             });
 

@@ -38,6 +38,7 @@ namespace PrineTra
             if (err.Success)
             {
                 AppSettings.SetString("ACCESSPASS", newpassword);
+                AppSettings.Save();
 
                 this.Alert("Obrigada", "A senha foi alterada com sucesso.", () => { PasswordChanged(); });
             }

@@ -380,6 +380,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("#tvValue \"R$ 299,90\"", screen);
 
             Assert.DoesNotContain("[outside]", phone.Pick("lvData", 0));
+            phone.Wait(0.4); // a second tap within a double tap's span is dropped
             Assert.Contains("[outside] VIEW " + Server.BaseUrl + "Boleto.aspx?id=902", phone.Pick("lvData", 1));
         }
 
@@ -431,10 +432,12 @@ namespace PrineTra.Tests.Jobs
 
         // ---- J50 ----
 
-        [Fact]
-        public void Support_message_goes_to_support_with_the_platform_rating()
+        [Theory]
+        [InlineData(Ana, AnaPassword, "Contato Paciente")]
+        [InlineData(Carla, CarlaPassword, "Contato Profissional")]
+        public void Support_message_goes_to_support_with_the_platform_rating(string email, string password, string subject)
         {
-            var phone = Home(Ana, AnaPassword);
+            var phone = Home(email, password);
             MenuItem(phone, "Fale conosco");
 
             Assert.Contains("\"A mensagem está vazia.\"", phone.Tap("btSaveRate"));
@@ -447,7 +450,8 @@ namespace PrineTra.Tests.Jobs
 
             var mail = Mails().Last();
             Assert.Equal("suporte@orienteme.example", (string)mail["Para"]);
-            Assert.Contains("Não consigo agendar às sextas<br/>Nota: 3", (string)mail["Texto"]);
+            Assert.Equal(subject, (string)mail["Assunto"]);
+            Assert.Contains("Não consigo agendar às sextas<br/>Nota: 3<br/><br/>Att." + email, (string)mail["Texto"]);
             var nota = (JObject)((IEnumerable)Get(Backend, "AvaliacoesPlataforma")).Cast<object>().Last();
             Assert.Equal(3, (int)nota["Nota"]);
         }

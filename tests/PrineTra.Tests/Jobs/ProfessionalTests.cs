@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -14,7 +12,6 @@ namespace PrineTra.Tests.Jobs
     public class ProfessionalTests : DeviceTest
     {
         private const int CarlaId = 201, EduardoId = 202, AnaId = 101, DiegoId = 103;
-        private const string Eduardo = "eduardo.profissional@example.com", EduardoPassword = "Eduardo#2024";
 
         [Fact]
         public void J52_The_dashboard_shows_patients_sessions_rating_and_a_patients_new_message()
@@ -80,8 +77,7 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Tap("btAddNote");
             Assert.Matches("\\[0\\] PrineTra.Droid.Views.NoteCellView\\s+TextView #tvNote \"Retomar o tema do trabalho.\"\\s+TextView #tvDate \"Hoje", screen);
             Assert.Contains("TextView #tvNote \"Relatou melhora no sono.\"", screen);
-            Assert.Equal(new[] { "Relatou melhora no sono.", "Retomar o tema do trabalho." },
-                Items(Paciente(AnaId), "Anotacoes").Select(n => (string)Get(n, "Texto")));
+            Assert.Equal(new[] { "Relatou melhora no sono.", "Retomar o tema do trabalho." }, Server.Store.Paciente(AnaId).Anotacoes.Select(n => n.Texto));
 
             carla.Back();
             carla.Tap("\"Checklist\"");
@@ -90,7 +86,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Alteração salva com sucesso!\"", screen);
             screen = carla.Dialog("OK");
             Assert.Contains("TextView #lbTitle \"1. Acolhimento\\nReceber o paciente e apresentar o serviço.\\nRealizado em: ", screen);
-            Assert.Equal(new[] { 1 }, Items(Paciente(AnaId), "Checklist").Select(c => (int)Get(c, "Tipo")));
+            Assert.Equal(new[] { 1 }, Server.Store.Paciente(AnaId).Checklist.Select(c => c.Tipo));
         }
 
         [Fact]
@@ -124,14 +120,14 @@ namespace PrineTra.Tests.Jobs
             ana.Pick("lvData", 0);
             ana.Tap("btSave");
             ana.Dialog("Sim");
-            var booked = Items(Store(), "Sessoes").Where(s => (int?)Get(s, "PacienteId") == AnaId && (DateTime)Get(s, "Inicio") > DateTime.UtcNow).ToList();
+            var booked = Server.Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).ToList();
             Assert.Equal(2, booked.Count);
             var carla = Professional();
 
             var screen = carla.Tap("rlVcs");
             Assert.StartsWith("== PsicoVideoChatHistoryActivity", screen);
             foreach (var s in booked)
-                Assert.Contains(((DateTime)Get(s, "Inicio")).ToLocalTime().ToString("dd/MM/yyyy HH:mm") + " até ", screen);
+                Assert.Contains(s.Inicio.ToLocalTime().ToString("dd/MM/yyyy HH:mm") + " até ", screen);
             Assert.Equal(2, Regex.Matches(screen, " - Ana\"").Count);
 
             carla.Pick("lvData", 0);
@@ -154,13 +150,13 @@ namespace PrineTra.Tests.Jobs
             carla.Pick("lvData", 1);
             screen = carla.Dialog("Sim");
             Assert.DoesNotContain("11:00 até 11:50", screen);
-            Assert.Single(Items(Store(), "Sessoes"), s => (int)Get(s, "ProfissionalId") == CarlaId && ((DateTime)Get(s, "Inicio")).ToLocalTime().Date == dia);
+            Assert.Single(Server.Store.Sessoes, s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == dia);
         }
 
         [Theory]
-        [InlineData("Todos os Dias", 1)]
-        [InlineData("Todas as Semanas", 7)]
-        public void J55_Repeated_availability_opens_the_same_hour_until_the_end_date(string recorrencia, int passo)
+        [InlineData(1, 1)]
+        [InlineData(2, 7)]
+        public void J55_Repeated_availability_opens_the_same_hour_until_the_end_date(int recorrencia, int passo)
         {
             var carla = Professional();
             carla.Tap("rlVcs");
@@ -169,14 +165,14 @@ namespace PrineTra.Tests.Jobs
             carla.Tap("\"" + dia.Day + "\"");
             carla.Pick("spHoraIni", 20);
             carla.Pick("spHoraFim", 20);
-            carla.Pick("spRecorrencia", recorrencia == "Todos os Dias" ? 1 : 2);
+            carla.Pick("spRecorrencia", recorrencia);
             var fim = dia.AddDays(14);
             carla.Type("txtDataFim", fim.ToString("dd/MM/yyyy"));
             var screen = carla.Tap("btSaveClick");
 
             Assert.StartsWith("== PsicoVideoChamadaCalendarActivity", screen);
-            var criadas = Items(Store(), "Sessoes")
-                .Select(s => ((DateTime)Get(s, "Inicio")).ToLocalTime())
+            var criadas = Server.Store.Sessoes
+                .Select(s => s.Inicio.ToLocalTime())
                 .Where(i => i.Hour == 20 && i.Date >= dia && i.Date <= fim && (i.Date - dia).Days % passo == 0)
                 .Select(i => i.Date).Distinct().Count();
             Assert.Equal(14 / passo + 1, criadas);
@@ -198,8 +194,8 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Tap(aceitar ? "btAcceptClick" : "btDenyClick");
 
             Assert.StartsWith("== MenuActivity", screen);
-            Assert.Equal(aceitar ? CarlaId : (int?)null, (int?)Get(Paciente(DiegoId), "ProfissionalId"));
-            Assert.Equal(!aceitar, Items(Profissional(EduardoId), "PacientesPendentes").Cast<int>().Contains(DiegoId));
+            Assert.Equal(aceitar ? CarlaId : (int?)null, Server.Store.Paciente(DiegoId).ProfissionalId);
+            Assert.Equal(!aceitar, Server.Store.Profissional(EduardoId).PacientesPendentes.Contains(DiegoId));
             carla.Back();
             screen = carla.Tap("rlPacientes");
             Assert.Equal(aceitar, screen.Contains("TextView #lbTitle \"Diego (103)\""));
@@ -238,8 +234,7 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Dialog("OK");
 
             Assert.StartsWith("== MainActivity", screen);
-            var realizada = Items(Store(), "Sessoes").Single(s => (int?)Get(s, "PacienteId") == AnaId && (DateTime)Get(s, "Fim") < DateTime.UtcNow);
-            var avaliacao = Get(realizada, "AvaliacaoClinica").ToString();
+            var avaliacao = Server.Store.Sessoes.Single(s => s.PacienteId == AnaId && s.Fim < DateTime.UtcNow).AvaliacaoClinica.ToString();
             Assert.Contains("\"GrauRisco\": 3", avaliacao);
             Assert.Contains("\"Intervencao\": \"Reestruturação cognitiva\"", avaliacao);
             Assert.Contains("\"EspecialidadeMedicaId\": 1", avaliacao);
@@ -261,15 +256,15 @@ namespace PrineTra.Tests.Jobs
             carla.Type("etNumber", "1200");
             screen = carla.Tap("btSaveClick");
             Assert.Contains("\"Alteração salva com sucesso!\"", screen);
-            Assert.Equal("11955551234", Get(Profissional(CarlaId), "Telefone"));
-            Assert.Equal("1200", Get(Profissional(CarlaId), "Endereco")["Numero"].ToString());
+            Assert.Equal("11955551234", Server.Store.Profissional(CarlaId).Telefone);
+            Assert.Equal("1200", (string)Server.Store.Profissional(CarlaId).Endereco["Numero"]);
             carla.Dialog("OK");
             carla.Back();
 
             carla.Tap("\"Quantidade de pacientes\"");
             screen = carla.Pick("spNumbers", 5);
             Assert.Contains("\"Seu número máximo de pacientes foi alterado com sucesso.\"", screen);
-            Assert.Equal(30, Get(Profissional(CarlaId), "QtdMaximoPacientes"));
+            Assert.Equal(30, Server.Store.Profissional(CarlaId).QtdMaximoPacientes);
             carla.Dialog("OK");
             carla.Back();
 
@@ -307,6 +302,8 @@ namespace PrineTra.Tests.Jobs
             carla.Tap("lbTitle");
             carla.Tap("\"Atendimento\"");
             carla.Back();
+            // The chat closes once its socket is closed.
+            carla.Wait(2);
             carla.Back();
             carla.Back();
         }
@@ -330,35 +327,6 @@ namespace PrineTra.Tests.Jobs
             for (int i = 0; i < (dia.Year - DateTime.Today.Year) * 12 + dia.Month - DateTime.Today.Month; i++)
                 carla.Tap("btNextMonth");
             return dia;
-        }
-
-        // The server stand-in's store, read as it is in the test's own process.
-        private object Store()
-        {
-            return Get(Server, "Store");
-        }
-
-        private object Paciente(int id)
-        {
-            return Items(Store(), "Pacientes").Single(p => (int)Get(p, "Id") == id);
-        }
-
-        private object Profissional(int id)
-        {
-            return Items(Store(), "Profissionais").Single(p => (int)Get(p, "Id") == id);
-        }
-
-        private static dynamic Get(object o, string member)
-        {
-            const BindingFlags flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-            var type = o.GetType();
-            var property = type.GetProperty(member, flags);
-            return property != null ? property.GetValue(o) : type.GetField(member, flags).GetValue(o);
-        }
-
-        private static System.Collections.Generic.List<object> Items(object o, string member)
-        {
-            return ((IEnumerable)Get(o, member)).Cast<object>().ToList();
         }
     }
 }

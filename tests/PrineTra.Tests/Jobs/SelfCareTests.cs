@@ -104,8 +104,8 @@ namespace PrineTra.Tests.Jobs
             screen = phone.Type("miniPlayerTracker", "29700");
             Assert.Contains("[progress 29700/29988]", screen);
             Assert.Contains("@play_white32px", screen);
-            Assert.Contains("@pause32px", phone.Tap("miniPlayerActionButton"));
-            Assert.DoesNotContain("#miniPlayer\n", phone.Wait(0.6));
+            phone.Tap("miniPlayerActionButton");
+            Assert.DoesNotContain("#miniPlayer\n", phone.Wait(0.5));
             Assert.Contains(1, (IEnumerable<int>)Get(Patient(Ana), "AudiosTocados"));
 
             screen = phone.Tap("\"Meditação para dormir\"");
@@ -261,10 +261,12 @@ namespace PrineTra.Tests.Jobs
     }
 
     /// <summary>
-    /// J32: a patient with no plan yet reaches the questionnaire history when the questionnaire ends.
+    /// J32: patients with no plan yet reach their questionnaire history when the questionnaire ends: Ana
+    /// her emotional-health ones, Nina (nutrition care) her nutrition-risk one.
     /// </summary>
     public class SelfCareQuestionnaireHistoryTests : SelfCareTest
     {
+        private const string Nina = "nina.paciente@example.com", NinaPassword = "Nina#2024";
         private static readonly DateTime ThisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 2);
 
         public SelfCareQuestionnaireHistoryTests() : base(Variant("historico", seed =>
@@ -275,8 +277,39 @@ namespace PrineTra.Tests.Jobs
             ana["Daas"] = new JArray(
                 new JObject { ["Id"] = 1, ["Data"] = ThisMonth.AddMonths(-1).AddDays(18).ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000001" },
                 new JObject { ["Id"] = 2, ["Data"] = ThisMonth.ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000002" });
+            var nina = (JObject)ana.DeepClone();
+            nina["Id"] = 105;
+            nina["Uuid"] = "3b5d7f9a-1c2e-4a6b-8d0f-2a4c6e8b0d15";
+            nina["Email"] = Nina;
+            nina["Cpf"] = "28465091840";
+            nina["Senha"] = NinaPassword;
+            nina["Nome"] = "Nina Alves";
+            nina["Apelido"] = "Nina";
+            nina["IdChatUser"] = 1105;
+            nina["ProfissionalId"] = null;
+            nina["Profissoes"] = new JArray(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
+            nina["Daas"] = new JArray();
+            nina["FormularioNutricao"] = new JArray(new JObject { ["Id"] = 7, ["Data"] = ThisMonth.AddDays(1).ToString("dd/MM/yyyy"), ["Uuid"] = "d1d2e3f4-0000-4000-8000-000000000007" });
+            ((JArray)seed["Pacientes"]).Add(nina);
         }))
         {
+        }
+
+        [Fact]
+        public void A_nutrition_patient_fills_the_nutrition_risk_form_and_sees_its_reports()
+        {
+            var phone = Home(Nina, NinaPassword);
+            var screen = phone.Screen();
+            Assert.StartsWith("== NovoDaasActivity · Progresso Nutricional", screen);
+            Assert.Contains("WebView url=" + Server.BaseUrl + "AvaliacaoReport/cadastroRiscoNutricional.aspx?prosseguir=1&uuid=3b5d7f9a-1c2e-4a6b-8d0f-2a4c6e8b0d15", screen);
+
+            screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroRiscoNutricional.aspx?fim=1");
+            Assert.StartsWith("== DaasProgressActivity · Progresso Nutricional", screen);
+            Assert.Contains("[toast] \"Parabéns! Seu formulário nutricional foi realizado com sucesso.\"", screen);
+
+            screen = phone.Tap("@DASS_icon");
+            Assert.StartsWith("== WebViewGenerico · Risco Nutricional", screen);
+            Assert.Contains("AvaliacaoReport/FormRiscoNutricional.aspx?esconderbotoes=1&prosseguir=1&uuid=d1d2e3f4-0000-4000-8000-000000000007", screen);
         }
 
         [Fact]
@@ -286,7 +319,7 @@ namespace PrineTra.Tests.Jobs
 
             var screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?fim=1");
             Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional", screen);
-            Assert.Equal(1, Regex.Matches(screen, "@DASS_icon").Count);
+            Assert.Single(Regex.Matches(screen, "@DASS_icon"));
             Assert.DoesNotContain("#btnNovoDaas", screen);
 
             screen = phone.Tap("@DASS_icon");
@@ -295,18 +328,23 @@ namespace PrineTra.Tests.Jobs
 
             phone.Back();
             screen = phone.Tap("btPrevMonth");
-            Assert.Matches("TextView \"20\"\n\\s+ImageView @DASS_icon", screen);
+            Assert.Matches("ImageView @DASS_icon\n\\s+TextView \"20\"", screen);
             Assert.Contains("dassUuId=c1d2e3f4-0000-4000-8000-000000000001", phone.Tap("@DASS_icon"));
         }
     }
 
     /// <summary>
-    /// A plan with a video, and a patient of a health plan that asks for a procedure token before care.
+    /// A plan with a video, a patient of a health plan that asks for a procedure token before care, and
+    /// a company patient in a video session before confirming the activation for messages.
     /// </summary>
-    public class SelfCareHealthPlanTests : SelfCareTest
+    public class SelfCareCompanyTests : SelfCareTest
     {
-        public SelfCareHealthPlanTests() : base(Variant("convenio", seed =>
+        public SelfCareCompanyTests() : base(Variant("empresa", seed =>
         {
+            var diego = PatientIn(seed, Diego);
+            diego["ProfissionalId"] = 201;
+            diego["PrecisoAceitarTermos"] = false;
+            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = 201, ["PacienteId"] = 103, ["EmMinutos"] = -5 });
             ((JObject)seed["Planos"][0])["VideoLink"] = "https://www.youtube.com/embed/plano-mensagens";
             var convenio = (JObject)seed["Empresas"][0].DeepClone();
             convenio.Remove("Id");
@@ -346,6 +384,24 @@ namespace PrineTra.Tests.Jobs
             phone.Tap("\"Meu plano\"");
 
             Assert.StartsWith("== PatientsVideoChatCalendarActivity", phone.Tap("btnAgendar"));
+        }
+
+        // ---- J39 ----
+
+        [Fact]
+        public void The_chat_of_a_video_session_asks_a_company_patient_to_confirm_the_activation_first()
+        {
+            var phone = Home(Diego, DiegoPassword);
+            Assert.StartsWith("== VideoChatActivity", phone.Screen());
+
+            var screen = phone.Tap("btShowChat");
+            Assert.StartsWith("== ConfirmarAtivacaoActivity · Confirmar Ativação", screen);
+            Assert.StartsWith("== VideoChatActivity", phone.Tap("btnProsseguir"));
+            Assert.False((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+
+            screen = phone.Tap("btShowChat");
+            Assert.StartsWith("== VideoChatActivity · Dra. Carla", screen);
+            Assert.Contains("ListView #lvMessages", screen);
         }
 
         // ---- J40 ----

@@ -189,6 +189,7 @@ namespace PrineTra.Droid
 
                     if (existeVideoChatNoHorario && !AccountAPI.Instance.VcCarregada)
                     {
+                        AccountAPI.Instance.VcCarregada = true;
                         StartActivity(typeof(PrineTra.Droid.Activities.VideoChatActivity));
                     }
                 }

@@ -110,9 +110,7 @@ namespace PrineTra.Droid
 
                                     if (isApplicationInTheBackground())
                                     {
-                                        // The arguments are (body, title), so "Atenção" becomes
-                                        // the body text and the sentence becomes the title.
-                                        SendNotification("Atenção", "Você possui uma nova videochamada.");
+                                        SendNotification("Você possui uma nova videochamada.", "Atenção");
                                     }
 
                                     var vcActivity = new Intent(this, typeof(PrineTra.Droid.Activities.VideoChatActivity));

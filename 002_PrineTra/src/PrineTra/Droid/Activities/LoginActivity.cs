@@ -50,7 +50,10 @@ namespace PrineTra.Droid.Activities
             if (AppSettings.Contains("EMAILACESSO"))
                 User = AppSettings.GetString("EMAILACESSO");
 
-            if (!string.IsNullOrEmpty(User) && AppSettings.Contains("ACCESSPASS"))
+            // With an access code set for this user the stored password may be the one
+            // ManageCodeScreen encrypted with the code, so no login starts with it: the user types it.
+            var codigoDeAcesso = AppSettings.Contains("ACCESSCODE") && AppSettings.GetString("ACCESSUSER") == User;
+            if (!string.IsNullOrEmpty(User) && AppSettings.Contains("ACCESSPASS") && !codigoDeAcesso)
             {
                 Password = AppSettings.GetString("ACCESSPASS");
                 await Login();

@@ -11,7 +11,7 @@ namespace PrineTra.Droid.Activities
         {
             base.ViewDidCreated();
 
-            this.Title = Ralnevex.Settings.AppSettings.Contains("ACCESSCODE") && Ralnevex.Settings.AppSettings.GetString("ACCESSUSER") == AccountAPI.Instance.LoggedUser.Email ? "Ativar Código" : "Alterar Código";
+            this.Title = Ralnevex.Settings.AppSettings.Contains("ACCESSCODE") && Ralnevex.Settings.AppSettings.GetString("ACCESSUSER") == AccountAPI.Instance.LoggedUser.Email ? "Alterar Código" : "Ativar Código";
             this.StartSteps(ManageCodeScreen.CodeAction.Register);
         }
     }

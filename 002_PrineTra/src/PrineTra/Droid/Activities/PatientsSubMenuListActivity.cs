@@ -97,7 +97,7 @@ namespace PrineTra.Droid.Activities
                     if (ChatAPI.Instance.NeedToReload)
                     {
                         var user = Ralnevex.Settings.AppSettings.GetString("EMAILACESSO");
-                        var password = Ralnevex.Settings.AppSettings.GetString("ACCESSPASS");
+                        var password = AccountAPI.Instance.LoggedUser.Password;
                         var connect = await ChatAPI.Instance.ChatLogin(user, password, WhiteLabelConfiguration.ProfissaoId, WhiteLabelConfiguration.AppName, WhiteLabelConfiguration.EmpresaId);
                         if (connect.Success)
                         {

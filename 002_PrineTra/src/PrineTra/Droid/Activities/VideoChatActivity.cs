@@ -427,7 +427,7 @@ namespace PrineTra.Droid.Activities
             });
         }
 
-        public void OnFirstLocalVideoFrame(VideoSourceType source, float height, float width, int p2)
+        public void OnFirstLocalVideoFrame(VideoSourceType source, float width, float height, int p2)
         {
             // Aspect ratio of the first local frame. Whichever side is longer is pinned to
             // MaxLocalVideoDimension dp and the other side scales with it. Example: a 360x640
@@ -676,7 +676,7 @@ namespace PrineTra.Droid.Activities
                 if (ChatAPI.Instance.NeedToReload)
                 {
                     var user = AppSettings.GetString("EMAILACESSO");
-                    var password = AppSettings.GetString("ACCESSPASS");
+                    var password = AccountAPI.Instance.LoggedUser.Password;
 
                     ShowLoading();
                     ServiceResult<ChatSession> ret = await ChatAPI.Instance.ChatLogin(user, password, WhiteLabelConfiguration.ProfissaoId, WhiteLabelConfiguration.AppName, WhiteLabelConfiguration.EmpresaId);

@@ -255,6 +255,7 @@ namespace PrineTra.Droid.Fragments {
                     {
                         if (!AccountAPI.Instance.VcCarregada)
                         {
+                            AccountAPI.Instance.VcCarregada = true;
                             Context.StartActivity(typeof(VideoChatActivity));
                         }
                         return;

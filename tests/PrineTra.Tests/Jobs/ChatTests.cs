@@ -1,0 +1,275 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Xunit;
+
+namespace PrineTra.Tests.Jobs
+{
+    /// <summary>
+    /// The chat between a patient and her professional (J19), and read-only while the patient's
+    /// account is paused (J20): two phones on one server stand-in, the professional on one, the
+    /// patient on the other. The professional opens the conversation first, as she does when a
+    /// patient arrives, so both have their chat keys when the patient writes.
+    /// </summary>
+    public class ChatTests : PatientHomeSteps, IDisposable
+    {
+        private readonly string files = Path.Combine(Path.GetTempPath(), "prinetra-chat-files-" + Guid.NewGuid().ToString("N"));
+
+        void IDisposable.Dispose()
+        {
+            Dispose();
+            if (Directory.Exists(files))
+                Directory.Delete(files, true);
+        }
+
+        [Fact]
+        public void Patient_and_professional_exchange_encrypted_messages_reply_copy_and_delete()
+        {
+            var carla = CarlaInChatWith("Ana (101)");
+            var ana = Patient(Ana, AnaPassword, "ana");
+            Assert.StartsWith("== ChatActivity · Dra. Carla", ana.Tap("\"Mensagens\""));
+
+            ana.Type("etMessage", "Bom dia, Dra. Carla!");
+            // The first message of a new conversation opens the professional's welcome video.
+            Assert.StartsWith("== VideoBoasVindas · Seja bem vindo(a)", ana.Tap("ibSend"));
+            Assert.StartsWith("== ChatActivity", ana.Back());
+
+            var received = WaitFor(carla, "TextView #tvMessage \"Bom dia, Dra. Carla!\"");
+            Assert.Contains("TextView #tvDay \"Hoje\"", received);
+            Assert.Matches("TextView #tvWhen \"(" + DateTime.Now.ToString("HH:mm") + "|" + DateTime.Now.AddMinutes(-1).ToString("HH:mm") + ")\"", received);
+
+            // Only the sender may delete; the professional may reply or copy.
+            Assert.Contains("[popup] \"Responder\" | \"Copiar\"\n", carla.LongTap("\"Bom dia, Dra. Carla!\""));
+            Assert.Contains("TextView #tvText \"Bom dia, Dra. Carla!\"", carla.Menu("Responder"));
+            carla.Type("etMessage", "Bom dia, Ana! Como foi a semana?");
+            carla.Tap("ibSend");
+
+            var reply = WaitFor(ana, "TextView #tvMessage \"Bom dia, Ana! Como foi a semana?\"");
+            Assert.Contains("PrineTra.Droid.Views.ReplyView #replyView\n              View #vwBorder\n              TextView #tvName \"Ana\"\n              TextView #tvText \"Bom dia, Dra. Carla!\"", reply);
+            ana.LongTap("\"Bom dia, Ana! Como foi a semana?\"");
+            Assert.Contains("[toast] \"Copiado: Bom dia, Ana! Como foi a semana?\"", ana.Menu("Copiar"));
+
+            Assert.Contains("[popup] \"Responder\" | \"Copiar\" | \"Apagar\"", ana.LongTap("\"Bom dia, Dra. Carla!\""));
+            Assert.Contains("TextView #tvMessage \"Mensagem Excluida\"", ana.Menu("Apagar"));
+            Assert.DoesNotContain("\"Bom dia, Dra. Carla!\"", WaitFor(carla, "TextView #tvMessage \"Mensagem Excluida\""));
+
+            var guardadas = ((IEnumerable)Stored("Mensagens")).Cast<object>().ToList();
+            Assert.Equal(2, guardadas.Count);
+            Assert.True((bool)Member(guardadas[0], "Excluida"));
+            Assert.DoesNotContain("Bom dia", (string)Member(guardadas[0], "Message"));
+            Assert.DoesNotContain("Bom dia", (string)Member(guardadas[1], "Message"));
+        }
+
+        [Fact]
+        public void A_message_is_not_sent_before_the_professional_has_her_chat_key()
+        {
+            var ana = Patient(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+            ana.Type("etMessage", "Olá?");
+
+            var screen = ana.Tap("ibSend");
+
+            Assert.Contains("[dialog] \"Atenção\" \"Problema com chave de segurança dessa conversa.\"", screen);
+            Assert.Contains("EditText #etMessage \"Olá?\"", screen);
+            Assert.Empty((IEnumerable)Stored("Mensagens"));
+        }
+
+        [Fact]
+        public void A_photo_and_a_gallery_video_of_up_to_a_minute_reach_the_professional()
+        {
+            var carla = CarlaInChatWith("Ana (101)");
+            var ana = Patient(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+
+            Attach(ana, 0, Png(3, 2, "foto.png"));
+            Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
+            ana.Back();
+            WaitFor(carla, "ImageButton #ibMedia");
+            Assert.StartsWith("== ImagePreviewActivity", carla.Tap("ibMedia"));
+            Assert.Equal(3, carla.Read("Mono.Android:Android.App.ActivityThread.TopActivity.ContentView.Drawable.Bitmap.Width"));
+            Assert.Equal(2, carla.Read("Mono.Android:Android.App.ActivityThread.TopActivity.ContentView.Drawable.Bitmap.Height"));
+            carla.Back();
+
+            var longo = Attach(ana, 1, Mp4(75, "longo.mp4"));
+            Assert.Contains("[dialog] \"Atenção\" \"O limite do video é de 1 minuto.\"", longo);
+            ana.Dialog("OK");
+            Attach(ana, 1, Mp4(30, "curto.mp4"));
+            ana.Tap("ibSend");
+
+            WaitFor(carla, "@ic_video_play");
+            carla.Tap("@ic_video_play");
+            var viewer = carla.Tap("@ic_video_pause");
+            Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
+            Assert.Contains("type=video/*", viewer);
+        }
+
+        [Fact]
+        public void A_pdf_and_a_voice_note_reach_the_professional()
+        {
+            var carla = CarlaInChatWith("Ana (101)");
+            var ana = Patient(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+
+            Assert.Contains("ImageView #ivAtt @icon_pdf_2", Attach(ana, 4, Pdf("exames.pdf")));
+            Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
+            ana.Back();
+            WaitFor(carla, "@doc_play");
+            carla.Tap("@doc_play");
+            var viewer = carla.Tap("ibMedia");
+            Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
+            Assert.Contains("type=application/pdf", viewer);
+
+            Hold(ana, "ibSend", 2);
+            WaitFor(carla, "PrineTra.Droid.Views.AudioPlayerView #AudioPlayer");
+            var audio = carla.Tap("ibAction");
+            Assert.Contains("TextView #tvTime \"00:02\"", audio);
+        }
+
+        [Fact]
+        public void A_paused_account_reads_the_conversation_but_cannot_write()
+        {
+            var fernanda = Patient(Fernanda, FernandaPassword, "fernanda");
+
+            var aviso = fernanda.Tap("\"Mensagens\"");
+            Assert.Contains("[dialog] \"Atenção\" \"Sua conta está pausada, você poderá acessar sua conversa apenas como leitura.\"", aviso);
+            var chat = fernanda.Dialog("OK");
+            Assert.StartsWith("== ChatActivity · Dra. Carla", chat);
+            Assert.DoesNotContain("#etMessage", chat);
+            Assert.DoesNotContain("#ibSend", chat);
+
+            var carla = CarlaInChatWith("Fernanda (104)");
+            carla.Type("etMessage", "Quando sua conta voltar, retomamos.");
+            carla.Tap("ibSend");
+
+            WaitFor(fernanda, "TextView #tvMessage \"Quando sua conta voltar, retomamos.\"");
+            Assert.DoesNotContain("[popup]", fernanda.LongTap("\"Quando sua conta voltar, retomamos.\""));
+        }
+
+        /// <summary>The screen once it shows the text (a message arriving on the socket).</summary>
+        private static string WaitFor(PhoneProcess phone, string text)
+        {
+            var screen = phone.Screen();
+            for (int i = 0; i < 20 && !screen.Contains(text); i++)
+                screen = phone.Wait(0.25);
+            Assert.Contains(text, screen);
+            return screen;
+        }
+
+        /// <summary>Attach menu item n, then the gallery or file picker answers with the file.</summary>
+        private static string Attach(PhoneProcess phone, int item, string path)
+        {
+            phone.Tap("ibAttach");
+            Assert.Contains("(waiting: result OK|CANCEL [URI])", phone.Dialog(item.ToString()));
+            return phone.Result(true, new Uri(path).AbsoluteUri);
+        }
+
+        /// <summary>
+        /// The Device's `hold ID SECONDS` (hold-to-record): the phone's own method, which
+        /// PhoneProcess does not list.
+        /// </summary>
+        private static string Hold(PhoneProcess phone, string id, double seconds)
+        {
+            var inner = typeof(PhoneProcess).GetField("phone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(phone);
+            try
+            {
+                return (string)inner.GetType().GetMethod("Hold").Invoke(inner, new object[] { id, seconds });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw new InvalidOperationException(e.InnerException.Message, e.InnerException);
+            }
+        }
+
+        private string Pdf(string name)
+        {
+            return Save(name, Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type/Catalog>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n"));
+        }
+
+        /// <summary>A PNG of width × height grey pixels.</summary>
+        private string Png(int width, int height, string name)
+        {
+            var png = new MemoryStream();
+            png.Write(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 0x0D, 0x0A, 0x1A, 0x0A });
+            var ihdr = new MemoryStream();
+            ihdr.Write(BigEndian(width));
+            ihdr.Write(BigEndian(height));
+            ihdr.Write(new byte[] { 8, 0, 0, 0, 0 });
+            Chunk(png, "IHDR", ihdr.ToArray());
+            var raw = new MemoryStream();
+            using (var z = new ZLibStream(raw, CompressionLevel.Optimal, true))
+            {
+                for (int y = 0; y < height; y++)
+                {
+                    z.WriteByte(0);
+                    for (int x = 0; x < width; x++)
+                        z.WriteByte(0x80);
+                }
+            }
+            Chunk(png, "IDAT", raw.ToArray());
+            Chunk(png, "IEND", new byte[0]);
+            return Save(name, png.ToArray());
+        }
+
+        /// <summary>An MP4 whose movie header declares the given duration.</summary>
+        private string Mp4(int seconds, string name)
+        {
+            var ftyp = Box("ftyp", Encoding.ASCII.GetBytes("isom").Concat(BigEndian(512)).Concat(Encoding.ASCII.GetBytes("isommp41")).ToArray());
+            var mvhd = new MemoryStream();
+            mvhd.Write(new byte[8]); // version, flags, creation time
+            mvhd.Write(new byte[4]); // modification time
+            mvhd.Write(BigEndian(1000)); // time scale
+            mvhd.Write(BigEndian(seconds * 1000)); // duration
+            mvhd.Write(BigEndian(0x00010000)); // rate 1.0
+            mvhd.Write(new byte[] { 1, 0 }); // volume 1.0
+            mvhd.Write(new byte[10]);
+            foreach (var m in new[] { 0x00010000, 0, 0, 0, 0x00010000, 0, 0, 0, 0x40000000 })
+                mvhd.Write(BigEndian(m));
+            mvhd.Write(new byte[24]);
+            mvhd.Write(BigEndian(2)); // next track id
+            var moov = Box("moov", Box("mvhd", mvhd.ToArray()));
+            return Save(name, ftyp.Concat(moov).ToArray());
+        }
+
+        private string Save(string name, byte[] bytes)
+        {
+            Directory.CreateDirectory(files);
+            var path = Path.Combine(files, name);
+            File.WriteAllBytes(path, bytes);
+            return path;
+        }
+
+        private static byte[] Box(string type, byte[] content)
+        {
+            return BigEndian(content.Length + 8).Concat(Encoding.ASCII.GetBytes(type)).Concat(content).ToArray();
+        }
+
+        private static void Chunk(Stream png, string type, byte[] data)
+        {
+            var typed = Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+            png.Write(BigEndian(data.Length));
+            png.Write(typed);
+            png.Write(BigEndian((int)Crc32(typed)));
+        }
+
+        private static uint Crc32(byte[] bytes)
+        {
+            uint crc = 0xFFFFFFFF;
+            foreach (var b in bytes)
+            {
+                crc ^= b;
+                for (int k = 0; k < 8; k++)
+                    crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
+            }
+            return ~crc;
+        }
+
+        private static byte[] BigEndian(int value)
+        {
+            return new[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Linq;
+using Xunit;
+
+namespace PrineTra.Tests.Jobs
+{
+    /// <summary>
+    /// The patient's home (J14), the emergency contact it asks for (J15), her professional (J16, J17,
+    /// J18) and the checks before messages and video sessions (J21).
+    /// </summary>
+    public class PatientHomeTests : PatientHomeSteps
+    {
+        [Fact]
+        public void Home_shows_the_professional_the_next_session_in_phone_time_the_credits_and_the_tiles()
+        {
+            var ana = Patient(Ana, AnaPassword);
+
+            var screen = ana.Screen();
+
+            Assert.StartsWith("== MainActivity", screen);
+            Assert.Contains("TextView #tvName \"Dra. Carla\"", screen);
+            // Seeded at 10:00 Brasília time three days from now, shown in the phone's own time.
+            var sessao = BrasiliaToPhone(3, 10);
+            var validade = DateTime.Now.AddDays(50);
+            Assert.Contains($"TextView #txtEsquerda \"Próxima sessão\"", screen);
+            Assert.Contains($"TextView #txtDireita \"{sessao:dd/MM - HH:mm}\\n3 disponíveis\\nválido até {validade:dd/MM/yyyy}\"", screen);
+            foreach (var tile in new[] { "Blog", "Compartilhe", "Videochamada", "Guia Terapêutico", "Exercícios", "Bem estar", "Mensagens" })
+                Assert.Contains("TextView #txtView \"" + tile + "\"", screen);
+        }
+
+        [Fact]
+        public void Emergency_contact_is_required_first_and_stored_then_a_video_only_plan_without_credits_shows_its_home()
+        {
+            var bruno = Patient(Bruno, BrunoPassword);
+            Assert.StartsWith("== PacienteContatoEmergenciaActivity", bruno.Screen());
+
+            Assert.Contains("[dialog] \"Atenção\" \"Informe o nome do contato.\"", bruno.Tap("btnProsseguir"));
+            bruno.Dialog("OK");
+            bruno.Type("txtNomeContato", "Joana Lima");
+            Assert.Contains("[dialog] \"Atenção\" \"Informe o telefone do contato.\"", bruno.Tap("btnProsseguir"));
+            bruno.Dialog("OK");
+            // The phone field takes at most 11 digits.
+            Assert.Contains("EditText #txtTelefoneContato \"21999998888\"", bruno.Type("txtTelefoneContato", "2199999888877"));
+            bruno.Pick("spTipo", 2);
+            bruno.Type("txtObs", "Vizinha");
+            Assert.Contains("[dialog] \"Parabéns\" \"Seu cadastro de contato emergencial foi realizado com sucesso.\"", bruno.Tap("btnProsseguir"));
+            var home = bruno.Dialog("OK");
+
+            var contato = Member(StoredPatient(102), "ContatoEmergencia");
+            Assert.Equal("Joana Lima", Member(contato, "Nome"));
+            Assert.Equal("21999998888", Member(contato, "Telefone"));
+            Assert.Equal(30, Member(contato, "TipoContato"));
+            Assert.Equal("Vizinha", Member(contato, "Obs"));
+
+            Assert.StartsWith("== MainActivity", home);
+            Assert.Contains("TextView #txtDireita \"agende agora\"", home);
+            Assert.Contains("TextView #txtView \"Videochamada\"", home);
+            Assert.DoesNotContain("\"Mensagens\"", home);
+        }
+
+        [Fact]
+        public void My_professional_shows_her_profile_and_welcome_video()
+        {
+            var ana = Patient(Ana, AnaPassword);
+
+            var about = ana.Tap("vwDoctor");
+
+            Assert.StartsWith("== AboutDoctorActivity · Meu Profissional", about);
+            Assert.Contains("TextView #tvDoctor \"Carla Mendes\"", about);
+            Assert.Contains("TextView #tvDoctorCRM \"06/123456\"", about);
+            Assert.Contains("TextView #tvDoctorGrade \"4,8\"", about);
+            Assert.Contains("TextView #tvAboutDoctor \"Psicóloga clínica, terapia cognitivo-comportamental, ansiedade e depressão.\"", about);
+
+            var video = ana.Tap("imgVideo");
+
+            Assert.StartsWith("== VideoBoasVindas · Seja bem vindo(a)", video);
+            Assert.Contains("frame=" + Server.BaseUrl + "Videos/boas-vindas-carla.mp4", video);
+            Assert.DoesNotContain("[crash]", video);
+            Assert.StartsWith("== AboutDoctorActivity", ana.Back());
+        }
+
+        [Fact]
+        public void Disconnecting_from_the_professional_is_not_offered_outside_the_partner_programme()
+        {
+            var ana = Patient(Ana, AnaPassword);
+
+            Assert.Contains("TextView #tvName \"Dra. Carla\"", ana.Screen());
+            var error = Assert.Throws<InvalidOperationException>(() => ana.Tap("imgUmMatch"));
+
+            Assert.Equal("#imgUmMatch is not visible", error.Message);
+            Assert.Equal(201, Member(StoredPatient(101), "ProfissionalId"));
+        }
+
+        [Fact]
+        public void Changing_professional_asks_for_a_comment_then_leaves_the_patient_waiting_for_a_new_one()
+        {
+            var ana = Patient(Ana, AnaPassword);
+            ana.Tap("@projeto_menu");
+            var form = ana.Pick("lvData", 7);
+            Assert.StartsWith("== ChangeDoctorActivity · Alterar Profissional", form);
+            Assert.Contains("TextView #tvName \"Dra. Carla\"", form);
+
+            Assert.Contains("[dialog] \"Informe um comentário\"", ana.Tap("btSave"));
+            ana.Dialog("OK");
+            ana.Pick("spReason", 2);
+            ana.Pick("spGenero", 1);
+            ana.Type("etMessage", "Prefiro alguém com horários à noite.");
+            Assert.Contains("[dialog] \"Parabéns\" \"Sua solicitação foi efetuada com sucesso.", ana.Tap("btSave"));
+            var home = ana.Dialog("OK");
+
+            Assert.StartsWith("== MainActivity", home);
+            Assert.DoesNotContain("Dra. Carla", home);
+            var ana101 = StoredPatient(101);
+            Assert.Null(Member(ana101, "ProfissionalId"));
+            var pedido = ((System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject>)Member(ana101, "Logs")).Last();
+            Assert.Equal(201, (int)pedido["TrocaProfissional"]);
+            Assert.Equal("Prefiro alguém com horários à noite.", (string)pedido["Motivo"]);
+            Assert.Equal("11", (string)pedido["Gostaria"]);
+            Assert.Contains(101, (System.Collections.Generic.List<int>)Member(StoredProfessional(202), "PacientesPendentes"));
+        }
+
+        [Fact]
+        public void Changing_professional_through_the_form_opens_the_professions_web_form_with_the_answers()
+        {
+            var ana = Patient(Ana, AnaPassword);
+            ana.Tap("@projeto_menu");
+            ana.Pick("lvData", 7);
+
+            Assert.Contains("Button #btSave \"CONTINUAR\"", ana.Check("cbForm"));
+            ana.Type("etMessage", "Quero outra abordagem");
+            var web = ana.Tap("btSave");
+
+            Assert.StartsWith("== ProfessionInfoUpdateActivity", web);
+            Assert.Contains("WebView url=" + Server.BaseUrl + "Cadastro/Psicologia.aspx?SessionId=", web);
+            Assert.Contains("&HideMenuFooter=1&comentario=Quero%20outra%20abordagem&razao=9&genero=1", web);
+            Assert.Equal(201, Member(StoredPatient(101), "ProfissionalId"));
+        }
+
+        [Theory]
+        [InlineData(Diego, DiegoPassword, "Mensagens", "== ConfirmarAtivacaoActivity")]
+        [InlineData(Gabriel, GabrielPassword, "Mensagens", "== PacienteInformacoesMenorActivity")]
+        [InlineData(Helena, HelenaPassword, "Mensagens", "== PacienteRequisicaoMedicaActivity")]
+        [InlineData(Helena, HelenaPassword, "Videochamada", "== PacienteRequisicaoMedicaActivity")]
+        [InlineData(Igor, IgorPassword, "Mensagens", "== ConfirmarDadosPlanoSaudeActivity")]
+        [InlineData(Igor, IgorPassword, "Videochamada", "== PatientsVideoChatCalendarActivity")]
+        [InlineData(Julia, JuliaPassword, "Mensagens", "== WebViewGenerico · Comprar Sessões\nWebView url={BaseUrl}Cobranca/Sessoes.aspx")]
+        public void A_tile_opens_the_step_that_stands_before_messages_or_video(string email, string password, string tile, string step)
+        {
+            var phone = Patient(email, password);
+            PastFirstScreens(phone);
+
+            var screen = phone.Tap("\"" + tile + "\"");
+
+            Assert.StartsWith(step.Replace("{BaseUrl}", Server.BaseUrl), screen);
+        }
+
+        [Fact]
+        public void A_minor_is_told_why_video_waits_and_sent_to_the_guardian_screen()
+        {
+            var gabriel = Patient(Gabriel, GabrielPassword);
+
+            var alert = gabriel.Tap("\"Videochamada\"");
+
+            Assert.Contains("[dialog] \"Atenção\" \"Aguardando informação do responsável\"", alert);
+            Assert.StartsWith("== PacienteInformacoesMenorActivity", gabriel.Dialog("OK"));
+        }
+
+        private static void PastFirstScreens(PhoneProcess phone)
+        {
+            var screen = phone.Screen();
+            if (screen.StartsWith("== AceitarTermosActivity"))
+            {
+                phone.Check("ckbAceitaContrato");
+                phone.Tap("botaoConfirmar");
+                screen = phone.Dialog("OK");
+            }
+            if (screen.Contains("[dialog] \"Bem-vindo/a!\""))
+                phone.Dialog("OK");
+        }
+    }
+}
