@@ -655,12 +655,26 @@ namespace PrineTra.Tests.Jobs
         }
     }
 
-    /// <summary>Ana may be served in two care areas (psychology and nutrition).</summary>
+    /// <summary>Ana may be served in two care areas (psychology and nutrition), Bruno in none.</summary>
     public class CareAreaTests : AccountJobs
     {
-        public CareAreaTests() : base(Seed(seed => ((JArray)Patient(seed, Ana)["Profissoes"]).Add(
-            new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false })))
+        public CareAreaTests() : base(Seed(seed =>
         {
+            ((JArray)Patient(seed, Ana)["Profissoes"]).Add(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
+            Patient(seed, Bruno)["Profissoes"][0]["Disponivel"] = false;
+        }))
+        {
+        }
+
+        [Fact]
+        public void A_patient_with_no_care_area_available_is_sent_back_to_the_login()
+        {
+            var phone = LogIn(Bruno, BrunoPassword);
+
+            Assert.Contains("[dialog] \"Atenção\" \"Plano com problema de configuração. Contate o suporte imediatamente.\"", phone.Screen());
+            var screen = phone.Dialog("OK");
+            Assert.StartsWith("== LoginActivity", screen);
+            Assert.Contains("EditText #etPassword \"\" hint=\"Senha\"", screen);
         }
 
         [Fact]

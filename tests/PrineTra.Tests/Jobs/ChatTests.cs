@@ -32,11 +32,13 @@ namespace PrineTra.Tests.Jobs
             var carla = CarlaInChatWith("Ana (101)");
             var ana = Patient(Ana, AnaPassword, "ana");
             Assert.StartsWith("== ChatActivity · Dra. Carla", ana.Tap("\"Mensagens\""));
+            Idle(ana);
 
             ana.Type("etMessage", "Bom dia, Dra. Carla!");
             // The first message of a new conversation opens the professional's welcome video.
             Assert.StartsWith("== VideoBoasVindas · Seja bem vindo(a)", ana.Tap("ibSend"));
             Assert.StartsWith("== ChatActivity", ana.Back());
+            Idle(ana);
 
             var received = WaitFor(carla, "TextView #tvMessage \"Bom dia, Dra. Carla!\"");
             Assert.Contains("TextView #tvDay \"Hoje\"", received);
@@ -47,6 +49,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #tvText \"Bom dia, Dra. Carla!\"", carla.Menu("Responder"));
             carla.Type("etMessage", "Bom dia, Ana! Como foi a semana?");
             carla.Tap("ibSend");
+            Idle(carla);
 
             var reply = WaitFor(ana, "TextView #tvMessage \"Bom dia, Ana! Como foi a semana?\"");
             Assert.Contains("PrineTra.Droid.Views.ReplyView #replyView\n              View #vwBorder\n              TextView #tvName \"Ana\"\n              TextView #tvText \"Bom dia, Dra. Carla!\"", reply);
@@ -55,7 +58,7 @@ namespace PrineTra.Tests.Jobs
 
             Assert.Contains("[popup] \"Responder\" | \"Copiar\" | \"Apagar\"", ana.LongTap("\"Bom dia, Dra. Carla!\""));
             Assert.Contains("TextView #tvMessage \"Mensagem Excluida\"", ana.Menu("Apagar"));
-            Assert.DoesNotContain("\"Bom dia, Dra. Carla!\"", WaitFor(carla, "TextView #tvMessage \"Mensagem Excluida\""));
+            Assert.DoesNotContain("TextView #tvMessage \"Bom dia, Dra. Carla!\"", WaitFor(carla, "TextView #tvMessage \"Mensagem Excluida\""));
 
             var guardadas = ((IEnumerable)Stored("Mensagens")).Cast<object>().ToList();
             Assert.Equal(2, guardadas.Count);
@@ -69,6 +72,7 @@ namespace PrineTra.Tests.Jobs
         {
             var ana = Patient(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
+            Idle(ana);
             ana.Type("etMessage", "Olá?");
 
             var screen = ana.Tap("ibSend");
@@ -84,24 +88,30 @@ namespace PrineTra.Tests.Jobs
             var carla = CarlaInChatWith("Ana (101)");
             var ana = Patient(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
+            Idle(ana);
 
             Attach(ana, 0, Png(3, 2, "foto.png"));
             Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
             ana.Back();
+            Idle(ana);
             WaitFor(carla, "ImageButton #ibMedia");
             Assert.StartsWith("== ImagePreviewActivity", carla.Tap("ibMedia"));
             Assert.Equal(3, carla.Read("Mono.Android:Android.App.ActivityThread.TopActivity.ContentView.Drawable.Bitmap.Width"));
             Assert.Equal(2, carla.Read("Mono.Android:Android.App.ActivityThread.TopActivity.ContentView.Drawable.Bitmap.Height"));
             carla.Back();
+            Idle(carla);
 
             var longo = Attach(ana, 1, Mp4(75, "longo.mp4"));
             Assert.Contains("[dialog] \"Atenção\" \"O limite do video é de 1 minuto.\"", longo);
             ana.Dialog("OK");
             Attach(ana, 1, Mp4(30, "curto.mp4"));
             ana.Tap("ibSend");
+            Idle(ana);
 
             WaitFor(carla, "@ic_video_play");
             carla.Tap("@ic_video_play");
+            // The first tap downloads the video; a moment later the second opens it.
+            carla.Wait(1);
             var viewer = carla.Tap("@ic_video_pause");
             Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
             Assert.Contains("type=video/*", viewer);
@@ -113,20 +123,24 @@ namespace PrineTra.Tests.Jobs
             var carla = CarlaInChatWith("Ana (101)");
             var ana = Patient(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
+            Idle(ana);
 
             Assert.Contains("ImageView #ivAtt @icon_pdf_2", Attach(ana, 4, Pdf("exames.pdf")));
             Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
             ana.Back();
+            Idle(ana);
             WaitFor(carla, "@doc_play");
             carla.Tap("@doc_play");
+            // The first tap downloads the file; a moment later the second opens it.
+            carla.Wait(1);
             var viewer = carla.Tap("ibMedia");
             Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
             Assert.Contains("type=application/pdf", viewer);
 
             Hold(ana, "ibSend", 2);
             WaitFor(carla, "PrineTra.Droid.Views.AudioPlayerView #AudioPlayer");
-            var audio = carla.Tap("ibAction");
-            Assert.Contains("TextView #tvTime \"00:02\"", audio);
+            carla.Tap("ibAction");
+            WaitFor(carla, "TextView #tvTime \"00:02\"");
         }
 
         [Fact]
@@ -141,10 +155,14 @@ namespace PrineTra.Tests.Jobs
             Assert.DoesNotContain("#etMessage", chat);
             Assert.DoesNotContain("#ibSend", chat);
 
-            var carla = CarlaInChatWith("Fernanda (104)");
+            var carla = CarlaInChatWith("Fernanda (104)", standBy: true);
             carla.Type("etMessage", "Quando sua conta voltar, retomamos.");
             carla.Tap("ibSend");
+            Idle(carla);
 
+            // The conversation's first message opens the professional's welcome video.
+            Assert.StartsWith("== VideoBoasVindas", WaitFor(fernanda, "== VideoBoasVindas"));
+            fernanda.Back();
             WaitFor(fernanda, "TextView #tvMessage \"Quando sua conta voltar, retomamos.\"");
             Assert.DoesNotContain("[popup]", fernanda.LongTap("\"Quando sua conta voltar, retomamos.\""));
         }
@@ -152,11 +170,11 @@ namespace PrineTra.Tests.Jobs
         /// <summary>The screen once it shows the text (a message arriving on the socket).</summary>
         private static string WaitFor(PhoneProcess phone, string text)
         {
-            var screen = phone.Screen();
+            var screen = Idle(phone);
             for (int i = 0; i < 20 && !screen.Contains(text); i++)
                 screen = phone.Wait(0.25);
             Assert.Contains(text, screen);
-            return screen;
+            return Idle(phone);
         }
 
         /// <summary>Attach menu item n, then the gallery or file picker answers with the file.</summary>

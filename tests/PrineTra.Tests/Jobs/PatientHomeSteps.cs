@@ -39,14 +39,33 @@ namespace PrineTra.Tests.Jobs
         /// Carla logged in, past her tutorial, in the conversation with one of her patients (a
         /// professional opens a chat from her patient list: the patient's card, then Atendimento).
         /// </summary>
-        protected PhoneProcess CarlaInChatWith(string card)
+        protected PhoneProcess CarlaInChatWith(string card, bool standBy = false)
         {
             var carla = LogIn(Carla, CarlaPassword, "carla");
             carla.Tap("btFinalizar");
             carla.Tap("rlPacientes");
             carla.Tap("\"" + card + "\"");
-            carla.Tap("\"Atendimento\"");
+            var screen = carla.Tap("\"Atendimento\"");
+            if (standBy)
+            {
+                // A paused patient's chat opens after the professional is told it is paused.
+                Xunit.Assert.Contains("[dialog] \"Caro(a) Profissional\" \"O ciclo de mensagens de texto para esse paciente terminou.", screen);
+                carla.Dialog("OK");
+            }
+            Idle(carla);
             return carla;
+        }
+
+        /// <summary>
+        /// The screen once the loading spinner is gone (the chat shows it for half a second after
+        /// messages are added, and a person waits for it).
+        /// </summary>
+        protected static string Idle(PhoneProcess phone)
+        {
+            var screen = phone.Screen();
+            for (int i = 0; i < 20 && screen.Contains("[dialog]\n  ProgressBar"); i++)
+                screen = phone.Wait(0.25);
+            return screen;
         }
 
         /// <summary>The phone's local time of a time of day in Brasília, days from today there.</summary>

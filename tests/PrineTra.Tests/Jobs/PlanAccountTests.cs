@@ -17,7 +17,7 @@ namespace PrineTra.Tests.Jobs
     /// coupons, payment method, cancelling, ratings, invoices, dependants, chat-history retention,
     /// support, and the reading screens of the menu.
     /// </summary>
-    public class PlanAccountTests : DeviceTest
+    public class PlanAccountTests : DeviceTest, IDisposable
     {
         private const string Fabio = "fabio.paciente@example.com", FabioPassword = "Fabio#2024";
         private const string Julia = "julia.paciente@example.com", JuliaPassword = "Julia#2024";
@@ -29,6 +29,12 @@ namespace PrineTra.Tests.Jobs
         public PlanAccountTests() : base(SeedVariant())
         {
             Directory.CreateDirectory(files);
+        }
+
+        void IDisposable.Dispose()
+        {
+            Dispose();
+            Directory.Delete(files, true);
         }
 
         // ---- J41 ----
@@ -617,6 +623,7 @@ namespace PrineTra.Tests.Jobs
                     ((JArray)seed[list.Name]).Merge(list.Value);
                 seedFile = Path.Combine(Path.GetTempPath(), "prinetra-plan-account-seed-" + Guid.NewGuid().ToString("N") + ".json");
                 System.IO.File.WriteAllText(seedFile, seed.ToString(Formatting.None));
+                AppDomain.CurrentDomain.ProcessExit += (sender, e) => System.IO.File.Delete(seedFile);
                 return seedFile;
             }
         }

@@ -24,17 +24,28 @@ namespace PrineTra.Tests.Jobs
         }
 
         /// <summary>
-        /// The seed the server stand-in ships with, plus these entries of its agenda ("Sessoes"), in a
-        /// file of its own that the server reads once at start.
+        /// The seed the server stand-in ships with, with these texts replaced, in a file of its own
+        /// that the server reads once at start.
         /// </summary>
-        protected static string SeedWithSessions(params string[] sessions)
+        protected static string Seed(params (string Find, string Replace)[] edits)
         {
             using var stream = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json");
             using var reader = new StreamReader(stream);
-            var seed = reader.ReadToEnd().Replace("\"Sessoes\": [", "\"Sessoes\": [\n    " + string.Join(",\n    ", sessions) + ",");
+            var seed = reader.ReadToEnd();
+            foreach (var (find, replace) in edits)
+            {
+                Assert.Contains(find, seed);
+                seed = seed.Replace(find, replace);
+            }
             var path = Path.Combine(Path.GetTempPath(), "prinetra-seed-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(path, seed);
             return path;
+        }
+
+        /// <summary>The seed plus these entries of the agenda ("Sessoes").</summary>
+        protected static string SeedWithSessions(params string[] sessions)
+        {
+            return Seed(("\"Sessoes\": [", "\"Sessoes\": [\n    " + string.Join(",\n    ", sessions) + ","));
         }
 
         /// <summary>A new install, logged in and past the first-use tutorial: the home screen.</summary>
@@ -172,10 +183,12 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Sua videochamada foi agendada com sucesso.\" \"Gostaria de marcar duas sessões seguidas", ana.Dialog("Sim"));
             Assert.Contains("Você deseja agendar todas suas videochamadas no mesmo dia da semana e horário?", ana.Dialog("Não"));
             Assert.Contains("\"Obrigada!\" \"Sua sessão foi agendada com sucesso! Apenas uma sessão foi agendada.\"", ana.Dialog("Não"));
-            Assert.StartsWith("== VideoChamadaTestarVideoActivity", ana.Dialog("OK"));
+            Assert.StartsWith("== VideoChamadaTestarVideoActivity · Testar Câmera", ana.Dialog("OK"));
+            Assert.Equal(true, Sdk(ana, "LastEngine.Previewing"));
 
             Assert.Equal(AnaId, slot.PacienteId);
             Assert.Equal(credits - 1, Credits(AnaId));
+            Assert.Contains($"\n{credits - 1} disponíveis\n", Text(ana.Tap("btSairClick"), "txtDireita"));
             var carla = Home(Carla, CarlaPassword, "carla");
             Assert.Contains($"\"{Written(slot)} - Ana\"", carla.Tap("rlVcs"));
         }
@@ -358,6 +371,33 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("[notification] \"Videochamada\" \"Sua sessão é hoje.\"", call);
             Assert.Equal(0, Sdk(ana, "Engines.Length"));
             Assert.StartsWith("== MainActivity", ana.Dialog("OK"));
+        }
+    }
+
+    /// <summary>Bruno's extra sessions are sold on an outside billing page.</summary>
+    public class ExternalBillingTests : SessionsAndCallsTest
+    {
+        public ExternalBillingTests() : base(Seed(("\"Email\": \"bruno.paciente@example.com\",",
+            "\"Email\": \"bruno.paciente@example.com\", \"PossibilitaCobrancaExterna\": true, \"UrlCobrancaExterna\": \"{BaseUrl}Cobranca/Sessoes.aspx\",")))
+        {
+        }
+
+        [Fact]
+        public void Without_credits_the_patient_is_sent_to_the_outside_billing_page()
+        {
+            var day = FreeDay();
+            var bruno = BrunoHome();
+            bruno.Tap("\"Videochamada\"");
+            OpenDay(bruno, day);
+            bruno.Pick("lvData", 0);
+            bruno.Tap("btSave");
+
+            var page = bruno.Dialog("Sim");
+
+            Assert.StartsWith("== WebViewGenerico · Comprar Sessões", page);
+            Assert.Contains($"WebView url={Server.BaseUrl}Cobranca/Sessoes.aspx", page);
+            var done = bruno.Open(Server.BaseUrl + "Cobranca/Fim.aspx");
+            Assert.Contains("[toast] \"Parabéns! Sessões compradas com sucesso! Aguarde a compensação para ativar suas sessões.\"", done);
         }
     }
 }
