@@ -137,7 +137,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
             Assert.Contains("type=application/pdf", viewer);
 
-            Hold(ana, "ibSend", 2);
+            Hold(ana, "ibSend", 2.5);
             WaitFor(carla, "PrineTra.Droid.Views.AudioPlayerView #AudioPlayer");
             carla.Tap("ibAction");
             WaitFor(carla, "TextView #tvTime \"00:02\"");

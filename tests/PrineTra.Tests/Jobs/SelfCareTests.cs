@@ -57,7 +57,7 @@ namespace PrineTra.Tests.Jobs
 
             phone.Back();
             screen = phone.Tap("\"Bem estar\"");
-            Assert.Matches("ImageView @icon_bom\n\\s+TextView \"" + DateTime.Now.Day + "\"", screen);
+            Assert.Matches("ImageView @icon_bom\n\\s+TextView \"" + BrasiliaToday.Day + "\"", screen);
             var today = ((IEnumerable)Get(Patient(Ana), "Humores")).Cast<object>().Single(h => (DateTime)Get(h, "Dia") == BrasiliaToday);
             Assert.Equal(0, Get(today, "MoodId"));
             Assert.Null(Get(today, "Obs"));
