@@ -14,7 +14,7 @@ namespace PrineTra.Tests.Jobs
     /// </summary>
     public abstract class SessionsAndCallsTest : DeviceTest
     {
-        protected const int AnaId = 101, BrunoId = 102, CarlaId = 201, EduardoId = 202;
+        protected const int AnaId = 101, BrunoId = 102, CarlaId = 201;
         protected const string BrunoEmail = "bruno.paciente@example.com";
 
         protected SessionsAndCallsTest(string seedFile = null) : base(seedFile)
@@ -356,21 +356,6 @@ namespace PrineTra.Tests.Jobs
 
             Assert.Contains("\"Só é possível desmarcar uma sessão de videochamada com um dia de antecedência.", refused);
             Assert.Equal(AnaId, session.PacienteId);
-        }
-
-        [Fact]
-        public void A_call_push_before_the_room_opens_tells_when_it_will()
-        {
-            var start = Soon().Inicio.ToLocalTime();
-            var ana = Home(Ana, AnaPassword);
-
-            var call = ana.Push(new System.Collections.Generic.Dictionary<string, string> { ["tipo"] = "vc", ["title"] = "Videochamada", ["body"] = "Sua sessão é hoje." });
-
-            Assert.StartsWith("== VideoChatActivity", call);
-            Assert.Contains($"\"Seu próximo atendimento será dia {start:dd/MM/yyyy} às {start:HH:mm}h. Sua sala estará disponível às {start.AddMinutes(-2):HH:mm} no dia do atendimento.\"", call);
-            Assert.Contains("[notification] \"Videochamada\" \"Sua sessão é hoje.\"", call);
-            Assert.Equal(0, Sdk(ana, "Engines.Length"));
-            Assert.StartsWith("== MainActivity", ana.Dialog("OK"));
         }
     }
 

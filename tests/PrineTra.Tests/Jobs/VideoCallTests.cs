@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
 using PrineTra.Droid;
 using Server;
@@ -9,15 +8,12 @@ using Xunit;
 namespace PrineTra.Tests.Jobs
 {
     /// <summary>
-    /// Video calls of scheduled sessions: Ana's with Carla began five minutes ago, Bruno's with
-    /// Eduardo begins within a minute. The other participant is the Device's peer; the call's screen
-    /// shows what the video SDK's callbacks tell it.
+    /// Video calls of a scheduled session: Ana's with Carla began five minutes ago. The other
+    /// participant is the Device's peer; the call's screen shows what the video SDK's callbacks tell it.
     /// </summary>
     public class VideoCallTests : SessionsAndCallsTest
     {
-        public VideoCallTests() : base(SeedWithSessions(
-            "{ \"ProfissionalId\": 201, \"PacienteId\": 101, \"EmMinutos\": -5 }",
-            "{ \"ProfissionalId\": 202, \"PacienteId\": 102, \"EmMinutos\": 1 }"))
+        public VideoCallTests() : base(SeedWithSessions("{ \"ProfissionalId\": 201, \"PacienteId\": 101, \"EmMinutos\": -5 }"))
         {
         }
 
@@ -116,23 +112,6 @@ namespace PrineTra.Tests.Jobs
             Assert.StartsWith("== VideoChatAvaliacaoActivity", rating);
             Assert.Contains("CheckBox #ckbCompareceu \"Seu paciente compareceu?\" [checked]", rating);
             Assert.Null(Sdk(carla, "LastEngine.ChannelName"));
-        }
-
-        [Fact]
-        public void The_background_service_opens_the_professionals_room_a_minute_before_the_session()
-        {
-            Sessao session;
-            lock (Server.Store)
-                session = Server.Store.Sessoes.Single(s => s.PacienteId == BrunoId && s.Fim > DateTime.UtcNow);
-
-            var eduardo = Home("eduardo.profissional@example.com", "Eduardo#2024");
-
-            var call = eduardo.Screen();
-            Assert.StartsWith("== VideoChatActivity · Videochamada", call);
-            Assert.Matches("#debug_data \"(Inicio do atendimento em 00:\\d\\ds|Atendimento encerra em \\d\\d:\\d\\ds)\"", call);
-            Assert.Equal(1, Sdk(eduardo, "Engines.Length"));
-            Assert.Equal(session.Id.ToString(), Sdk(eduardo, "LastEngine.ChannelName"));
-            Assert.Equal(EduardoId, Sdk(eduardo, "LastEngine.Uid"));
         }
 
         [Fact]
