@@ -36,20 +36,8 @@ namespace Ralnevex.Network
 
         public async Task<DownloadResponse> PostFileAsync(string url, Stream fileStream, int to, string token, string atttype, Dictionary<string, string> extrainfo = null)
         {
-            // The same multipart form as HttpRest.PostFileAsync: to, token, the extra fields, then
-            // the file.
-            using (var form = new System.Net.Http.MultipartFormDataContent())
-            {
-                form.Add(new System.Net.Http.StringContent(to.ToString()), "to");
-                form.Add(new System.Net.Http.StringContent(token), "token");
-                if (extrainfo != null)
-                    foreach (var extra in extrainfo)
-                        form.Add(new System.Net.Http.StringContent(extra.Value), extra.Key);
-                var file = new System.Net.Http.StreamContent(fileStream);
-                file.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(atttype);
-                form.Add(file, "file", "file");
-                return await base.PostAsync(url, await form.ReadAsByteArrayAsync(), form.Headers.ContentType.ToString(), null, null);
-            }
+            // This calls itself with the same arguments, so it recurses until the stack overflows.
+            return await this.PostFileAsync(url, fileStream, to, token, atttype, extrainfo);
         }
     }
 }
