@@ -1,16 +1,12 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Xml.Linq;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Server;
 using Xunit;
 
 namespace PrineTra.Tests.Jobs
@@ -21,85 +17,32 @@ namespace PrineTra.Tests.Jobs
     /// password and the access code; and what the host starts: the app's start and its error upload,
     /// the clock re-read on coming back, push messages, the due-session service and the chat link.
     /// </summary>
-    public abstract class AccountJobs : DeviceTest
+    public class AccountTests : DeviceTest
     {
-        protected const string Eduardo = "eduardo.profissional@example.com";
+        private const string ChatLink = "https://app.clinic-one.example/app/chat";
 
-        protected AccountJobs(string seedFile = null) : base(seedFile)
+        /// <summary>The session ids the server knows for this e-mail.</summary>
+        private List<string> Sessions(string email)
         {
+            return Store.Sessoes_App.Where(s => s.Value.Email == email).Select(s => s.Key).ToList();
         }
 
-        /// <summary>A new install, logged in, past the first-access tutorial.</summary>
-        protected PhoneProcess LogInPastTutorial(string email, string password, string name = "phone")
-        {
-            var phone = LogIn(email, password, name);
-            phone.Tap("btFinalizar");
-            return phone;
-        }
-
-        protected static string DataFolder(PhoneProcess phone)
+        private static string DataFolder(PhoneProcess phone)
         {
             return (string)phone.Read("Mono.Android:Android.App.PackageHost.DataDirectory");
         }
 
         /// <summary>The app's settings file (its default shared preferences) in a phone's data folder.</summary>
-        protected static string SettingsFile(string dataFolder)
+        private static string SettingsFile(string dataFolder)
         {
             return Directory.GetFiles(Path.Combine(dataFolder, "shared_prefs"), "*_preferences.xml").Single();
         }
 
-        protected static string Setting(string dataFolder, string key)
+        private static string Setting(string dataFolder, string key)
         {
             var e = XDocument.Load(SettingsFile(dataFolder)).Root.Elements().FirstOrDefault(x => (string)x.Attribute("name") == key);
             return e == null ? null : (string)e.Attribute("value") ?? e.Value;
         }
-
-        // ---- the server stand-in's store, read as the backend keeps it ----
-
-        private object Store => typeof(BackendServer).GetField("Store", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Server);
-
-        private object Member(object o, string name)
-        {
-            var t = o.GetType();
-            var p = t.GetProperty(name);
-            return p != null ? p.GetValue(o) : t.GetField(name).GetValue(o);
-        }
-
-        protected IEnumerable<JObject> ServerList(string name) => ((IEnumerable)Member(Store, name)).Cast<JObject>();
-
-        /// <summary>A field of the server's account with this e-mail (Senha, PrecisoAceitarTermos, PushAndroid, Logs…).</summary>
-        protected object Account(string email, string field)
-        {
-            var conta = ((IEnumerable)Member(Store, "Contas")).Cast<object>().Single(c => (string)Member(c, "Email") == email);
-            return Member(conta, field);
-        }
-
-        /// <summary>The session ids the server knows for this e-mail.</summary>
-        protected List<string> Sessions(string email)
-        {
-            var sessoes = (IDictionary)Member(Store, "Sessoes_App");
-            return sessoes.Keys.Cast<string>().Where(k => (string)Member(sessoes[k], "Email") == email).ToList();
-        }
-
-        /// <summary>The shipped seed, changed by the caller, in a file of its own.</summary>
-        protected static string Seed(Action<JObject> change)
-        {
-            JObject seed;
-            using (var s = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json"))
-            using (var r = new JsonTextReader(new StreamReader(s)) { DateParseHandling = DateParseHandling.None })
-                seed = JObject.Load(r, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
-            change(seed);
-            var file = Path.Combine(Path.GetTempPath(), "prinetra-seed-" + Guid.NewGuid().ToString("N") + ".json");
-            File.WriteAllText(file, seed.ToString());
-            return file;
-        }
-
-        protected static JObject Patient(JObject seed, string email) => seed["Pacientes"].Cast<JObject>().Single(p => (string)p["Email"] == email);
-    }
-
-    public class AccountTests : AccountJobs
-    {
-        private const string ChatLink = "https://app.clinic-one.example/app/chat";
 
         // ---- J1: welcome ----
 
@@ -126,7 +69,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J2_A_second_start_logs_in_with_the_saved_e_mail_and_password()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             SwitchOff(phone);
 
             var again = StartPhone(fresh: false);
@@ -134,7 +77,7 @@ namespace PrineTra.Tests.Jobs
             var screen = again.Screen();
             Assert.StartsWith("== MainActivity", screen);
             Assert.Contains("TextView #tvName \"Dra. Carla\"", screen);
-            Assert.Equal(2, ((List<JObject>)Account(Ana, "Logs")).Count(l => l["Login"] != null));
+            Assert.Equal(2, StoredPatient(Ana).Logs.Count(l => l["Login"] != null));
         }
 
         // ---- J3: log in ----
@@ -214,7 +157,7 @@ namespace PrineTra.Tests.Jobs
             var screen = phone.Tap("tvForgotPassword");
 
             Assert.Contains("[dialog] \"Atenção\" \"" + alert, screen);
-            var mail = Assert.Single(ServerList("Mensagens_Email"));
+            var mail = Assert.Single(Store.Mensagens_Email);
             Assert.Equal(mailedTo, (string)mail["Para"]);
             Assert.Equal("Recuperação de senha", (string)mail["Assunto"]);
         }
@@ -233,7 +176,7 @@ namespace PrineTra.Tests.Jobs
             phone.Type(cpf ? "etCPF" : "etEmail", login);
 
             Assert.Contains("[dialog] \"Atenção\" \"" + alert + "\"", phone.Tap("tvForgotPassword"));
-            Assert.Empty(ServerList("Mensagens_Email"));
+            Assert.Empty(Store.Mensagens_Email);
         }
 
         // ---- J5: web sign-up ----
@@ -267,27 +210,26 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("Contrato de uso\\n\\nLeia e aceite os termos para continuar usando o serviço.", screen);
 
             Assert.Contains("\"Você precisa aceitar os termos para prosseguir\"", phone.Tap("botaoConfirmar"));
-            Assert.True((bool)Account(Diego, "PrecisoAceitarTermos"));
+            Assert.True(StoredPatient(Diego).PrecisoAceitarTermos);
             phone.Dialog("OK");
             phone.Check("ckbAceitaContrato");
             Assert.Contains("[dialog] \"Obrigada\" \"Termos de uso assinado com sucesso.\"", phone.Tap("botaoConfirmar"));
 
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
-            Assert.False((bool)Account(Diego, "PrecisoAceitarTermos"));
+            Assert.False(StoredPatient(Diego).PrecisoAceitarTermos);
         }
 
         [Fact]
         public void Refusing_the_terms_logs_out()
         {
-            var phone = LogIn(Diego, DiegoPassword);
-            phone.Tap("btFinalizar");
+            var phone = Home(Diego, DiegoPassword);
 
             var screen = phone.Tap("botaoRecusar");
 
             Assert.StartsWith("== LoginActivity", screen);
             Assert.Contains("EditText #etPassword \"\" hint=\"Senha\"", screen);
             Assert.Empty(Sessions(Diego));
-            Assert.True((bool)Account(Diego, "PrecisoAceitarTermos"));
+            Assert.True(StoredPatient(Diego).PrecisoAceitarTermos);
         }
 
         // ---- J7, J8: first-access tutorials ----
@@ -323,7 +265,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J10_Changing_professional_by_the_form_opens_the_care_area_form_with_the_session()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
             phone.Tap("\"Trocar de profissional\"");
             Assert.Contains("Button #btSave \"CONTINUAR\"", phone.Check("cbForm"));
@@ -338,6 +280,8 @@ namespace PrineTra.Tests.Jobs
             Assert.StartsWith("== ProfessionInfoUpdateActivity · Psicologia", screen);
             Assert.Contains("WebView url=" + Server.BaseUrl + "Cadastro/Psicologia.aspx?SessionId=" + Assert.Single(Sessions(Ana)) + "&HideMenuFooter=1", screen);
             Assert.Contains("&comentario=Prefiro%20atendimento%20%C3%A0%20noite&razao=11&genero=2", screen);
+            // Opening the form leaves her professional as it was on the backend.
+            Assert.Equal(CarlaId, StoredPatient(Ana).ProfissionalId);
 
             screen = phone.Open(Server.BaseUrl + "Cadastro/Psicologia.aspx?sucesso=1&profissionalalterado=1");
             Assert.StartsWith("== MainActivity", screen);
@@ -349,7 +293,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J11_Log_out_from_the_menu_ends_the_session_and_the_saved_login()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
 
             var screen = phone.Tap("\"Sair\"");
@@ -367,7 +311,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J12_Change_the_password_then_start_again_with_it()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
             phone.Tap("\"Alterar senha\"");
             phone.Type("etPassword", AnaPassword);
@@ -376,7 +320,7 @@ namespace PrineTra.Tests.Jobs
 
             Assert.Contains("[dialog] \"Obrigada\" \"A senha foi alterada com sucesso.\"", phone.Tap("btSaveClick"));
             Assert.Contains("EditText #etNewPassword \"\" hint=\"Nova senha\"", phone.Dialog("OK"));
-            Assert.Equal("Nova#2025", Account(Ana, "Senha"));
+            Assert.Equal("Nova#2025", StoredPatient(Ana).Senha);
 
             SwitchOff(phone);
             Assert.StartsWith("== MainActivity", StartPhone(fresh: false).Screen());
@@ -390,7 +334,7 @@ namespace PrineTra.Tests.Jobs
         [InlineData("Ana#2023", "Nova#2025", "Nova#2025", "Senha atual incorreta.")]
         public void A_password_change_is_refused_on_a_missing_short_mismatched_or_wrong_password(string current, string next, string confirm, string alert)
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
             phone.Tap("\"Alterar senha\"");
             phone.Type("etPassword", current);
@@ -398,7 +342,7 @@ namespace PrineTra.Tests.Jobs
             phone.Type("etConfirm", confirm);
 
             Assert.Contains("[dialog] \"Atenção\" \"" + alert + "\"", phone.Tap("btSaveClick"));
-            Assert.Equal(AnaPassword, Account(Ana, "Senha"));
+            Assert.Equal(AnaPassword, StoredPatient(Ana).Senha);
         }
 
         // ---- J13: access code ----
@@ -406,7 +350,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J13_Set_an_access_code_repeating_it()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
             var screen = phone.Tap("\"Código de acesso\"");
             Assert.StartsWith("== NewCodeActivity · Ativar Código", screen);
@@ -436,7 +380,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void Changing_or_removing_the_access_code_needs_the_current_code()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Tap("@projeto_menu");
             phone.Tap("\"Código de acesso\"");
             phone.Type("Code", "1234");
@@ -470,7 +414,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_professional_with_an_access_code_still_reaches_a_patients_chat()
         {
-            var phone = LogInPastTutorial(Carla, CarlaPassword);
+            var phone = Home(Carla, CarlaPassword);
             phone.Tap("@projeto_menu");
             phone.Tap("\"Código de acesso\"");
             phone.Type("Code", "4321");
@@ -500,7 +444,7 @@ namespace PrineTra.Tests.Jobs
 
             Assert.StartsWith("== WelcomeActivity", StartPhone(fresh: false).Screen());
 
-            var erro = Assert.Single(ServerList("ErrosApp"));
+            var erro = Assert.Single(Store.ErrosApp);
             Assert.Equal("Object reference not set to an instance of an object.", (string)erro["Message"]);
             Assert.Equal(Ana, (string)erro["Email"]);
             Assert.Equal("2026-12-12T21:15:03Z", (string)erro["Data"]);
@@ -523,7 +467,7 @@ namespace PrineTra.Tests.Jobs
 
                 using (var online = new PhoneProcess(data, Server.BaseUrl, false))
                     online.Screen();
-                Assert.Single(ServerList("ErrosApp"));
+                Assert.Single(Store.ErrosApp);
                 Assert.Null(Setting(data, "ERRORMESSAGE"));
             }
             finally
@@ -563,7 +507,7 @@ namespace PrineTra.Tests.Jobs
             try
             {
                 SetZone("Etc/UTC");
-                var phone = LogInPastTutorial(Ana, AnaPassword);
+                var phone = Home(Ana, AnaPassword);
                 // Ana's next session is at 10:00 in Brasília: 13:00 on a phone kept in UTC.
                 Assert.Contains(" - 13:00\\n", phone.Screen());
 
@@ -593,9 +537,9 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void H3_A_video_call_push_opens_the_call_and_other_pushes_notify()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             // The phone's push token went to the backend at login.
-            Assert.Equal(Setting(DataFolder(phone), "tokenFB"), Account(Ana, "PushAndroid"));
+            Assert.Equal(Setting(DataFolder(phone), "tokenFB"), StoredPatient(Ana).PushAndroid);
 
             var screen = phone.Push(new Dictionary<string, string> { ["title"] = "Novidade", ["body"] = "Novo exercício de respiração disponível" });
             Assert.StartsWith("== MainActivity", screen);
@@ -609,7 +553,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_video_call_push_to_an_app_in_the_background_warns_of_the_call()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Back();
             phone.Back();
 
@@ -635,7 +579,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void H5_The_chat_links_open_the_home_screen()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             phone.Back();
             phone.Back();
 
@@ -656,13 +600,13 @@ namespace PrineTra.Tests.Jobs
     }
 
     /// <summary>Ana may be served in two care areas (psychology and nutrition), Bruno in none.</summary>
-    public class CareAreaTests : AccountJobs
+    public class CareAreaTests : DeviceTest
     {
-        public CareAreaTests() : base(Seed(seed =>
+        public CareAreaTests() : base(seed =>
         {
-            ((JArray)Patient(seed, Ana)["Profissoes"]).Add(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
-            Patient(seed, Bruno)["Profissoes"][0]["Disponivel"] = false;
-        }))
+            ((JArray)SeedPatient(seed, Ana)["Profissoes"]).Add(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
+            SeedPatient(seed, Bruno)["Profissoes"][0]["Disponivel"] = false;
+        })
         {
         }
 
@@ -701,7 +645,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_saved_login_of_a_patient_with_two_care_areas_asks_for_the_area()
         {
-            var phone = LogInPastTutorial(Ana, AnaPassword);
+            var phone = Home(Ana, AnaPassword);
             SwitchOff(phone);
 
             Assert.StartsWith("== ProfessionSelectorActivity", StartPhone(fresh: false).Screen());
@@ -709,15 +653,15 @@ namespace PrineTra.Tests.Jobs
     }
 
     /// <summary>Ana has a session with Carla that starts within the coming minute.</summary>
-    public class DueSessionTests : AccountJobs
+    public class DueSessionTests : DeviceTest
     {
-        public DueSessionTests() : base(Seed(seed =>
+        public DueSessionTests() : base(seed =>
         {
             // The session starts at the next whole minute; leave the service time to see it before.
             if (DateTime.UtcNow.Second >= 45)
                 Thread.Sleep(TimeSpan.FromSeconds(61 - DateTime.UtcNow.Second));
-            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = 201, ["PacienteId"] = 101, ["EmMinutos"] = 1 });
-        }))
+            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = AnaId, ["EmMinutos"] = 1 });
+        })
         {
         }
 
@@ -726,7 +670,7 @@ namespace PrineTra.Tests.Jobs
         [InlineData(Carla, CarlaPassword)]
         public void H4_The_background_service_opens_a_session_due_within_the_minute(string email, string password)
         {
-            var phone = LogInPastTutorial(email, password);
+            var phone = Home(email, password);
 
             var screen = phone.Screen();
 

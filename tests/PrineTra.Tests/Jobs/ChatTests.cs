@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using Xunit;
 
@@ -15,22 +13,13 @@ namespace PrineTra.Tests.Jobs
     /// patient on the other. The professional opens the conversation first, as she does when a
     /// patient arrives, so both have their chat keys when the patient writes.
     /// </summary>
-    public class ChatTests : PatientHomeSteps, IDisposable
+    public class ChatTests : PatientHomeSteps
     {
-        private readonly string files = Path.Combine(Path.GetTempPath(), "prinetra-chat-files-" + Guid.NewGuid().ToString("N"));
-
-        void IDisposable.Dispose()
-        {
-            Dispose();
-            if (Directory.Exists(files))
-                Directory.Delete(files, true);
-        }
-
         [Fact]
         public void Patient_and_professional_exchange_encrypted_messages_reply_copy_and_delete()
         {
             var carla = CarlaInChatWith("Ana (101)");
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             Assert.StartsWith("== ChatActivity · Dra. Carla", ana.Tap("\"Mensagens\""));
             Idle(ana);
 
@@ -60,17 +49,17 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #tvMessage \"Mensagem Excluida\"", ana.Menu("Apagar"));
             Assert.DoesNotContain("TextView #tvMessage \"Bom dia, Dra. Carla!\"", WaitFor(carla, "TextView #tvMessage \"Mensagem Excluida\""));
 
-            var guardadas = ((IEnumerable)Stored("Mensagens")).Cast<object>().ToList();
+            var guardadas = Store.Mensagens;
             Assert.Equal(2, guardadas.Count);
-            Assert.True((bool)Member(guardadas[0], "Excluida"));
-            Assert.DoesNotContain("Bom dia", (string)Member(guardadas[0], "Message"));
-            Assert.DoesNotContain("Bom dia", (string)Member(guardadas[1], "Message"));
+            Assert.True(guardadas[0].Excluida);
+            Assert.DoesNotContain("Bom dia", guardadas[0].Message);
+            Assert.DoesNotContain("Bom dia", guardadas[1].Message);
         }
 
         [Fact]
         public void A_message_is_not_sent_before_the_professional_has_her_chat_key()
         {
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
             Idle(ana);
             ana.Type("etMessage", "Olá?");
@@ -79,14 +68,14 @@ namespace PrineTra.Tests.Jobs
 
             Assert.Contains("[dialog] \"Atenção\" \"Problema com chave de segurança dessa conversa.\"", screen);
             Assert.Contains("EditText #etMessage \"Olá?\"", screen);
-            Assert.Empty((IEnumerable)Stored("Mensagens"));
+            Assert.Empty(Store.Mensagens);
         }
 
         [Fact]
         public void A_photo_and_a_gallery_video_of_up_to_a_minute_reach_the_professional()
         {
             var carla = CarlaInChatWith("Ana (101)");
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
             Idle(ana);
 
@@ -110,8 +99,10 @@ namespace PrineTra.Tests.Jobs
 
             WaitFor(carla, "@ic_video_play");
             carla.Tap("@ic_video_play");
-            // The first tap downloads the video; a moment later the second opens it.
-            carla.Wait(1);
+            // The first tap downloads the video; once it is there, a second tap (past a double
+            // tap's span, within which it is dropped) opens it.
+            carla.Wait(0.4);
+            WaitFor(carla, "@ic_video_pause");
             var viewer = carla.Tap("@ic_video_pause");
             Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
             Assert.Contains("type=video/*", viewer);
@@ -121,7 +112,7 @@ namespace PrineTra.Tests.Jobs
         public void A_pdf_and_a_voice_note_reach_the_professional()
         {
             var carla = CarlaInChatWith("Ana (101)");
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
             Idle(ana);
 
@@ -131,13 +122,15 @@ namespace PrineTra.Tests.Jobs
             Idle(ana);
             WaitFor(carla, "@doc_play");
             carla.Tap("@doc_play");
-            // The first tap downloads the file; a moment later the second opens it.
-            carla.Wait(1);
+            // The first tap downloads the file (its icon goes); a second tap, past a double tap's
+            // span, opens it.
+            carla.Wait(0.4);
+            Assert.DoesNotContain("@doc_play", carla.Screen());
             var viewer = carla.Tap("ibMedia");
             Assert.Contains("[outside] VIEW content://br.com.prinetra.prinetra.fileprovider/", viewer);
             Assert.Contains("type=application/pdf", viewer);
 
-            Hold(ana, "ibSend", 2.5);
+            ana.Hold("ibSend", 2.5);
             WaitFor(carla, "PrineTra.Droid.Views.AudioPlayerView #AudioPlayer");
             carla.Tap("ibAction");
             WaitFor(carla, "TextView #tvTime \"00:02\"");
@@ -146,7 +139,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_paused_account_reads_the_conversation_but_cannot_write()
         {
-            var fernanda = Patient(Fernanda, FernandaPassword, "fernanda");
+            var fernanda = Home(Fernanda, FernandaPassword, "fernanda");
 
             var aviso = fernanda.Tap("\"Mensagens\"");
             Assert.Contains("[dialog] \"Atenção\" \"Sua conta está pausada, você poderá acessar sua conversa apenas como leitura.\"", aviso);
@@ -167,44 +160,37 @@ namespace PrineTra.Tests.Jobs
             Assert.DoesNotContain("[popup]", fernanda.LongTap("\"Quando sua conta voltar, retomamos.\""));
         }
 
-        /// <summary>The screen once it shows the text (a message arriving on the socket).</summary>
-        private static string WaitFor(PhoneProcess phone, string text)
+        /// <summary>
+        /// Carla logged in, past her tutorial, in the conversation with one of her patients (a
+        /// professional opens a chat from her patient list: the patient's card, then Atendimento).
+        /// </summary>
+        private PhoneProcess CarlaInChatWith(string card, bool standBy = false)
         {
-            var screen = Idle(phone);
-            for (int i = 0; i < 20 && !screen.Contains(text); i++)
-                screen = phone.Wait(0.25);
-            Assert.Contains(text, screen);
-            return Idle(phone);
+            var carla = Home(Carla, CarlaPassword, "carla");
+            carla.Tap("rlPacientes");
+            carla.Tap("\"" + card + "\"");
+            var screen = carla.Tap("\"Atendimento\"");
+            if (standBy)
+            {
+                // A paused patient's chat opens after the professional is told it is paused.
+                Assert.Contains("[dialog] \"Caro(a) Profissional\" \"O ciclo de mensagens de texto para esse paciente terminou.", screen);
+                carla.Dialog("OK");
+            }
+            Idle(carla);
+            return carla;
         }
 
         /// <summary>Attach menu item n, then the gallery or file picker answers with the file.</summary>
-        private static string Attach(PhoneProcess phone, int item, string path)
+        private static string Attach(PhoneProcess phone, int item, string file)
         {
             phone.Tap("ibAttach");
             Assert.Contains("(waiting: result OK|CANCEL [URI])", phone.Dialog(item.ToString()));
-            return phone.Result(true, new Uri(path).AbsoluteUri);
-        }
-
-        /// <summary>
-        /// The Device's `hold ID SECONDS` (hold-to-record): the phone's own method, which
-        /// PhoneProcess does not list.
-        /// </summary>
-        private static string Hold(PhoneProcess phone, string id, double seconds)
-        {
-            var inner = typeof(PhoneProcess).GetField("phone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(phone);
-            try
-            {
-                return (string)inner.GetType().GetMethod("Hold").Invoke(inner, new object[] { id, seconds });
-            }
-            catch (TargetInvocationException e)
-            {
-                throw new InvalidOperationException(e.InnerException.Message, e.InnerException);
-            }
+            return phone.Result(true, file);
         }
 
         private string Pdf(string name)
         {
-            return Save(name, Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type/Catalog>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n"));
+            return PhoneFile(name, Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj<</Type/Catalog>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n"));
         }
 
         /// <summary>A PNG of width × height grey pixels.</summary>
@@ -229,7 +215,7 @@ namespace PrineTra.Tests.Jobs
             }
             Chunk(png, "IDAT", raw.ToArray());
             Chunk(png, "IEND", new byte[0]);
-            return Save(name, png.ToArray());
+            return PhoneFile(name, png.ToArray());
         }
 
         /// <summary>An MP4 whose movie header declares the given duration.</summary>
@@ -249,15 +235,7 @@ namespace PrineTra.Tests.Jobs
             mvhd.Write(new byte[24]);
             mvhd.Write(BigEndian(2)); // next track id
             var moov = Box("moov", Box("mvhd", mvhd.ToArray()));
-            return Save(name, ftyp.Concat(moov).ToArray());
-        }
-
-        private string Save(string name, byte[] bytes)
-        {
-            Directory.CreateDirectory(files);
-            var path = Path.Combine(files, name);
-            File.WriteAllBytes(path, bytes);
-            return path;
+            return PhoneFile(name, ftyp.Concat(moov).ToArray());
         }
 
         private static byte[] Box(string type, byte[] content)

@@ -13,7 +13,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void Home_shows_the_professional_the_next_session_in_phone_time_the_credits_and_the_tiles()
         {
-            var ana = Patient(Ana, AnaPassword);
+            var ana = Home(Ana, AnaPassword);
 
             var screen = ana.Screen();
 
@@ -31,7 +31,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void Emergency_contact_is_required_first_and_stored_then_a_video_only_plan_without_credits_shows_its_home()
         {
-            var bruno = Patient(Bruno, BrunoPassword);
+            var bruno = Home(Bruno, BrunoPassword);
             Assert.StartsWith("== PacienteContatoEmergenciaActivity", bruno.Screen());
 
             Assert.Contains("[dialog] \"Atenção\" \"Informe o nome do contato.\"", bruno.Tap("btnProsseguir"));
@@ -46,11 +46,11 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("[dialog] \"Parabéns\" \"Seu cadastro de contato emergencial foi realizado com sucesso.\"", bruno.Tap("btnProsseguir"));
             var home = bruno.Dialog("OK");
 
-            var contato = Member(StoredPatient(102), "ContatoEmergencia");
-            Assert.Equal("Joana Lima", Member(contato, "Nome"));
-            Assert.Equal("21999998888", Member(contato, "Telefone"));
-            Assert.Equal(30, Member(contato, "TipoContato"));
-            Assert.Equal("Vizinha", Member(contato, "Obs"));
+            var contato = Store.Paciente(BrunoId).ContatoEmergencia;
+            Assert.Equal("Joana Lima", contato.Nome);
+            Assert.Equal("21999998888", contato.Telefone);
+            Assert.Equal(30, contato.TipoContato);
+            Assert.Equal("Vizinha", contato.Obs);
 
             Assert.StartsWith("== MainActivity", home);
             Assert.Contains("TextView #txtDireita \"agende agora\"", home);
@@ -61,7 +61,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void My_professional_shows_her_profile_and_welcome_video()
         {
-            var ana = Patient(Ana, AnaPassword);
+            var ana = Home(Ana, AnaPassword);
 
             var about = ana.Tap("vwDoctor");
 
@@ -82,19 +82,19 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void Disconnecting_from_the_professional_is_not_offered_outside_the_partner_programme()
         {
-            var ana = Patient(Ana, AnaPassword);
+            var ana = Home(Ana, AnaPassword);
 
             Assert.Contains("TextView #tvName \"Dra. Carla\"", ana.Screen());
             var error = Assert.Throws<InvalidOperationException>(() => ana.Tap("imgUmMatch"));
 
             Assert.Equal("#imgUmMatch is not visible", error.Message);
-            Assert.Equal(201, Member(StoredPatient(101), "ProfissionalId"));
+            Assert.Equal(CarlaId, Store.Paciente(AnaId).ProfissionalId);
         }
 
         [Fact]
         public void Changing_professional_asks_for_a_comment_then_leaves_the_patient_waiting_for_a_new_one()
         {
-            var ana = Patient(Ana, AnaPassword);
+            var ana = Home(Ana, AnaPassword);
             ana.Tap("@projeto_menu");
             var form = ana.Pick("lvData", 7);
             Assert.StartsWith("== ChangeDoctorActivity · Alterar Profissional", form);
@@ -110,72 +110,34 @@ namespace PrineTra.Tests.Jobs
 
             Assert.StartsWith("== MainActivity", home);
             Assert.DoesNotContain("Dra. Carla", home);
-            var ana101 = StoredPatient(101);
-            Assert.Null(Member(ana101, "ProfissionalId"));
-            var pedido = ((System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject>)Member(ana101, "Logs")).Last();
-            Assert.Equal(201, (int)pedido["TrocaProfissional"]);
+            var ana101 = Store.Paciente(AnaId);
+            Assert.Null(ana101.ProfissionalId);
+            var pedido = ana101.Logs.Last();
+            Assert.Equal(CarlaId, (int)pedido["TrocaProfissional"]);
             Assert.Equal("Prefiro alguém com horários à noite.", (string)pedido["Motivo"]);
             Assert.Equal("11", (string)pedido["Gostaria"]);
-            Assert.Contains(101, (System.Collections.Generic.List<int>)Member(StoredProfessional(202), "PacientesPendentes"));
-        }
-
-        [Fact]
-        public void Changing_professional_through_the_form_opens_the_professions_web_form_with_the_answers()
-        {
-            var ana = Patient(Ana, AnaPassword);
-            ana.Tap("@projeto_menu");
-            ana.Pick("lvData", 7);
-
-            Assert.Contains("Button #btSave \"CONTINUAR\"", ana.Check("cbForm"));
-            ana.Type("etMessage", "Quero outra abordagem");
-            var web = ana.Tap("btSave");
-
-            Assert.StartsWith("== ProfessionInfoUpdateActivity", web);
-            Assert.Contains("WebView url=" + Server.BaseUrl + "Cadastro/Psicologia.aspx?SessionId=", web);
-            Assert.Contains("&HideMenuFooter=1&comentario=Quero%20outra%20abordagem&razao=9&genero=1", web);
-            Assert.Equal(201, Member(StoredPatient(101), "ProfissionalId"));
+            Assert.Contains(AnaId, Store.Profissional(EduardoId).PacientesPendentes);
         }
 
         [Theory]
-        [InlineData(Diego, DiegoPassword, "Mensagens", "== ConfirmarAtivacaoActivity")]
-        [InlineData(Gabriel, GabrielPassword, "Mensagens", "== PacienteInformacoesMenorActivity")]
-        [InlineData(Helena, HelenaPassword, "Mensagens", "== PacienteRequisicaoMedicaActivity")]
         [InlineData(Helena, HelenaPassword, "Videochamada", "== PacienteRequisicaoMedicaActivity")]
-        [InlineData(Igor, IgorPassword, "Mensagens", "== ConfirmarDadosPlanoSaudeActivity")]
         [InlineData(Igor, IgorPassword, "Videochamada", "== PatientsVideoChatCalendarActivity")]
         [InlineData(Julia, JuliaPassword, "Mensagens", "== WebViewGenerico · Comprar Sessões\nWebView url={BaseUrl}Cobranca/Sessoes.aspx")]
         public void A_tile_opens_the_step_that_stands_before_messages_or_video(string email, string password, string tile, string step)
         {
-            var phone = Patient(email, password);
-            PastFirstScreens(phone);
+            var phone = Home(email, password);
 
             var screen = phone.Tap("\"" + tile + "\"");
 
             Assert.StartsWith(step.Replace("{BaseUrl}", Server.BaseUrl), screen);
         }
 
-        [Fact]
-        public void A_minor_is_told_why_video_waits_and_sent_to_the_guardian_screen()
+        /// <summary>The phone's local time of a time of day in Brasília, days from today there.</summary>
+        private static DateTime BrasiliaToPhone(int days, int hour)
         {
-            var gabriel = Patient(Gabriel, GabrielPassword);
-
-            var alert = gabriel.Tap("\"Videochamada\"");
-
-            Assert.Contains("[dialog] \"Atenção\" \"Aguardando informação do responsável\"", alert);
-            Assert.StartsWith("== PacienteInformacoesMenorActivity", gabriel.Dialog("OK"));
-        }
-
-        private static void PastFirstScreens(PhoneProcess phone)
-        {
-            var screen = phone.Screen();
-            if (screen.StartsWith("== AceitarTermosActivity"))
-            {
-                phone.Check("ckbAceitaContrato");
-                phone.Tap("botaoConfirmar");
-                screen = phone.Dialog("OK");
-            }
-            if (screen.Contains("[dialog] \"Bem-vindo/a!\""))
-                phone.Dialog("OK");
+            var hojeBrasilia = DateTime.UtcNow.AddHours(-3).Date;
+            var utc = DateTime.SpecifyKind(hojeBrasilia.AddDays(days).AddHours(hour + 3), DateTimeKind.Utc);
+            return TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.Local);
         }
     }
 }

@@ -30,6 +30,7 @@ namespace PrineTra.Tests.Jobs
         public string Screen() => (string)Call("Screen");
         public string Tap(string id) => (string)Call("Tap", id);
         public string LongTap(string id) => (string)Call("LongTap", id);
+        public string Hold(string id, double seconds) => (string)Call("Hold", id, seconds);
         public string Type(string id, string text) => (string)Call("Type", id, text);
         public string Check(string id) => (string)Call("Check", id);
         public string Pick(string id, int n) => (string)Call("Pick", id, n);

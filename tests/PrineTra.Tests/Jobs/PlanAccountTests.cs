@@ -1,13 +1,6 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Text.RegularExpressions;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using Server;
+using System.Text;
 using Xunit;
 
 namespace PrineTra.Tests.Jobs
@@ -17,24 +10,15 @@ namespace PrineTra.Tests.Jobs
     /// coupons, payment method, cancelling, ratings, invoices, dependants, chat-history retention,
     /// support, and the reading screens of the menu.
     /// </summary>
-    public class PlanAccountTests : DeviceTest, IDisposable
+    public class PlanAccountTests : DeviceTest
     {
         private const string Fabio = "fabio.paciente@example.com", FabioPassword = "Fabio#2024";
         private const string Julia = "julia.paciente@example.com", JuliaPassword = "Julia#2024";
         private const string Helena = "helena.paciente@example.com", HelenaPassword = "Helena#2024";
         private const string Gustavo = "gustavo.paciente@example.com", GustavoPassword = "Gustavo#2024";
 
-        private readonly string files = Path.Combine(Path.GetTempPath(), "prinetra-files-" + Guid.NewGuid().ToString("N"));
-
-        public PlanAccountTests() : base(SeedVariant())
+        public PlanAccountTests() : base(seed => AddToSeed(seed, "PlanAccountSeed.json"))
         {
-            Directory.CreateDirectory(files);
-        }
-
-        void IDisposable.Dispose()
-        {
-            Dispose();
-            Directory.Delete(files, true);
         }
 
         // ---- J41 ----
@@ -49,17 +33,17 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("#tvStatus \"Envie os documentos abaixo.\"", screen);
 
             phone.Tap("btRequisicao");
-            phone.Result(true, File("requisicao.pdf", "pedido do médico"));
+            phone.Result(true, PhoneFile("requisicao.pdf", "pedido do médico"));
             Assert.Contains("[dialog] \"Atenção\" \"Escolha os quatro documentos antes de enviar.\"", phone.Tap("btEnviar"));
             phone.Dialog("OK");
             phone.Tap("btCarteira");
-            phone.Result(true, File("carteira.jpg", "carteira"));
+            phone.Result(true, PhoneFile("carteira.jpg", "carteira"));
             phone.Tap("btDocFrente");
             phone.Result(false);
             phone.Tap("btDocFrente");
-            phone.Result(true, File("rg-frente.jpg", "frente"));
+            phone.Result(true, PhoneFile("rg-frente.jpg", "frente"));
             phone.Tap("btDocVerso");
-            screen = phone.Result(true, File("rg-verso.jpg", "verso"));
+            screen = phone.Result(true, PhoneFile("rg-verso.jpg", "verso"));
             Assert.Contains("#btDocFrente \"Documento (frente): rg-frente.jpg\"", screen);
 
             Assert.Contains("\"Obrigada\" \"Seus documentos foram enviados e serão analisados.\"", phone.Tap("btEnviar"));
@@ -67,11 +51,10 @@ namespace PrineTra.Tests.Jobs
             screen = phone.Tap("\"Mensagens\"");
             Assert.Contains(" - Documentos recebidos, aguardando aprovação.\"", screen);
 
-            var requisicao = (JObject)Get(Patient(Fabio), "RequisicaoMedica");
-            Assert.Equal(1, (int)requisicao["StatusAtual"]);
-            var arquivos = ((IEnumerable)Get(Patient(Fabio), "ArquivosRequisicao")).Cast<object>().ToList();
-            Assert.Equal(new[] { "requisicao.pdf", "carteira.jpg", "rg-frente.jpg", "rg-verso.jpg" }, arquivos.Select(a => (string)Get(a, "Nome")));
-            Assert.Equal("pedido do médico", System.Text.Encoding.UTF8.GetString((byte[])Get(arquivos[0], "Conteudo")));
+            Assert.Equal(1, (int)StoredPatient(Fabio).RequisicaoMedica["StatusAtual"]);
+            var arquivos = StoredPatient(Fabio).ArquivosRequisicao;
+            Assert.Equal(new[] { "requisicao.pdf", "carteira.jpg", "rg-frente.jpg", "rg-verso.jpg" }, arquivos.Select(a => a.Nome));
+            Assert.Equal("pedido do médico", Encoding.UTF8.GetString(arquivos[0].Conteudo));
         }
 
         // ---- J42 ----
@@ -92,8 +75,8 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Alteração dos dados realizada com sucesso!\"", phone.Tap("btSaveClick"));
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
 
-            Assert.Equal("sandra.prado@example.com", Get(Patient(Julia), "EmailResponsavel"));
-            Assert.Contains(Mails(), m => (string)m["Para"] == "sandra.prado@example.com");
+            Assert.Equal("sandra.prado@example.com", StoredPatient(Julia).EmailResponsavel);
+            Assert.Contains(Store.Mensagens_Email, m => (string)m["Para"] == "sandra.prado@example.com");
             screen = phone.Tap("\"Mensagens\"");
             // Care stays locked until the guardian answers.
             Assert.StartsWith("== PacienteInformacoesMenorActivity", screen);
@@ -109,9 +92,9 @@ namespace PrineTra.Tests.Jobs
             var screen = phone.Check("ckbEmancipado");
             Assert.Contains("#btnInserirArquivoDoEmancipacao \"Documento Emancipação\"", screen);
             phone.Tap("btnInserirArquivoDoEmancipacao");
-            Assert.Contains("#btnInserirArquivoDoEmancipacao \"Documento Emancipação 👍\"", phone.Result(true, File("emancipacao.jpg", "escritura")));
+            Assert.Contains("#btnInserirArquivoDoEmancipacao \"Documento Emancipação 👍\"", phone.Result(true, PhoneFile("emancipacao.jpg", "escritura")));
             phone.Tap("btnInserirArquivoDoFrente");
-            phone.Result(true, File("rg.jpg", "rg"));
+            phone.Result(true, PhoneFile("rg.jpg", "rg"));
             Assert.Contains("\"Alteração dos dados realizada com sucesso!\"", phone.Tap("btSaveClick"));
             phone.Dialog("OK");
 
@@ -148,18 +131,18 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Boleto gerado com sucesso. Você receberá um email com as instruções para pagamento.\"", phone.Tap("btSave"));
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
 
-            var fatura = Invoices(Ana).Last();
+            var fatura = StoredPatient(Ana).Cobrancas.Last();
             Assert.Equal(269.91m, (decimal)fatura["Valor"]);
             Assert.Equal(2, (int)fatura["FormaPagamentoId"]);
             Assert.Equal(1, (int)fatura["Status"]);
-            Assert.Contains(Mails(), m => (string)m["Para"] == Ana && ((string)m["Texto"]).Contains("269.91"));
+            Assert.Contains(Store.Mensagens_Email, m => (string)m["Para"] == Ana && ((string)m["Texto"]).Contains("269.91"));
         }
 
         [Fact]
         public void Billing_declines_coupons_and_payments_unless_approved()
         {
             var phone = Home(Ana, AnaPassword);
-            var before = Invoices(Ana).Count;
+            var before = StoredPatient(Ana).Cobrancas.Count;
             MenuItem(phone, "Planos");
 
             Assert.Contains("\"Informe um código para validar seu cupom.\"", phone.Tap("btApplyCupomClick"));
@@ -176,8 +159,8 @@ namespace PrineTra.Tests.Jobs
             var screen = phone.Tap("btSave");
 
             Assert.Contains("\"Pagamento não aprovado pela operadora. Verifique os dados ou tente outra forma de pagamento.\"", screen);
-            Assert.Equal(before, Invoices(Ana).Count);
-            Assert.Null(Get(Patient(Ana), "TokenCartao"));
+            Assert.Equal(before, StoredPatient(Ana).Cobrancas.Count);
+            Assert.Null(StoredPatient(Ana).TokenCartao);
         }
 
         [Fact]
@@ -185,7 +168,7 @@ namespace PrineTra.Tests.Jobs
         {
             Server.ApprovePayments = true;
             var phone = Home(Fabio, FabioPassword);
-            var creditos = ((IEnumerable)Get(Patient(Fabio), "Creditos")).Cast<object>().Count();
+            var creditos = StoredPatient(Fabio).Creditos.Count;
             MenuItem(phone, "Planos");
 
             phone.Type("etCupom", "CORTESIA100");
@@ -193,8 +176,8 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("#tvPrice \"GRÁTIS\"", screen);
             Assert.Contains("\"Seu cupom foi aplicado com sucesso e sua sala está disponível.\"", phone.Tap("btBuyClick"));
 
-            Assert.Equal(creditos + 4, ((IEnumerable)Get(Patient(Fabio), "Creditos")).Cast<object>().Count());
-            Assert.Empty(Invoices(Fabio));
+            Assert.Equal(creditos + 4, StoredPatient(Fabio).Creditos.Count);
+            Assert.Empty(StoredPatient(Fabio).Cobrancas);
         }
 
         [Fact]
@@ -202,14 +185,10 @@ namespace PrineTra.Tests.Jobs
         {
             var phone = Home(Gustavo, GustavoPassword);
             Assert.Contains("\"Parabéns\" \"Parabéns, sua sala está pronta para atendimento.\"", MenuItem(phone, "Planos"));
-            Assert.Equal(3, Get(Patient(Gustavo), "PlanoId"));
+            Assert.Equal(3, StoredPatient(Gustavo).PlanoId);
 
             // Diego's company plan still has sessions: the payroll plan's contract is not offered.
-            phone = Home(Diego, DiegoPassword, "diego");
-            phone.Check("ckbAceitaContrato");
-            phone.Tap("botaoConfirmar");
-            phone.Dialog("OK");
-            phone.Dialog("OK");
+            phone = DiegoHome("diego");
             var screen = MenuItem(phone, "Planos");
             Assert.Contains("#tvTitle \"Plano empresa\"", screen);
             Assert.Contains("#tvPrice \"GRÁTIS\"", screen);
@@ -232,19 +211,19 @@ namespace PrineTra.Tests.Jobs
             phone.Type("etValidade", "0831");
             Assert.Contains("\"Alteração para cartão de crédito efetuada com sucesso.\"", phone.Tap("btSave"));
             phone.Dialog("OK");
-            Assert.EndsWith("1111", (string)Get(Patient(Ana), "TokenCartao"));
+            Assert.EndsWith("1111", StoredPatient(Ana).TokenCartao);
 
             MenuItem(phone, "Planos");
             screen = phone.Tap("btBuyClick");
             Assert.Contains("[2] \"Cartão de crédito cadastrado\"", screen);
             Assert.Contains("\"Seu pagamento será realizado no fim do seu plano atual.\"", phone.Dialog("Cartão de crédito cadastrado"));
             phone.Dialog("OK");
-            Assert.Equal("**** 1111", (string)Invoices(Ana).Last()["NumeroCartao"]);
+            Assert.Equal("**** 1111", (string)StoredPatient(Ana).Cobrancas.Last()["NumeroCartao"]);
 
             screen = MenuItem(phone, "Pagar com boleto");
             Assert.Contains("#tvPlanoValor \"INFORME SEUS ENDEREÇO PARA O BOLETO\"", screen);
             Assert.Contains("\"Alteração para boleto efetuada com sucesso.\"", phone.Tap("btSave"));
-            Assert.Null(Get(Patient(Ana), "TokenCartao"));
+            Assert.Null(StoredPatient(Ana).TokenCartao);
         }
 
         [Fact]
@@ -269,7 +248,7 @@ namespace PrineTra.Tests.Jobs
             MenuItem(phone, "Pagar com boleto");
             phone.Type("etNumero", "");
             Assert.Contains("\"O Campo Numero deve ser preenchido\"", phone.Tap("btSave"));
-            Assert.Null(Get(Patient(Ana), "TokenCartao"));
+            Assert.Null(StoredPatient(Ana).TokenCartao);
         }
 
         // ---- J45 ----
@@ -285,14 +264,14 @@ namespace PrineTra.Tests.Jobs
             phone.Type("\"\"", "caro");
             Assert.Contains("\"Seu motivo precisa ter no mínimo 5 caracteres.\"", phone.Dialog("Enviar"));
             phone.Dialog("OK");
-            Assert.True((bool)Get(Patient(Ana), "RecorrenciaAtiva"));
+            Assert.True(StoredPatient(Ana).RecorrenciaAtiva);
             phone.Tap("btMotivo30");
             phone.Type("\"\"", "Mudei de cidade");
             Assert.Contains("\"Sua solicitação foi efetuada com sucesso!\"", phone.Dialog("Enviar"));
             Assert.StartsWith("== AvaliacaoPlataformaPsicoActivity", phone.Dialog("OK"));
 
-            Assert.False((bool)Get(Patient(Ana), "RecorrenciaAtiva"));
-            var log = Logs(Ana).Last();
+            Assert.False(StoredPatient(Ana).RecorrenciaAtiva);
+            var log = StoredPatient(Ana).Logs.Last();
             Assert.Equal("30", (string)log["Codigo"]);
             Assert.Equal("Mudei de cidade", (string)log["Motivo"]);
         }
@@ -309,10 +288,10 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Obrigada\" \"Plano cancelado com sucesso!\"", phone.Dialog("Enviar"));
             Assert.StartsWith("== AvaliacaoPlataformaPsicoActivity", phone.Dialog("OK"));
 
-            var log = Logs(Ana).Last();
+            var log = StoredPatient(Ana).Logs.Last();
             Assert.Equal(1, (int)log["CancelamentoPlano"]);
             Assert.Equal("32", (string)log["Codigo"]);
-            Assert.NotNull(Get(Patient(Ana), "DataCancelamento"));
+            Assert.NotNull(StoredPatient(Ana).DataCancelamento);
         }
 
         // ---- J46 ----
@@ -346,10 +325,10 @@ namespace PrineTra.Tests.Jobs
                 phone.Dialog("OK");
             }
             Assert.StartsWith("== MainActivity", phone.Screen());
-            Assert.False((bool)Get(Patient(Helena), "SolicitarAvalicaoAoLogar"));
-            var nota = (JObject)((IEnumerable)Get(Backend, "AvaliacoesPlataforma")).Cast<object>().Last();
+            Assert.False(StoredPatient(Helena).SolicitarAvalicaoAoLogar);
+            var nota = Store.AvaliacoesPlataforma.Last();
             Assert.Equal(int.Parse(platform.Substring(platform.Length - 1)), (int)nota["Nota"]);
-            var recebida = ((IEnumerable)Get(Professional(202), "AvaliacoesRecebidas")).Cast<JObject>().Last();
+            var recebida = Store.Profissional(EduardoId).AvaliacoesRecebidas.Last();
             Assert.Equal(int.Parse(professional.Substring(professional.Length - 1)), (int)recebida["Nota"]);
             Assert.Equal("Poderia ter mais horários", ((string)recebida["Obs"]).Trim());
         }
@@ -368,7 +347,7 @@ namespace PrineTra.Tests.Jobs
             phone.Type("etRate", "Boa escuta");
             Assert.Contains("\"Obrigada\" \"Avaliação enviada com sucesso\"", phone.Tap("btSaveRate"));
 
-            var recebida = ((IEnumerable)Get(Professional(201), "AvaliacoesRecebidas")).Cast<JObject>().Last();
+            var recebida = Store.Profissional(CarlaId).AvaliacoesRecebidas.Last();
             Assert.Equal(3, (int)recebida["Nota"]);
             Assert.Equal("Boa escuta", ((string)recebida["Obs"]).Trim());
         }
@@ -417,7 +396,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Deseja remover o dependente Lucas Souza?\"", phone.Tap("imgDelete"));
             Assert.Contains("\"Dependente excluído com sucesso!\"", phone.Dialog("Sim"));
             Assert.DoesNotContain("Lucas Souza", phone.Dialog("OK"));
-            Assert.Empty((IEnumerable)Get(Patient(Ana), "Dependentes"));
+            Assert.Empty(StoredPatient(Ana).Dependentes);
         }
 
         // ---- J49 ----
@@ -429,7 +408,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("#spNumbers [selected 0: \"Sempre Manter\"]", MenuItem(phone, "Histórico de mensagens"));
             phone.Pick("spNumbers", 3);
             Assert.Contains("\"Armazenamento de histórico salvo\"", phone.Tap("btSaveClick"));
-            Assert.Equal(90, Get(Patient(Ana), "QtdDiasApagarHistorico"));
+            Assert.Equal(90, StoredPatient(Ana).QtdDiasApagarHistorico);
 
             SwitchOff(phone);
             phone = Home(Ana, AnaPassword, "again");
@@ -454,11 +433,11 @@ namespace PrineTra.Tests.Jobs
             phone.Tap("ivStar3");
             Assert.Contains("\"Obrigada\" \"Sua mensagem foi enviada para o suporte.\"", phone.Tap("btSaveRate"));
 
-            var mail = Mails().Last();
+            var mail = Store.Mensagens_Email.Last();
             Assert.Equal("suporte@orienteme.example", (string)mail["Para"]);
             Assert.Equal(subject, (string)mail["Assunto"]);
             Assert.Contains("Não consigo agendar às sextas<br/>Nota: 3<br/><br/>Att." + email, (string)mail["Texto"]);
-            var nota = (JObject)((IEnumerable)Get(Backend, "AvaliacoesPlataforma")).Cast<object>().Last();
+            var nota = Store.AvaliacoesPlataforma.Last();
             Assert.Equal(3, (int)nota["Nota"]);
         }
 
@@ -497,11 +476,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void Patient_without_a_professional_sees_the_waiting_notice()
         {
-            var phone = Home(Diego, DiegoPassword);
-            phone.Check("ckbAceitaContrato");
-            phone.Tap("botaoConfirmar");
-            phone.Dialog("OK");
-            phone.Dialog("OK");
+            var phone = DiegoHome();
 
             Assert.StartsWith("== WaitingDoctorActivity · Atenção", MenuItem(phone, "Aguardando profissional"));
             Assert.Contains("<h4 style='color:", ShownWebHtml(phone));
@@ -511,21 +486,12 @@ namespace PrineTra.Tests.Jobs
 
         // ---- steps a person takes ----
 
-        /// <summary>A new install, logged in, the tutorial passed: the patient's home.</summary>
-        private PhoneProcess Home(string email, string password, string name = "phone")
-        {
-            var phone = LogIn(email, password, name);
-            phone.Tap("btFinalizar");
-            return phone;
-        }
-
         /// <summary>The home header's menu button, then the menu item with this title.</summary>
         private static string MenuItem(PhoneProcess phone, string title)
         {
-            var screen = phone.Screen().StartsWith("== MenuActivity") ? phone.Screen() : phone.Tap("@projeto_menu");
-            var match = Regex.Match(screen, @"\[(\d+)\] PrineTra\.Droid\.Views\.SimpleCell\n\s+TextView #lbTitle " + Regex.Escape("\"" + title + "\""));
-            Assert.True(match.Success, "no menu item " + title + " in\n" + screen);
-            return phone.Pick("lvData", int.Parse(match.Groups[1].Value));
+            if (!phone.Screen().StartsWith("== MenuActivity"))
+                phone.Tap("@projeto_menu");
+            return PickItem(phone, title);
         }
 
         private static void AddDependant(PhoneProcess phone, int relationship, string name, string telephone, string cpf, string email, string birth)
@@ -538,97 +504,5 @@ namespace PrineTra.Tests.Jobs
             phone.Tap("txtDataNascimento");
             phone.Dialog(birth);
         }
-
-        /// <summary>A file on the phone's disk, as the file picker hands it over.</summary>
-        private string File(string name, string content)
-        {
-            var path = Path.Combine(files, name);
-            System.IO.File.WriteAllText(path, content);
-            return new Uri(path).AbsoluteUri;
-        }
-
-        /// <summary>
-        /// The HTML of the web view on top of the screen (the screen text gives only its length):
-        /// what the app handed to the platform's web view.
-        /// </summary>
-        private static string ShownWebHtml(PhoneProcess phone)
-        {
-            return WebHtml(phone.Read("Mono.Android:Android.App.ActivityThread.TopActivity.ContentView"));
-        }
-
-        private static string WebHtml(object view)
-        {
-            var t = view.GetType();
-            if (t.Name == "WebView")
-                return (string)t.GetProperty("Html").GetValue(view);
-            var count = t.GetProperty("ChildCount")?.GetValue(view) as int? ?? 0;
-            for (int i = count - 1; i >= 0; i--)
-            {
-                var html = WebHtml(t.GetMethod("GetChildAt").Invoke(view, new object[] { i }));
-                if (html != null)
-                    return html;
-            }
-            return null;
-        }
-
-        // ---- what the server stand-in stored ----
-
-        private object Backend => typeof(BackendServer).GetField("Store", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Server);
-
-        private object Patient(string email)
-        {
-            return ((IEnumerable)Get(Backend, "Pacientes")).Cast<object>().Single(p => (string)Get(p, "Email") == email);
-        }
-
-        private object Professional(int id)
-        {
-            return ((IEnumerable)Get(Backend, "Profissionais")).Cast<object>().Single(p => (int)Get(p, "Id") == id);
-        }
-
-        private List<JObject> Invoices(string email) => ((IEnumerable)Get(Patient(email), "Cobrancas")).Cast<JObject>().ToList();
-
-        private List<JObject> Logs(string email) => ((IEnumerable)Get(Patient(email), "Logs")).Cast<JObject>().ToList();
-
-        private List<JObject> Mails() => ((IEnumerable)Get(Backend, "Mensagens_Email")).Cast<JObject>().ToList();
-
-        private static object Get(object o, string name)
-        {
-            var t = o.GetType();
-            var p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (p != null)
-                return p.GetValue(o);
-            return t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        /// <summary>
-        /// The shipped seed with this group's patients appended (PlanAccountSeed.json), written once
-        /// to a file the server stand-in reads.
-        /// </summary>
-        private static string SeedVariant()
-        {
-            lock (SeedLock)
-            {
-                if (seedFile != null)
-                    return seedFile;
-                var settings = new JsonLoadSettings { CommentHandling = CommentHandling.Ignore };
-                JObject seed;
-                using (var s = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json"))
-                using (var r = new JsonTextReader(new StreamReader(s)) { DateParseHandling = DateParseHandling.None })
-                    seed = JObject.Load(r, settings);
-                var folder = Path.GetDirectoryName(typeof(PlanAccountTests).Assembly.Location);
-                JObject extra;
-                using (var r = new JsonTextReader(new StreamReader(Path.Combine(folder, "Jobs", "PlanAccountSeed.json"))) { DateParseHandling = DateParseHandling.None })
-                    extra = JObject.Load(r, settings);
-                foreach (var list in extra.Properties())
-                    ((JArray)seed[list.Name]).Merge(list.Value);
-                seedFile = Path.Combine(Path.GetTempPath(), "prinetra-plan-account-seed-" + Guid.NewGuid().ToString("N") + ".json");
-                System.IO.File.WriteAllText(seedFile, seed.ToString(Formatting.None));
-                AppDomain.CurrentDomain.ProcessExit += (sender, e) => System.IO.File.Delete(seedFile);
-                return seedFile;
-            }
-        }
-
-        private static readonly object SeedLock = new object();
-        private static string seedFile;
     }
 }

@@ -11,12 +11,10 @@ namespace PrineTra.Tests.Jobs
     /// </summary>
     public class ProfessionalTests : DeviceTest
     {
-        private const int CarlaId = 201, EduardoId = 202, AnaId = 101, DiegoId = 103;
-
         [Fact]
         public void J52_The_dashboard_shows_patients_sessions_rating_and_a_patients_new_message()
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
 
             var screen = carla.Screen();
             Assert.Contains("TextView #tvPatients \"2\"", screen);
@@ -37,11 +35,11 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J53_A_patients_menu_shows_her_mood_anamnesis_and_chat()
         {
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Bem estar\"");
             ana.Tap("llBad");
             ana.Dialog("Não");
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
 
             var screen = carla.Tap("rlPacientes");
             Assert.Contains("TextView #lbTitle \"Ana (101)\"", screen);
@@ -63,7 +61,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J53_Notes_and_checklist_of_a_patient_are_kept()
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("rlPacientes");
             carla.Tap("lbTitle");
 
@@ -77,7 +75,7 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Tap("btAddNote");
             Assert.Matches("\\[0\\] PrineTra.Droid.Views.NoteCellView\\s+TextView #tvNote \"Retomar o tema do trabalho.\"\\s+TextView #tvDate \"Hoje", screen);
             Assert.Contains("TextView #tvNote \"Relatou melhora no sono.\"", screen);
-            Assert.Equal(new[] { "Relatou melhora no sono.", "Retomar o tema do trabalho." }, Server.Store.Paciente(AnaId).Anotacoes.Select(n => n.Texto));
+            Assert.Equal(new[] { "Relatou melhora no sono.", "Retomar o tema do trabalho." }, Store.Paciente(AnaId).Anotacoes.Select(n => n.Texto));
 
             carla.Back();
             carla.Tap("\"Checklist\"");
@@ -86,13 +84,13 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("\"Alteração salva com sucesso!\"", screen);
             screen = carla.Dialog("OK");
             Assert.Contains("TextView #lbTitle \"1. Acolhimento\\nReceber o paciente e apresentar o serviço.\\nRealizado em: ", screen);
-            Assert.Equal(new[] { 1 }, Server.Store.Paciente(AnaId).Checklist.Select(c => c.Tipo));
+            Assert.Equal(new[] { 1 }, Store.Paciente(AnaId).Checklist.Select(c => c.Tipo));
         }
 
         [Fact]
         public void J54_Pending_patients_are_listed_by_how_long_they_have_waited()
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             OpenChatWithAna(carla);
             AnaWrites("Podemos conversar amanhã?");
             carla.Tap("rlPacientes");
@@ -114,15 +112,15 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J55_The_agenda_shows_a_patients_booking_and_takes_new_availability()
         {
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Videochamada\"");
             ana.Tap("@icon_bom_com_obs");
             ana.Pick("lvData", 0);
             ana.Tap("btSave");
             ana.Dialog("Sim");
-            var booked = Server.Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).ToList();
+            var booked = Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).ToList();
             Assert.Equal(2, booked.Count);
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
 
             var screen = carla.Tap("rlVcs");
             Assert.StartsWith("== PsicoVideoChatHistoryActivity", screen);
@@ -150,7 +148,7 @@ namespace PrineTra.Tests.Jobs
             carla.Pick("lvData", 1);
             screen = carla.Dialog("Sim");
             Assert.DoesNotContain("11:00 até 11:50", screen);
-            Assert.Single(Server.Store.Sessoes, s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == dia);
+            Assert.Single(Store.Sessoes, s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == dia);
         }
 
         [Theory]
@@ -158,7 +156,7 @@ namespace PrineTra.Tests.Jobs
         [InlineData(2, 7)]
         public void J55_Repeated_availability_opens_the_same_hour_until_the_end_date(int recorrencia, int passo)
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("rlVcs");
             carla.Pick("lvData", 0);
             var dia = FreeDay(carla);
@@ -171,7 +169,7 @@ namespace PrineTra.Tests.Jobs
             var screen = carla.Tap("btSaveClick");
 
             Assert.StartsWith("== PsicoVideoChamadaCalendarActivity", screen);
-            var criadas = Server.Store.Sessoes
+            var criadas = Store.Sessoes
                 .Select(s => s.Inicio.ToLocalTime())
                 .Where(i => i.Hour == 20 && i.Date >= dia && i.Date <= fim && (i.Date - dia).Days % passo == 0)
                 .Select(i => i.Date).Distinct().Count();
@@ -183,7 +181,7 @@ namespace PrineTra.Tests.Jobs
         [InlineData(false)]
         public void J56_A_new_patient_is_accepted_or_denied(bool aceitar)
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("@projeto_menu");
 
             var screen = carla.Tap("\"Novos pacientes\"");
@@ -194,8 +192,8 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Tap(aceitar ? "btAcceptClick" : "btDenyClick");
 
             Assert.StartsWith("== MenuActivity", screen);
-            Assert.Equal(aceitar ? CarlaId : (int?)null, Server.Store.Paciente(DiegoId).ProfissionalId);
-            Assert.Equal(!aceitar, Server.Store.Profissional(EduardoId).PacientesPendentes.Contains(DiegoId));
+            Assert.Equal(aceitar ? CarlaId : (int?)null, Store.Paciente(DiegoId).ProfissionalId);
+            Assert.Equal(!aceitar, Store.Profissional(EduardoId).PacientesPendentes.Contains(DiegoId));
             carla.Back();
             screen = carla.Tap("rlPacientes");
             Assert.Equal(aceitar, screen.Contains("TextView #lbTitle \"Diego (103)\""));
@@ -208,7 +206,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J57_The_clinical_evaluation_of_the_last_session_is_sent_with_themes_and_specialty()
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("@projeto_menu");
 
             carla.Tap("\"Avaliação clínica do atendimento\"");
@@ -234,7 +232,7 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Dialog("OK");
 
             Assert.StartsWith("== MainActivity", screen);
-            var avaliacao = Server.Store.Sessoes.Single(s => s.PacienteId == AnaId && s.Fim < DateTime.UtcNow).AvaliacaoClinica.ToString();
+            var avaliacao = Store.Sessoes.Single(s => s.PacienteId == AnaId && s.Fim < DateTime.UtcNow).AvaliacaoClinica.ToString();
             Assert.Contains("\"GrauRisco\": 3", avaliacao);
             Assert.Contains("\"Intervencao\": \"Reestruturação cognitiva\"", avaliacao);
             Assert.Contains("\"EspecialidadeMedicaId\": 1", avaliacao);
@@ -244,7 +242,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J58_Profile_patient_limit_and_reports_of_the_professional()
         {
-            var carla = Professional();
+            var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("@projeto_menu");
 
             carla.Tap("\"Meu perfil\"");
@@ -256,15 +254,15 @@ namespace PrineTra.Tests.Jobs
             carla.Type("etNumber", "1200");
             screen = carla.Tap("btSaveClick");
             Assert.Contains("\"Alteração salva com sucesso!\"", screen);
-            Assert.Equal("11955551234", Server.Store.Profissional(CarlaId).Telefone);
-            Assert.Equal("1200", (string)Server.Store.Profissional(CarlaId).Endereco["Numero"]);
+            Assert.Equal("11955551234", Store.Profissional(CarlaId).Telefone);
+            Assert.Equal("1200", (string)Store.Profissional(CarlaId).Endereco["Numero"]);
             carla.Dialog("OK");
             carla.Back();
 
             carla.Tap("\"Quantidade de pacientes\"");
             screen = carla.Pick("spNumbers", 5);
             Assert.Contains("\"Seu número máximo de pacientes foi alterado com sucesso.\"", screen);
-            Assert.Equal(30, Server.Store.Profissional(CarlaId).QtdMaximoPacientes);
+            Assert.Equal(30, Store.Profissional(CarlaId).QtdMaximoPacientes);
             carla.Dialog("OK");
             carla.Back();
 
@@ -280,21 +278,6 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("[outside] VIEW " + Server.BaseUrl + "Arquivos/demonstrativo-2026-11.pdf", screen);
         }
 
-        // Carla logged in on a new install, past the first-use tutorial, on her dashboard.
-        private PhoneProcess Professional()
-        {
-            var phone = LogIn(Carla, CarlaPassword, "carla");
-            phone.Tap("btFinalizar");
-            return phone;
-        }
-
-        private PhoneProcess Patient(string email, string password, string name)
-        {
-            var phone = LogIn(email, password, name);
-            phone.Tap("btFinalizar");
-            return phone;
-        }
-
         // Carla opens Ana's chat once (her chat keys are made then) and comes back to the dashboard.
         private static void OpenChatWithAna(PhoneProcess carla)
         {
@@ -303,14 +286,14 @@ namespace PrineTra.Tests.Jobs
             carla.Tap("\"Atendimento\"");
             carla.Back();
             // The chat closes once its socket is closed.
-            carla.Wait(2);
+            WaitFor(carla, "== PatientsSubMenuListActivity");
             carla.Back();
             carla.Back();
         }
 
         private void AnaWrites(string text)
         {
-            var ana = Patient(Ana, AnaPassword, "ana");
+            var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
             ana.Type("etMessage", text);
             ana.Tap("ibSend");

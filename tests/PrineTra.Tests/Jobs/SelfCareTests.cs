@@ -1,13 +1,7 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Server;
 using Xunit;
 
 namespace PrineTra.Tests.Jobs
@@ -16,8 +10,10 @@ namespace PrineTra.Tests.Jobs
     /// Self-care jobs on the shipped seed: the mood diary, the guide, the exercise audios and their tips,
     /// the blog, inviting someone, my plan, and confirming a company activation for messages.
     /// </summary>
-    public class SelfCareTests : SelfCareTest
+    public class SelfCareTests : DeviceTest
     {
+        private static DateTime BrasiliaToday => DateTime.UtcNow.AddHours(-3).Date;
+
         // ---- J30 ----
 
         [Fact]
@@ -58,9 +54,9 @@ namespace PrineTra.Tests.Jobs
             phone.Back();
             screen = phone.Tap("\"Bem estar\"");
             Assert.Matches("ImageView @icon_bom\n\\s+TextView \"" + BrasiliaToday.Day + "\"", screen);
-            var today = ((IEnumerable)Get(Patient(Ana), "Humores")).Cast<object>().Single(h => (DateTime)Get(h, "Dia") == BrasiliaToday);
-            Assert.Equal(0, Get(today, "MoodId"));
-            Assert.Null(Get(today, "Obs"));
+            var today = StoredPatient(Ana).Humores.Single(h => h.Dia == BrasiliaToday);
+            Assert.Equal(0, today.MoodId);
+            Assert.Null(today.Obs);
         }
 
         // ---- J33 ----
@@ -106,7 +102,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("@play_white32px", screen);
             phone.Tap("miniPlayerActionButton");
             Assert.DoesNotContain("#miniPlayer\n", phone.Wait(0.5));
-            Assert.Contains(1, (IEnumerable<int>)Get(Patient(Ana), "AudiosTocados"));
+            Assert.Contains(1, StoredPatient(Ana).AudiosTocados);
 
             screen = phone.Tap("\"Meditação para dormir\"");
             Assert.DoesNotContain("[dialog]", screen);
@@ -166,7 +162,7 @@ namespace PrineTra.Tests.Jobs
 
             Assert.Contains("[dialog] \"Obrigada\" \"Convite enviado!\"", screen);
             Assert.Contains("EditText #etEmail \"\" hint=\"E-mail\"", screen);
-            var mail = Mails().Single(m => (string)m["Para"] == "joana.amiga@example.com");
+            var mail = Store.Mensagens_Email.Single(m => (string)m["Para"] == "joana.amiga@example.com");
             Assert.Equal("Convite", (string)mail["Assunto"]);
             Assert.Contains("Oi Joana, experimente o app!", (string)mail["Texto"]);
         }
@@ -199,20 +195,15 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_company_patient_confirms_the_activation_for_messages_once()
         {
-            var phone = LogIn(Diego, DiegoPassword);
-            phone.Tap("btFinalizar");
-            phone.Check("ckbAceitaContrato");
-            phone.Tap("botaoConfirmar");
-            phone.Dialog("OK");
-            phone.Dialog("OK");
+            var phone = DiegoHome();
 
             var screen = phone.Tap("\"Mensagens\"");
             Assert.StartsWith("== ConfirmarAtivacaoActivity · Confirmar Ativação", screen);
             Assert.Contains("TextView #lbTitulo \"Deseja ativar o atendimento por mensagens?\"", screen);
-            Assert.True((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+            Assert.True(StoredPatient(Diego).NecessitaConfirmacaoAtivacao);
 
             Assert.StartsWith("== MainActivity", phone.Tap("btnProsseguir"));
-            Assert.False((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+            Assert.False(StoredPatient(Diego).NecessitaConfirmacaoAtivacao);
             Assert.StartsWith("== MainActivity", phone.Tap("\"Mensagens\""));
         }
 
@@ -230,9 +221,9 @@ namespace PrineTra.Tests.Jobs
     /// <summary>
     /// J31: a patient whose questionnaire is mandatory is sent to it from home and cannot leave it.
     /// </summary>
-    public class SelfCareQuestionnaireTests : SelfCareTest
+    public class SelfCareQuestionnaireTests : DeviceTest
     {
-        public SelfCareQuestionnaireTests() : base(Variant("questionario", seed => PatientIn(seed, Ana)["ConfiguracaoDass"] = 1))
+        public SelfCareQuestionnaireTests() : base(seed => SeedPatient(seed, Ana)["ConfiguracaoDass"] = 1)
         {
         }
 
@@ -264,14 +255,14 @@ namespace PrineTra.Tests.Jobs
     /// J32: patients with no plan yet reach their questionnaire history when the questionnaire ends: Ana
     /// her emotional-health ones, Nina (nutrition care) her nutrition-risk one.
     /// </summary>
-    public class SelfCareQuestionnaireHistoryTests : SelfCareTest
+    public class SelfCareQuestionnaireHistoryTests : DeviceTest
     {
         private const string Nina = "nina.paciente@example.com", NinaPassword = "Nina#2024";
         private static readonly DateTime ThisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 2);
 
-        public SelfCareQuestionnaireHistoryTests() : base(Variant("historico", seed =>
+        public SelfCareQuestionnaireHistoryTests() : base(seed =>
         {
-            var ana = PatientIn(seed, Ana);
+            var ana = SeedPatient(seed, Ana);
             ana["ConfiguracaoDass"] = 1;
             ana["PlanoId"] = null;
             ana["Daas"] = new JArray(
@@ -291,7 +282,7 @@ namespace PrineTra.Tests.Jobs
             nina["Daas"] = new JArray();
             nina["FormularioNutricao"] = new JArray(new JObject { ["Id"] = 7, ["Data"] = ThisMonth.AddDays(1).ToString("dd/MM/yyyy"), ["Uuid"] = "d1d2e3f4-0000-4000-8000-000000000007" });
             ((JArray)seed["Pacientes"]).Add(nina);
-        }))
+        })
         {
         }
 
@@ -337,26 +328,26 @@ namespace PrineTra.Tests.Jobs
     /// A plan with a video, a patient of a health plan that asks for a procedure token before care, and
     /// a company patient in a video session before confirming the activation for messages.
     /// </summary>
-    public class SelfCareCompanyTests : SelfCareTest
+    public class SelfCareCompanyTests : DeviceTest
     {
-        public SelfCareCompanyTests() : base(Variant("empresa", seed =>
+        public SelfCareCompanyTests() : base(seed =>
         {
-            var diego = PatientIn(seed, Diego);
-            diego["ProfissionalId"] = 201;
+            var diego = SeedPatient(seed, Diego);
+            diego["ProfissionalId"] = CarlaId;
             diego["PrecisoAceitarTermos"] = false;
-            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = 201, ["PacienteId"] = 103, ["EmMinutos"] = -5 });
+            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = DiegoId, ["EmMinutos"] = -5 });
             ((JObject)seed["Planos"][0])["VideoLink"] = "https://www.youtube.com/embed/plano-mensagens";
             var convenio = (JObject)seed["Empresas"][0].DeepClone();
             convenio.Remove("Id");
             convenio.Remove("Carteiras");
-            var bruno = PatientIn(seed, Bruno);
+            var bruno = SeedPatient(seed, Bruno);
             bruno["PlanoId"] = 1;
             bruno["Empresa"] = convenio;
             bruno["Corporativo"] = true;
             bruno["SolicitarTokenPlanoSaude"] = true;
             bruno["CarteiraConvenio"] = "8899001122";
             bruno["ContatoEmergencia"] = new JObject { ["Nome"] = "Rita Lima", ["Telefone"] = "21955554444", ["TipoContato"] = 20, ["Obs"] = "" };
-        }))
+        })
         {
         }
 
@@ -397,7 +388,7 @@ namespace PrineTra.Tests.Jobs
             var screen = phone.Tap("btShowChat");
             Assert.StartsWith("== ConfirmarAtivacaoActivity · Confirmar Ativação", screen);
             Assert.StartsWith("== VideoChatActivity", phone.Tap("btnProsseguir"));
-            Assert.False((bool)Get(Patient(Diego), "NecessitaConfirmacaoAtivacao"));
+            Assert.False(StoredPatient(Diego).NecessitaConfirmacaoAtivacao);
 
             screen = phone.Tap("btShowChat");
             Assert.StartsWith("== VideoChatActivity · Dra. Carla", screen);
@@ -418,7 +409,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #lbTitulo \"Solicitar Procedimento\"", screen);
             screen = phone.Tap("btnProsseguir");
             Assert.Contains("TextView #lbTitulo \"Confirmar Código\"", screen);
-            var mail = (string)Mails().Last(m => (string)m["Para"] == Bruno)["Texto"];
+            var mail = (string)Store.Mensagens_Email.Last(m => (string)m["Para"] == Bruno)["Texto"];
             var pedido = Regex.Match(mail, @"Solicitação (\d+): token (\d+)");
             Assert.Contains("Solicitação " + pedido.Groups[1].Value + "\"", screen);
 
@@ -427,74 +418,13 @@ namespace PrineTra.Tests.Jobs
             phone.Type("txtCodigo", "000000");
             Assert.Contains("[dialog] \"Atenção\" \"Token inválido.\"", phone.Tap("btnProsseguir"));
             phone.Dialog("OK");
-            Assert.False((bool)Get(Patient(Bruno), "TokenPlanoSaudeValidado"));
+            Assert.False(StoredPatient(Bruno).TokenPlanoSaudeValidado);
 
             phone.Type("txtCodigo", pedido.Groups[2].Value);
             Assert.Contains("[dialog] \"Parabéns\" \"Sua validação foi realizada com sucesso. Você poderá seguir com seu atendimento.\"", phone.Tap("btnProsseguir"));
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
-            Assert.True((bool)Get(Patient(Bruno), "TokenPlanoSaudeValidado"));
+            Assert.True(StoredPatient(Bruno).TokenPlanoSaudeValidado);
             Assert.StartsWith("== ChatActivity", phone.Tap("\"Mensagens\""));
-        }
-    }
-
-    /// <summary>
-    /// What the self-care tests share: reaching home, seed variants, and reading the backend's store.
-    /// </summary>
-    public abstract class SelfCareTest : DeviceTest
-    {
-        protected SelfCareTest(string seedFile = null) : base(seedFile)
-        {
-            if (seedFile != null)
-                File.Delete(seedFile);
-        }
-
-        /// <summary>Logged in and past the tutorial, on whatever home shows first.</summary>
-        protected PhoneProcess Home(string email, string password)
-        {
-            var phone = LogIn(email, password);
-            phone.Tap("btFinalizar");
-            return phone;
-        }
-
-        protected static DateTime BrasiliaToday => DateTime.UtcNow.AddHours(-3).Date;
-
-        protected object Patient(string email)
-        {
-            var store = typeof(BackendServer).GetField("Store", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Server);
-            return ((IEnumerable)Get(store, "Pacientes")).Cast<object>().Single(p => (string)Get(p, "Email") == email);
-        }
-
-        protected List<JObject> Mails()
-        {
-            var store = typeof(BackendServer).GetField("Store", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Server);
-            return ((IEnumerable)Get(store, "Mensagens_Email")).Cast<JObject>().ToList();
-        }
-
-        protected static object Get(object o, string name)
-        {
-            var t = o.GetType();
-            var p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (p != null)
-                return p.GetValue(o);
-            return t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        protected static JObject PatientIn(JObject seed, string email)
-        {
-            return seed["Pacientes"].Cast<JObject>().Single(p => (string)p["Email"] == email);
-        }
-
-        /// <summary>The shipped seed changed by the test, written to a file the server stand-in reads.</summary>
-        protected static string Variant(string name, Action<JObject> change)
-        {
-            JObject seed;
-            using (var s = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json"))
-            using (var r = new JsonTextReader(new StreamReader(s)) { DateParseHandling = DateParseHandling.None })
-                seed = JObject.Load(r, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
-            change(seed);
-            var file = Path.Combine(Path.GetTempPath(), "prinetra-self-care-" + name + "-" + Guid.NewGuid().ToString("N") + ".json");
-            File.WriteAllText(file, seed.ToString(Formatting.None));
-            return file;
         }
     }
 }

@@ -1,65 +1,37 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
 using Server;
 using Xunit;
 
 namespace PrineTra.Tests.Jobs
 {
     /// <summary>
-    /// Steps and looks shared by the tests of video sessions and calls: getting home past the
-    /// tutorial, opening a day of the professional's agenda, what the backend stored and what the
-    /// video SDK stand-in inside a phone was handed.
+    /// Steps and looks shared by the tests of video sessions and calls: opening a day of the
+    /// professional's agenda, what the backend stored and what the video SDK stand-in inside a phone
+    /// was handed.
     /// </summary>
     public abstract class SessionsAndCallsTest : DeviceTest
     {
-        protected const int AnaId = 101, BrunoId = 102, CarlaId = 201;
-        protected const string BrunoEmail = "bruno.paciente@example.com";
-
-        protected SessionsAndCallsTest(string seedFile = null) : base(seedFile)
+        protected SessionsAndCallsTest()
         {
-            if (seedFile != null)
-                File.Delete(seedFile);
         }
 
-        /// <summary>
-        /// The seed the server stand-in ships with, with these texts replaced, in a file of its own
-        /// that the server reads once at start.
-        /// </summary>
-        protected static string Seed(params (string Find, string Replace)[] edits)
+        protected SessionsAndCallsTest(Action<JObject> changeSeed) : base(changeSeed)
         {
-            using var stream = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json");
-            using var reader = new StreamReader(stream);
-            var seed = reader.ReadToEnd();
-            foreach (var (find, replace) in edits)
-            {
-                Assert.Contains(find, seed);
-                seed = seed.Replace(find, replace);
-            }
-            var path = Path.Combine(Path.GetTempPath(), "prinetra-seed-" + Guid.NewGuid().ToString("N") + ".json");
-            File.WriteAllText(path, seed);
-            return path;
         }
 
-        /// <summary>The seed plus these entries of the agenda ("Sessoes").</summary>
-        protected static string SeedWithSessions(params string[] sessions)
+        /// <summary>The seed with one more session of Carla's booked by Ana, that many minutes from now.</summary>
+        protected static Action<JObject> AnaSessionIn(int minutes)
         {
-            return Seed(("\"Sessoes\": [", "\"Sessoes\": [\n    " + string.Join(",\n    ", sessions) + ","));
-        }
-
-        /// <summary>A new install, logged in and past the first-use tutorial: the home screen.</summary>
-        protected PhoneProcess Home(string email, string password, string name = "phone")
-        {
-            var phone = LogIn(email, password, name);
-            phone.Tap("btFinalizar");
-            return phone;
+            return seed => ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = AnaId, ["EmMinutos"] = minutes });
         }
 
         /// <summary>Bruno has no emergency contact yet: the home sends him to register one first.</summary>
         protected PhoneProcess BrunoHome()
         {
-            var phone = Home(BrunoEmail, BrunoPassword);
+            var phone = Home(Bruno, BrunoPassword);
             phone.Type("txtNomeContato", "Rita Lima");
             phone.Type("txtTelefoneContato", "21955554444");
             phone.Tap("btnProsseguir");
@@ -87,8 +59,8 @@ namespace PrineTra.Tests.Jobs
         /// <summary>Carla's slots starting on that day (the phone's time), in order.</summary>
         private protected Sessao[] SlotsOn(DateTime day)
         {
-            lock (Server.Store)
-                return Server.Store.Sessoes.Where(s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == day.Date).OrderBy(s => s.Inicio).ToArray();
+            lock (Store)
+                return Store.Sessoes.Where(s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == day.Date).OrderBy(s => s.Inicio).ToArray();
         }
 
         /// <summary>From the agenda calendar, the list of the free times of that day (a tap on its number).</summary>
@@ -99,16 +71,25 @@ namespace PrineTra.Tests.Jobs
             return phone.Tap("\"" + day.Day + "\"");
         }
 
+        /// <summary>From home, the first free time of that day in the agenda, chosen and confirmed.</summary>
+        protected void BookFirstTime(PhoneProcess phone, DateTime day)
+        {
+            phone.Tap("\"Videochamada\"");
+            OpenDay(phone, day);
+            phone.Pick("lvData", 0);
+            phone.Tap("btSave");
+        }
+
         protected int Credits(int patientId)
         {
-            lock (Server.Store)
-                return Server.Store.CreditosDisponiveis(Server.Store.Paciente(patientId));
+            lock (Store)
+                return Store.CreditosDisponiveis(Store.Paciente(patientId));
         }
 
         private protected Sessao[] SessionsOf(int patientId)
         {
-            lock (Server.Store)
-                return Server.Store.Sessoes.Where(s => s.PacienteId == patientId).OrderBy(s => s.Inicio).ToArray();
+            lock (Store)
+                return Store.Sessoes.Where(s => s.PacienteId == patientId).OrderBy(s => s.Inicio).ToArray();
         }
 
         /// <summary>How the app writes a session: "dd/MM/yyyy HH:mm até HH:mm" in the phone's time.</summary>
@@ -145,15 +126,6 @@ namespace PrineTra.Tests.Jobs
         {
             var sdk = phone.Read("VideoSdk:VideoSdk.Sdk.Engines").GetType().GetElementType().Assembly;
             sdk.GetType("VideoSdk.Network", true).GetProperty("Quality").SetValue(null, quality);
-        }
-
-        /// <summary>Picks the row of the list showing that text (the menu's items have no ids).</summary>
-        protected static string PickItem(PhoneProcess phone, string text)
-        {
-            var screen = phone.Screen();
-            var m = Regex.Match(screen, "\\[(\\d+)\\] [^\\n]*\\n\\s*TextView #lbTitle \"" + Regex.Escape(text) + "\"");
-            Assert.True(m.Success, "no row \"" + text + "\" in\n" + screen);
-            return phone.Pick("lvData", int.Parse(m.Groups[1].Value));
         }
 
         protected static string Text(string screen, string id)
@@ -203,10 +175,7 @@ namespace PrineTra.Tests.Jobs
             var booked = SessionsOf(AnaId).Length;
             var credits = Credits(AnaId);
             var ana = Home(Ana, AnaPassword);
-            ana.Tap("\"Videochamada\"");
-            OpenDay(ana, day);
-            ana.Pick("lvData", 0);
-            ana.Tap("btSave");
+            BookFirstTime(ana, day);
             ana.Dialog("Sim");
 
             ana.Dialog(dupla);
@@ -236,10 +205,7 @@ namespace PrineTra.Tests.Jobs
             var day = FreeDay();
             var slot = SlotsOn(day)[0];
             var bruno = BrunoHome();
-            bruno.Tap("\"Videochamada\"");
-            OpenDay(bruno, day);
-            bruno.Pick("lvData", 0);
-            bruno.Tap("btSave");
+            BookFirstTime(bruno, day);
 
             var packs = bruno.Dialog("Sim");
             Assert.StartsWith("== PatientsVideoChatPlanSelectorActivity · Selecione as Sessões", packs);
@@ -279,10 +245,7 @@ namespace PrineTra.Tests.Jobs
         {
             var day = FreeDay();
             var bruno = BrunoHome();
-            bruno.Tap("\"Videochamada\"");
-            OpenDay(bruno, day);
-            bruno.Pick("lvData", 0);
-            bruno.Tap("btSave");
+            BookFirstTime(bruno, day);
             bruno.Dialog("Sim");
             bruno.Pick("lvData", 1);
 
@@ -298,9 +261,9 @@ namespace PrineTra.Tests.Jobs
 
             Assert.StartsWith("== PatientsVideoChatCalendarActivity", bruno.Dialog("OK"));
             Assert.Equal(4, Credits(BrunoId));
-            lock (Server.Store)
+            lock (Store)
             {
-                var charge = Server.Store.Paciente(BrunoId).Cobrancas.Last();
+                var charge = Store.Paciente(BrunoId).Cobrancas.Last();
                 Assert.Equal(2, (int)charge["FormaPagamentoId"]);
                 Assert.Equal(440.00m, (decimal)charge["Valor"]);
             }
@@ -332,14 +295,14 @@ namespace PrineTra.Tests.Jobs
     /// <summary>Ana's next session is today, in ten hours.</summary>
     public class SessionSoonTests : SessionsAndCallsTest
     {
-        public SessionSoonTests() : base(SeedWithSessions("{ \"ProfissionalId\": 201, \"PacienteId\": 101, \"EmMinutos\": 600 }"))
+        public SessionSoonTests() : base(AnaSessionIn(600))
         {
         }
 
         private Sessao Soon()
         {
-            lock (Server.Store)
-                return Server.Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).OrderBy(s => s.Inicio).First();
+            lock (Store)
+                return Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).OrderBy(s => s.Inicio).First();
         }
 
         [Fact]
@@ -362,8 +325,11 @@ namespace PrineTra.Tests.Jobs
     /// <summary>Bruno's extra sessions are sold on an outside billing page.</summary>
     public class ExternalBillingTests : SessionsAndCallsTest
     {
-        public ExternalBillingTests() : base(Seed(("\"Email\": \"bruno.paciente@example.com\",",
-            "\"Email\": \"bruno.paciente@example.com\", \"PossibilitaCobrancaExterna\": true, \"UrlCobrancaExterna\": \"{BaseUrl}Cobranca/Sessoes.aspx\",")))
+        public ExternalBillingTests() : base(seed =>
+        {
+            SeedPatient(seed, Bruno)["PossibilitaCobrancaExterna"] = true;
+            SeedPatient(seed, Bruno)["UrlCobrancaExterna"] = "{BaseUrl}Cobranca/Sessoes.aspx";
+        })
         {
         }
 
@@ -372,10 +338,7 @@ namespace PrineTra.Tests.Jobs
         {
             var day = FreeDay();
             var bruno = BrunoHome();
-            bruno.Tap("\"Videochamada\"");
-            OpenDay(bruno, day);
-            bruno.Pick("lvData", 0);
-            bruno.Tap("btSave");
+            BookFirstTime(bruno, day);
 
             var page = bruno.Dialog("Sim");
 

@@ -13,14 +13,14 @@ namespace PrineTra.Tests.Jobs
     /// </summary>
     public class VideoCallTests : SessionsAndCallsTest
     {
-        public VideoCallTests() : base(SeedWithSessions("{ \"ProfissionalId\": 201, \"PacienteId\": 101, \"EmMinutos\": -5 }"))
+        public VideoCallTests() : base(AnaSessionIn(-5))
         {
         }
 
         private Sessao Running()
         {
-            lock (Server.Store)
-                return Server.Store.Sessoes.Single(s => s.PacienteId == AnaId && s.Inicio < DateTime.UtcNow && s.Fim > DateTime.UtcNow);
+            lock (Store)
+                return Store.Sessoes.Single(s => s.PacienteId == AnaId && s.Inicio < DateTime.UtcNow && s.Fim > DateTime.UtcNow);
         }
 
         private static object RemoteCanvas(PhoneProcess phone, int uid)
@@ -57,7 +57,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Equal(Resource.Id.remote_video_view_container, Get(RemoteCanvas(ana, CarlaId), "View.Parent.Id"));
 
             ana.PeerLeave(CarlaId);
-            var left = ana.Wait(1.5);
+            var left = WaitFor(ana, "[toast] \"Seu profissional foi desconectado.");
             Assert.Contains("FrameLayout #remote_video_view_container\n  RelativeLayout #local_video_container", left);
             Assert.Contains("[toast] \"Seu profissional foi desconectado. Sugerimos que você aguarde até o fim de seu atendimento.", left);
             Assert.Null(RemoteCanvas(ana, CarlaId));
@@ -272,14 +272,14 @@ namespace PrineTra.Tests.Jobs
 
         private Chamada Call()
         {
-            lock (Server.Store)
-                return Server.Store.Chamadas.Single(c => c.PacienteId == AnaId);
+            lock (Store)
+                return Store.Chamadas.Single(c => c.PacienteId == AnaId);
         }
 
         /// <summary>The professional (her console, outside the app) answers the call and enters its room.</summary>
         private void Answer(Chamada call)
         {
-            lock (Server.Store)
+            lock (Store)
             {
                 Chamadas.Aceitar(call);
                 Chamadas.Token(call, false);
@@ -306,7 +306,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Equal(Chamadas.Chamando, call.Status);
             Answer(call);
 
-            var connected = ana.Wait(3.5);
+            var connected = WaitFor(ana, "== AtendimentoImediatoChamadaActivity");
             Assert.StartsWith("== AtendimentoImediatoChamadaActivity", connected);
             Assert.Matches("#lbTimer \"00:\\d\\ds\"", connected);
             Assert.Equal(true, Sdk(ana, "LastEngine.AudioEnabled"));
@@ -336,11 +336,11 @@ namespace PrineTra.Tests.Jobs
             ana.Tap("btIniciarAtendimentoClick");
             var call = Call();
             Answer(call);
-            Assert.StartsWith("== AtendimentoImediatoChamadaActivity", ana.Wait(3.5));
+            Assert.StartsWith("== AtendimentoImediatoChamadaActivity", WaitFor(ana, "== AtendimentoImediatoChamadaActivity"));
 
-            lock (Server.Store)
+            lock (Store)
                 Chamadas.Desligar(call);
-            var rating = ana.Wait(6);
+            var rating = WaitFor(ana, "== AtendimentoImediatoAvaliacaoPacienteActivity", 10);
 
             Assert.StartsWith("== AtendimentoImediatoAvaliacaoPacienteActivity", rating);
             Assert.Null(Sdk(ana, "LastEngine.ChannelName"));
@@ -349,15 +349,15 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void With_no_professional_free_no_call_is_made()
         {
-            lock (Server.Store)
-                Server.Store.ForaDaFila.Add(CarlaId);
+            lock (Store)
+                Store.ForaDaFila.Add(CarlaId);
             var ana = Calling();
 
             var refused = ana.Tap("btIniciarAtendimentoClick");
 
             Assert.Contains("\"Nenhum profissional disponível no momento. Tente novamente em alguns minutos.\"", refused);
-            lock (Server.Store)
-                Assert.Empty(Server.Store.Chamadas);
+            lock (Store)
+                Assert.Empty(Store.Chamadas);
         }
     }
 }
