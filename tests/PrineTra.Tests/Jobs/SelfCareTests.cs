@@ -127,6 +127,27 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("Escolha um lugar tranquilo, use fones de ouvido e siga o áudio.", screen);
         }
 
+        // ---- J32 ----
+
+        [Fact]
+        public void The_menu_opens_the_questionnaire_history_whose_new_button_opens_the_form()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+            var screen = phone.Tap("\"Progresso Saúde Emocional\"");
+            Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional", screen);
+            // Ana's questionnaire of the seed is of 01/11/2026.
+            for (var month = DateTime.Now; month.Year * 12 + month.Month > 2026 * 12 + 11; month = month.AddMonths(-1))
+                screen = phone.Tap("btPrevMonth");
+            Assert.Contains("\"novembro 2026\"", screen);
+            Assert.Contains("dassUuId=c1d2e3f4-0000-4000-8000-000000000001", phone.Tap("@DASS_icon"));
+
+            phone.Back();
+            screen = phone.Tap("btnNovoDaas");
+            // The form opens in place of the calendar, on the same screen.
+            Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional\nWebView url=" + Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=", screen);
+        }
+
         // ---- J36 ----
 
         [Fact]

@@ -76,6 +76,7 @@ namespace PrineTra.Droid.Activities
             Item("Atendimento imediato", typeof(AtendimentoImediatoChamandoActivity));
             Item("Dicas de exercícios", typeof(PacienteExerciciosDicasActivity));
             Item("Orientadores dos exercícios", typeof(PacienteExercicioOrientadorActivity));
+            Item("Progresso Saúde Emocional", typeof(DaasProgressActivity));
             Item("Meus formulários", typeof(EvaluationListActivity));
             Item("Formulário de avaliação", typeof(MyFormActivity));
             Item("Dependentes", typeof(PacienteListaDependentesActivity));
