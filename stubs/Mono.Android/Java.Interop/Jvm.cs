@@ -129,7 +129,7 @@ namespace Java.Interop
             if (body == null)
             {
                 if (lookup.AnswersUnknown())
-                    return JniSignature.DefaultValue(JniSignature.ParseMethod(signature).Return);
+                    return lookup.AnswerUnknown(self, name, signature, args ?? Array.Empty<object>());
                 throw new Java.Lang.Throwable("java.lang.NoSuchMethodError: " + lookup.Name + "." + key);
             }
             return body(self, args ?? Array.Empty<object>());
@@ -146,7 +146,9 @@ namespace Java.Interop
                     return;
                 }
             }
-            if (signature != "()V" && !start.AnswersUnknown())
+            if (start.AnswersUnknown())
+                start.AnswerUnknown(o, "<init>", signature, args ?? Array.Empty<object>());
+            else if (signature != "()V")
                 throw new Java.Lang.Throwable("java.lang.NoSuchMethodError: " + start.Name + "." + key);
         }
 

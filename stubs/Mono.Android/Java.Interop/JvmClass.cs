@@ -37,6 +37,11 @@ namespace Java.Interop
         // null (by its return type) and a constructor it does not define leaves the fields unset.
         public bool AnswersUnknownMethods { get; set; }
 
+        // With AnswersUnknownMethods: runs such a method or constructor ("<init>") instead (receiver,
+        // null for a static method; name; signature; arguments) for this class and its subclasses; a
+        // null answer is 0, false or null by the return type.
+        public Func<JvmObject, string, string, object[], object> UnknownMethod { get; set; }
+
         // Called when a static field that was never set is read (name, type descriptor); what it gives
         // back is kept in the field. Lets a class make its constants on first use.
         public Func<string, string, object> StaticFieldInitializer { get; set; }
@@ -168,6 +173,16 @@ namespace Java.Interop
                     return true;
             }
             return AllInterfaces().Any(i => i.AnswersUnknownMethods);
+        }
+
+        // The answer to a method no class defines: the nearest UnknownMethod's up the class chain,
+        // else 0, false or null by its return type.
+        internal object AnswerUnknown(JvmObject self, string name, string signature, object[] args)
+        {
+            var c = this;
+            while (c != null && c.UnknownMethod == null)
+                c = c.Superclass;
+            return c?.UnknownMethod(self, name, signature, args) ?? JniSignature.DefaultValue(JniSignature.ParseMethod(signature).Return);
         }
 
         private IEnumerable<JvmClass> AllInterfaces()
