@@ -2,8 +2,9 @@
 // binding names (io/agora/...), so that the binding's calls reach an engine and the engine's
 // callbacks reach the app. The engine's classes answer the methods the app uses with the behaviour in
 // Engine; every other class and method of the SDK's packages answers like a device with nothing
-// attached (0, false or null), and a static field holding a constant of its own enum class gives that
-// constant.
+// attached (0, false or null; a new object of the SDK's class when it returns one, which answers the
+// same way) and is kept in Calls, as is a constructor it does not define; a static field holding a
+// constant of its own enum class gives that constant.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +19,7 @@ namespace VideoSdk
     {
         private static readonly object gate = new object();
         private static readonly List<Engine> engines = new List<Engine>();
+        private static readonly List<SdkCall> calls = new List<SdkCall>();
         private static bool installed;
 
         // The engines made and not destroyed, oldest first.
@@ -30,6 +32,12 @@ namespace VideoSdk
         public static Engine LastEngine
         {
             get { lock (gate) return engines.LastOrDefault(); }
+        }
+
+        // The calls the SDK's classes answered like a device with nothing attached, oldest first.
+        public static IReadOnlyList<SdkCall> Calls
+        {
+            get { lock (gate) return calls.ToArray(); }
         }
 
         public static void Install()
@@ -97,6 +105,13 @@ namespace VideoSdk
         private static JvmClass SdkClass(string name, JvmClass superclass)
         {
             var c = new JvmClass(name, superclass) { AnswersUnknownMethods = true };
+            c.UnknownMethod = (self, method, signature, args) =>
+            {
+                lock (gate)
+                    calls.Add(new SdkCall(self?.Class.Name ?? name, self, method, signature, args));
+                var type = signature.Substring(signature.IndexOf(')') + 1);
+                return type.StartsWith("Lio/agora/", StringComparison.Ordinal) ? new JvmObject(Jvm.FindClass(type.Substring(1, type.Length - 2))) : null;
+            };
             int ordinal = 0;
             c.StaticFieldInitializer = (field, type) =>
             {
