@@ -177,6 +177,7 @@ namespace VideoSdk
             On(c, "enableWebSdkInteroperability", "(Z)I", (e, a) => { e.WebSdkInteroperability = (bool) a[0]; return 0; });
             On(c, "setChannelProfile", "(I)I", (e, a) => { e.ChannelProfile = (int) a[0]; return 0; });
             On(c, "setClientRole", "(I)I", (e, a) => { e.ClientRole = (int) a[0]; return 0; });
+            On(c, "setClientRole", "(ILio/agora/rtc2/ClientRoleOptions;)I", (e, a) => { e.ClientRole = (int) a[0]; return 0; });
             On(c, "setVideoEncoderConfiguration", "(Lio/agora/rtc2/video/VideoEncoderConfiguration;)I", (e, a) =>
             {
                 var config = (JvmObject) a[0];
@@ -191,7 +192,9 @@ namespace VideoSdk
             On(c, "startPreview", "()I", (e, a) => e.StartPreview());
             On(c, "stopPreview", "()I", (e, a) => e.StopPreview());
             On(c, "joinChannel", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;I)I", (e, a) => e.Join((a[0] as JvmObject)?.Value as string, (a[1] as JvmObject)?.Value as string, (int) a[3]));
+            On(c, "joinChannel", "(Ljava/lang/String;Ljava/lang/String;ILio/agora/rtc2/ChannelMediaOptions;)I", (e, a) => e.Join((a[0] as JvmObject)?.Value as string, (a[1] as JvmObject)?.Value as string, (int) a[2]));
             On(c, "leaveChannel", "()I", (e, a) => e.Leave());
+            On(c, "leaveChannel", "(Lio/agora/rtc2/LeaveChannelOptions;)I", (e, a) => e.Leave());
             On(c, "getConnectionState", "()I", (e, a) => e.ConnectionState);
             On(c, "enableDualStreamMode", "(Z)I", (e, a) => { e.DualStreamMode = (bool) a[0]; return 0; });
             On(c, "setLocalPublishFallbackOption", "(I)I", (e, a) => { e.LocalPublishFallbackOption = (int) a[0]; return 0; });
