@@ -36,5 +36,22 @@ namespace JalraLia.Xamarin.Android.Video {
 		protected ImageTrackOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.agora.rtc2.video']/class[@name='ImageTrackOptions']/constructor[@name='ImageTrackOptions' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe ImageTrackOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
 	}
 }
