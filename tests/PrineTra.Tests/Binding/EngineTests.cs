@@ -3,8 +3,16 @@ using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Views;
+using IO.Agora.Base.Internal.Video;
+using IO.Agora.Metachat;
+using IO.Agora.Rtc2.GL;
+using IO.Agora.Rtm2;
+using IO.Agora.Rtm2.Internal;
+using Java.Interop;
 using JalraLia.Xamarin.Android;
 using JalraLia.Xamarin.Android.Internal;
+using JalraLia.Xamarin.Android.Proxy;
+using JalraLia.Xamarin.Android.SpatialAudio;
 using JalraLia.Xamarin.Android.Video;
 using VideoSdk;
 using Xunit;
@@ -211,6 +219,116 @@ namespace PrineTra.Tests.Binding
 
             other.LeaveChannel();
             other.Dispose();
+        }
+
+        // The last call the SDK got by that name and signature: on that object (its managed peer) or,
+        // for a static method, that class; with those arguments (a string by its text, an object by
+        // its managed peer).
+        private static void Received(object to, string name, string signature, params object[] args)
+        {
+            var call = Sdk.Calls.Last(c => c.Name == name && c.Signature == signature);
+            if (to is string javaClass)
+                Assert.Equal(javaClass, call.ClassName);
+            else
+                Assert.Same(to, call.Receiver?.ManagedPeer);
+            Assert.Equal(args, call.Args.Select(a => a is JvmObject o ? o.Value as string ?? o.ManagedPeer : a));
+        }
+
+        [Fact]
+        public void PurposesTheAppDoesNotUseReachTheSdkAsTheirJavaCalls()
+        {
+            // B4: the Ex calls on a connection the caller made.
+            var connection = new RtcConnection();
+            var options = new ChannelMediaOptions();
+            ((RtcEngineEx) engine).JoinChannelEx("token", connection, options, handler);
+            Received(engine, "joinChannelEx", "(Ljava/lang/String;Lio/agora/rtc2/RtcConnection;Lio/agora/rtc2/ChannelMediaOptions;Lio/agora/rtc2/IRtcEngineEventHandler;)I", "token", connection, options, handler);
+
+            // Factories: the returned object is wrapped, and a call on it reaches the SDK.
+            var effects = engine.AudioEffectManager; // B9
+            Received(engine, "getAudioEffectManager", "()Lio/agora/rtc2/IAudioEffectManager;");
+            effects.PreloadEffect(1, "effect.mp3");
+            Received(effects, "preloadEffect", "(ILjava/lang/String;)I", 1, "effect.mp3");
+            Assert.NotNull(EglBaseFactory.Create()); // B11
+            Received("io/agora/base/internal/video/EglBaseFactory", "create", "()Lio/agora/base/internal/video/EglBase;");
+            var egl = EglBaseProvider.Instance();
+            Assert.IsAssignableFrom<IEglBase>(egl.LocalEglBase);
+            Received(egl, "getLocalEglBase", "()Lio/agora/base/internal/video/EglBase;");
+            var player = engine.CreateMediaPlayer(); // B12
+            player.Open("https://example.com/a.mp4", 5L);
+            Received(player, "open", "(Ljava/lang/String;J)I", "https://example.com/a.mp4", 5L);
+            var cache = engine.MediaPlayerCacheManager;
+            cache.SetMaxCacheFileCount(3);
+            Received(cache, "setMaxCacheFileCount", "(I)I", 3);
+            var info = new RecorderStreamInfo(); // B13
+            var recorder = engine.CreateMediaRecorder(info);
+            Received(engine, "createMediaRecorder", "(Lio/agora/rtc2/RecorderStreamInfo;)Lio/agora/rtc2/AgoraMediaRecorder;", info);
+            recorder.StopRecording();
+            Received(recorder, "stopRecording", "()I");
+            var transcoder = engine.H265Transcoder; // B14
+            transcoder.EnableTranscode("token", "channel", 3);
+            Received(transcoder, "enableTranscode", "(Ljava/lang/String;Ljava/lang/String;I)I", "token", "channel", 3);
+            var spatial = ILocalSpatialAudioEngine.Create(); // B20
+            Received("io/agora/spatialaudio/ILocalSpatialAudioEngine", "create", "()Lio/agora/spatialaudio/ILocalSpatialAudioEngine;");
+            var spatialConfig = new LocalSpatialAudioConfig();
+            spatial.Initialize(spatialConfig);
+            Received(spatial, "initialize", "(Lio/agora/spatialaudio/LocalSpatialAudioConfig;)I", spatialConfig);
+            var rtm = new RtmClientImpl(); // B23
+            var rtmConfig = new RtmConfig();
+            rtm.Initialize(rtmConfig);
+            Received(rtm, "initialize", "(Lio/agora/rtm2/RtmConfig;)I", rtmConfig);
+            var stream = rtm.CreateStreamChannel("channel");
+            var join = new JoinChannelOptions();
+            stream.Join(join);
+            Received(stream, "join", "(Lio/agora/rtm2/JoinChannelOptions;)I", join);
+            var metachat = IMetachatService.Create(); // B24
+            var metachatConfig = new MetachatConfig();
+            metachat.Initialize(metachatConfig);
+            Received(metachat, "initialize", "(Lio/agora/metachat/MetachatConfig;)I", metachatConfig);
+
+            // B10, B15–B19, B21, B22: engine calls taking what the caller made.
+            var frame = new AgoraVideoFrame();
+            engine.PushExternalVideoFrame(frame);
+            Received(engine, "pushExternalVideoFrame", "(Lio/agora/rtc2/video/AgoraVideoFrame;)Z", frame);
+            var relay = new ChannelMediaRelayConfiguration();
+            engine.StartOrUpdateChannelMediaRelay(relay);
+            Received(engine, "startOrUpdateChannelMediaRelay", "(Lio/agora/rtc2/video/ChannelMediaRelayConfiguration;)I", relay);
+            var screen = new ScreenCaptureParameters();
+            engine.StartScreenCapture(screen);
+            Received(engine, "startScreenCapture", "(Lio/agora/rtc2/ScreenCaptureParameters;)I", screen);
+            var beauty = new BeautyOptions();
+            engine.SetBeautyEffectOptions(true, beauty);
+            Received(engine, "setBeautyEffectOptions", "(ZLio/agora/rtc2/video/BeautyOptions;)I", true, beauty);
+            engine.EnableExtension("provider", "extension", true);
+            Received(engine, "enableExtension", "(Ljava/lang/String;Ljava/lang/String;Z)I", "provider", "extension", true);
+            var encryption = new EncryptionConfig();
+            engine.EnableEncryption(true, encryption);
+            Received(engine, "enableEncryption", "(ZLio/agora/rtc2/internal/EncryptionConfig;)I", true, encryption);
+            engine.EnableAudioSpectrumMonitor(100);
+            Received(engine, "enableAudioSpectrumMonitor", "(I)I", 100);
+            var accessPoint = new LocalAccessPointConfiguration();
+            engine.SetLocalAccessPoint(accessPoint);
+            Received(engine, "setLocalAccessPoint", "(Lio/agora/rtc2/proxy/LocalAccessPointConfiguration;)I", accessPoint);
+
+            // B26: the Android glue made with a CommonUtility.
+            var utility = new CommonUtility();
+            var receiver = new PowerChangeReceiver(utility);
+            Received(receiver, "<init>", "(Lio/agora/rtc2/internal/CommonUtility;)V", utility);
+        }
+
+        [Fact]
+        public void OptionOverloadsJoinChangeTheRoleAndLeave()
+        {
+            string channel = NewChannel();
+            Assert.Equal(0, engine.JoinChannel(null, channel, 5, new ChannelMediaOptions()));
+            Assert.Equal(channel, handler.WaitFor(nameof(RecordingHandler.OnJoinChannelSuccess)).Args[0]);
+            Assert.Equal(5, SdkEngine.Uid);
+
+            engine.SetClientRole(2, new ClientRoleOptions());
+            Assert.Equal(2, SdkEngine.ClientRole);
+
+            Assert.Equal(0, engine.LeaveChannel(new LeaveChannelOptions()));
+            handler.WaitFor(nameof(RecordingHandler.OnLeaveChannel));
+            Assert.Null(SdkEngine.ChannelName);
         }
 
         [Fact]
