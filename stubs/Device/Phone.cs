@@ -115,6 +115,18 @@ namespace Device
             });
         }
 
+        // A finger drags across the view to the left (the next page) or to the right (the previous one).
+        public string Swipe(string id, string direction)
+        {
+            if (direction != "left" && direction != "right")
+                throw new DeviceException("swipe left or right, not " + direction);
+            return Act(() =>
+            {
+                var view = Find(id);
+                return () => ScreenText.Swipe(view, direction == "left");
+            });
+        }
+
         // A finger rests on the view for SECONDS while the app runs (hold-to-record), then lifts.
         public string Hold(string id, double seconds)
         {

@@ -10,7 +10,7 @@ namespace Device
 {
     public static class Program
     {
-        private const string Help = "commands: screen | tap ID | longtap ID | hold ID SECONDS | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | quit";
+        private const string Help = "commands: screen | tap ID | swipe ID left|right | longtap ID | hold ID SECONDS | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | quit";
 
         public static int Main(string[] args)
         {
@@ -74,6 +74,7 @@ namespace Device
             {
                 case "screen": return phone.Screen();
                 case "tap": return phone.Tap(Required(rest));
+                case "swipe": return phone.Swipe(Required(First()), Second());
                 case "longtap": return phone.LongTap(Required(rest));
                 case "hold": return phone.Hold(Required(First()), double.Parse(Second(), CultureInfo.InvariantCulture));
                 case "type": return phone.Type(Required(First()), rest.Contains(' ') ? Second() : "");

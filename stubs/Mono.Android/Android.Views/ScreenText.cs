@@ -6,9 +6,9 @@
 // <type> is the widget's short name (TextView, LinearLayout…) or the full name of an app class. Text
 // views show their text in quotes ("" when empty) and, when empty, their hint; quotes and backslashes in
 // text are escaped and line breaks written \n. Flags: [checked] (compound buttons), [disabled],
-// [selected N: "text"] (spinners), [progress N/MAX] (progress bars and seek bars). Adapter views list
-// their items under them, each item's root line starting with [N]. Invisible and gone views are left
-// out with everything in them.
+// [selected N: "text"] (spinners), [progress N/MAX] (progress bars and seek bars), [alpha A] (dimmed
+// views). Adapter views list their items under them, each item's root line starting with [N]. Invisible
+// and gone views are left out with everything in them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -99,6 +99,18 @@ namespace Android.Views
             float x = view.Width / 2f, y = view.Height / 2f;
             view.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, x, y, MetaKeyStates.None));
             view.DispatchTouchEvent(MotionEvent.Obtain(now, now + 100, MotionEventActions.Up, x, y, MetaKeyStates.None));
+        }
+
+        // The Device's `swipe ID left|right`: a finger goes down on the view, drags three quarters of its width to
+        // the left (bringing in what lies to the right) or to the right, and lifts.
+        public static void Swipe(View view, bool left)
+        {
+            long now = Environment.TickCount64;
+            float y = view.Height / 2f, from = view.Width * (left ? 7 : 1) / 8f, to = view.Width * (left ? 1 : 7) / 8f;
+            view.DispatchTouchEvent(MotionEvent.Obtain(now, now, MotionEventActions.Down, from, y, MetaKeyStates.None));
+            for (int i = 1; i <= 4; i++)
+                view.DispatchTouchEvent(MotionEvent.Obtain(now, now + i * 50, MotionEventActions.Move, from + (to - from) * i / 4, y, MetaKeyStates.None));
+            view.DispatchTouchEvent(MotionEvent.Obtain(now, now + 250, MotionEventActions.Up, to, y, MetaKeyStates.None));
         }
 
         // The Device's `longtap ID`.
@@ -204,6 +216,8 @@ namespace Android.Views
                 sb.Append(" [selected ").Append(spinner.SelectedItemPosition).Append(": ").Append(Quote(ShownText(spinner.SelectedView) ?? spinner.RawAdapter.GetItem(spinner.SelectedItemPosition)?.ToString())).Append(']');
             if (!view.Enabled)
                 sb.Append(" [disabled]");
+            if (view.Alpha < 1f)
+                sb.Append(" [alpha ").Append(view.Alpha.ToString(System.Globalization.CultureInfo.InvariantCulture)).Append(']');
             return sb.ToString();
         }
 

@@ -56,6 +56,8 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("HorizontalScrollView #svBallon", screen);
             Assert.Contains("Button #btLogin \"Entrar\"", screen);
             Assert.Contains("TextView #tvSignUp \"Não tem conta? Cadastre-se\"", screen);
+            // A swipe to the next page lights its step dot.
+            Assert.Contains("#llSteps\n    View [alpha 0.4]\n    View\n    View [alpha 0.4]\n    View [alpha 0.4]\n", phone.Swipe("svBallon", "left"));
 
             Assert.StartsWith("== SignUpActivity", phone.Tap("tvSignUp"));
             Assert.StartsWith("== WelcomeActivity", phone.Back());
@@ -239,6 +241,8 @@ namespace PrineTra.Tests.Jobs
         {
             var phone = LogIn(Ana, AnaPassword);
             Assert.StartsWith("== TutorialActivity", phone.Screen());
+            Assert.Contains("Button #btFinalizar \"PULAR\"", phone.Swipe("svBallon", "left"));
+            Assert.Contains("Button #btFinalizar \"FINALIZAR\"", phone.Swipe("svBallon", "left"));
             Assert.StartsWith("== MainActivity", phone.Tap("btFinalizar"));
 
             phone.Tap("@projeto_menu");

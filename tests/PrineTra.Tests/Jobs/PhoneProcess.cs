@@ -29,6 +29,7 @@ namespace PrineTra.Tests.Jobs
 
         public string Screen() => (string)Call("Screen");
         public string Tap(string id) => (string)Call("Tap", id);
+        public string Swipe(string id, string direction) => (string)Call("Swipe", id, direction);
         public string LongTap(string id) => (string)Call("LongTap", id);
         public string Hold(string id, double seconds) => (string)Call("Hold", id, seconds);
         public string Type(string id, string text) => (string)Call("Type", id, text);

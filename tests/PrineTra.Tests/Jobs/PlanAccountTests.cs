@@ -113,29 +113,31 @@ namespace PrineTra.Tests.Jobs
         // ---- J43 ----
 
         [Fact]
-        public void Plan_is_bought_by_bank_slip_with_a_coupon_when_billing_approves()
+        public void The_second_plan_is_bought_by_bank_slip_with_a_coupon_when_billing_approves()
         {
             Server.ApprovePayments = true;
             var phone = Home(Ana, AnaPassword);
             MenuItem(phone, "Planos");
 
+            phone.Swipe("svCards", "left");
             phone.Type("etCupom", "BEMVINDO10");
             var screen = phone.Tap("btApplyCupomClick");
-            Assert.Contains("#tvPrice \"de R$ 299,90 por R$ 269,91\"", screen);
+            Assert.Contains("#tvPrice \"de R$ 159,90 por R$ 143,91\"", screen);
             screen = phone.Tap("btBuyClick");
             Assert.Contains("items: [0] \"Boleto Bancário\" | [1] \"Novo cartão de crédito\"", screen);
             screen = phone.Dialog("Boleto Bancário");
-            Assert.Contains("#tvPlanoValor \"Plano: Mensagens + 4 videochamadas\"", screen);
+            Assert.Contains("#tvPlanoValor \"Plano: 2 videochamadas\"", screen);
             Assert.Contains("#etCEP \"01305000\"", screen);
 
             Assert.Contains("\"Boleto gerado com sucesso. Você receberá um email com as instruções para pagamento.\"", phone.Tap("btSave"));
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
 
             var fatura = StoredPatient(Ana).Cobrancas.Last();
-            Assert.Equal(269.91m, (decimal)fatura["Valor"]);
+            Assert.Equal(2, StoredPatient(Ana).PlanoId);
+            Assert.Equal(143.91m, (decimal)fatura["Valor"]);
             Assert.Equal(2, (int)fatura["FormaPagamentoId"]);
             Assert.Equal(1, (int)fatura["Status"]);
-            Assert.Contains(Store.Mensagens_Email, m => (string)m["Para"] == Ana && ((string)m["Texto"]).Contains("269.91"));
+            Assert.Contains(Store.Mensagens_Email, m => (string)m["Para"] == Ana && ((string)m["Texto"]).Contains("143.91"));
         }
 
         [Fact]
