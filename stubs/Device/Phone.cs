@@ -317,6 +317,25 @@ namespace Device
             return Settle();
         }
 
+        // The professional, on her console outside the app, answers the ringing immediate call (accepted, her
+        // room token posted, in progress) or hangs up.
+        public string PeerAnswer() => ProfessionalConsole("Atender");
+
+        public string PeerHangup() => ProfessionalConsole("Desligar");
+
+        private string ProfessionalConsole(string action)
+        {
+            BeginAction();
+            using (var client = new System.Net.Http.HttpClient())
+            {
+                var url = new Uri(new Uri(BackendUrl), "console/atendimentoimediato/" + action + ".ashx");
+                var answer = Newtonsoft.Json.Linq.JObject.Parse(client.PostAsync(url, null).Result.Content.ReadAsStringAsync().Result);
+                if (answer["Error"].Type != Newtonsoft.Json.Linq.JTokenType.Null)
+                    throw new DeviceException(((string)answer["Error"]).Replace("ERRO:", ""));
+            }
+            return Settle();
+        }
+
         // The phone is switched off: the app's activities end, its services stop, the UI thread stops, and
         // the server stand-in stops when this phone started it.
         public void Dispose()

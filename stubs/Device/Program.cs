@@ -10,7 +10,7 @@ namespace Device
 {
     public static class Program
     {
-        private const string Help = "commands: screen | tap ID | swipe ID left|right | longtap ID | hold ID SECONDS | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | quit";
+        private const string Help = "commands: screen | tap ID | swipe ID left|right | longtap ID | hold ID SECONDS | type ID TEXT | check ID | pick ID N | menu TITLE | dialog N|TEXT | back | open URL | result OK|CANCEL [URI] | push key=value ... | wait SECONDS | peer join UID | peer leave UID | peer answer | peer hangup | quit";
 
         public static int Main(string[] args)
         {
@@ -92,11 +92,12 @@ namespace Device
                 case "push": return phone.Push(Pairs(rest));
                 case "wait": return phone.Wait(double.Parse(Required(rest), CultureInfo.InvariantCulture));
                 case "peer":
-                    var uid = int.Parse(Second(), CultureInfo.InvariantCulture);
                     switch (First())
                     {
-                        case "join": return phone.PeerJoin(uid);
-                        case "leave": return phone.PeerLeave(uid);
+                        case "join": return phone.PeerJoin(int.Parse(Second(), CultureInfo.InvariantCulture));
+                        case "leave": return phone.PeerLeave(int.Parse(Second(), CultureInfo.InvariantCulture));
+                        case "answer": return phone.PeerAnswer();
+                        case "hangup": return phone.PeerHangup();
                         default: throw new FormatException();
                     }
                 default: throw new FormatException();

@@ -1,5 +1,6 @@
 // Stands in for the backend's in-memory call records of immediate care
-// (api/atendimentoimediato/*.ashx, all GET): created after the SOAP call, polled by both sides.
+// (api/atendimentoimediato/*.ashx, all GET): created after the SOAP call, polled by both sides; and for
+// the professional's console answering or hanging up a call (console/atendimentoimediato/*.ashx, POST).
 using System;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -96,6 +97,23 @@ namespace Server
                 Chamadas.TrocarProfissional(Store, c);
                 return Ok;
             });
+
+            // The professional's console, outside the app (the Device's peer answer and peer hangup): she answers
+            // the call ringing in her list (accepted, her room token posted, in progress), or hangs up.
+            Srv.Post("console/atendimentoimediato/Atender.ashx", p =>
+            {
+                var c = Store.Chamadas.LastOrDefault(x => x.EmMemoria && x.Status == Chamadas.Chamando) ?? throw new Erro("Nenhuma chamada tocando.");
+                Chamadas.Aceitar(c);
+                Chamadas.Token(c, false);
+                c.Status = Chamadas.EmCurso;
+                return Chamadas.Memoria(c);
+            }, publico: true);
+            Srv.Post("console/atendimentoimediato/Desligar.ashx", p =>
+            {
+                var c = Store.Chamadas.LastOrDefault(x => x.EmMemoria && Chamadas.Ativa(x)) ?? throw new Erro("Nenhuma chamada em andamento.");
+                Chamadas.Desligar(c);
+                return Chamadas.Memoria(c);
+            }, publico: true);
 
             // The chat server's own look-up (ChatAPI posts it and reads a number).
             Srv.Post("api/atendimentoimediato/GetProfissionalDisponivel.ashx", p => Disponivel(p), chat: true);

@@ -44,6 +44,8 @@ namespace PrineTra.Tests.Jobs
         public string Wait(double seconds) => (string)Call("Wait", seconds);
         public string PeerJoin(int uid) => (string)Call("PeerJoin", uid);
         public string PeerLeave(int uid) => (string)Call("PeerLeave", uid);
+        public string PeerAnswer() => (string)Call("PeerAnswer");
+        public string PeerHangup() => (string)Call("PeerHangup");
 
         /// <summary>
         /// A value inside the phone's process, read by a path from a static member:

@@ -276,17 +276,6 @@ namespace PrineTra.Tests.Jobs
                 return Store.Chamadas.Single(c => c.PacienteId == AnaId);
         }
 
-        /// <summary>The professional (her console, outside the app) answers the call and enters its room.</summary>
-        private void Answer(Chamada call)
-        {
-            lock (Store)
-            {
-                Chamadas.Aceitar(call);
-                Chamadas.Token(call, false);
-                call.Status = Chamadas.EmCurso;
-            }
-        }
-
         private PhoneProcess Calling()
         {
             var ana = Home(Ana, AnaPassword);
@@ -304,7 +293,7 @@ namespace PrineTra.Tests.Jobs
             var call = Call();
             Assert.Equal(CarlaId, call.ProfissionalId);
             Assert.Equal(Chamadas.Chamando, call.Status);
-            Answer(call);
+            ana.PeerAnswer();
 
             var connected = WaitFor(ana, "== AtendimentoImediatoChamadaActivity");
             Assert.StartsWith("== AtendimentoImediatoChamadaActivity", connected);
@@ -334,12 +323,10 @@ namespace PrineTra.Tests.Jobs
         {
             var ana = Calling();
             ana.Tap("btIniciarAtendimentoClick");
-            var call = Call();
-            Answer(call);
+            ana.PeerAnswer();
             Assert.StartsWith("== AtendimentoImediatoChamadaActivity", WaitFor(ana, "== AtendimentoImediatoChamadaActivity"));
 
-            lock (Store)
-                Chamadas.Desligar(call);
+            ana.PeerHangup();
             var rating = WaitFor(ana, "== AtendimentoImediatoAvaliacaoPacienteActivity", 10);
 
             Assert.StartsWith("== AtendimentoImediatoAvaliacaoPacienteActivity", rating);
