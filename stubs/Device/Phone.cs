@@ -73,6 +73,9 @@ namespace Device
             PackageHost.DataDirectory = DataDirectory;
             PackageHost.MetaDataOverrides["BackendUrl"] = BackendUrl;
             VideoSdk.Sdk.Install();
+            // The phone's time zone, as on the phones of the app's users: Brasília's (the process's local time).
+            Environment.SetEnvironmentVariable("TZ", "America/Sao_Paulo");
+            TimeZoneInfo.ClearCachedData();
             http = new HttpActivity();
             looper = Looper.StartMainThread();
             AndroidEnvironment.TakeCrashes();

@@ -510,19 +510,18 @@ namespace PrineTra.Tests.Jobs
             var zone = Environment.GetEnvironmentVariable("TZ");
             try
             {
-                SetZone("Etc/UTC");
                 var phone = Home(Ana, AnaPassword);
-                // Ana's next session is at 10:00 in Brasília: 13:00 on a phone kept in UTC.
-                Assert.Contains(" - 13:00\\n", phone.Screen());
+                // Ana's next session is at 10:00 in Brasília, the phone's time.
+                Assert.Contains(" - 10:00\\n", phone.Screen());
 
-                // While the app is away, the phone moves to Brasília time.
+                // While the app is away, the phone moves to UTC: 13:00.
                 phone.Back();
                 Assert.StartsWith("== (no activity)", phone.Back());
-                SetZone("America/Sao_Paulo");
+                SetZone("Etc/UTC");
                 Assert.StartsWith("== MainActivity", phone.Open(ChatLink));
                 phone.Tap("@projeto_menu");
 
-                Assert.Contains(" - 10:00\\n", phone.Back());
+                Assert.Contains(" - 13:00\\n", phone.Back());
             }
             finally
             {
