@@ -73,6 +73,9 @@ namespace Device
             PackageHost.DataDirectory = DataDirectory;
             PackageHost.MetaDataOverrides["BackendUrl"] = BackendUrl;
             VideoSdk.Sdk.Install();
+            // The phone's time zone, as on the phones of the app's users: Brasília's (the process's local time).
+            Environment.SetEnvironmentVariable("TZ", "America/Sao_Paulo");
+            TimeZoneInfo.ClearCachedData();
             http = new HttpActivity();
             looper = Looper.StartMainThread();
             AndroidEnvironment.TakeCrashes();
@@ -112,6 +115,18 @@ namespace Device
             {
                 var view = Find(id);
                 return () => ScreenText.LongTap(view);
+            });
+        }
+
+        // A finger drags across the view to the left (the next page) or to the right (the previous one).
+        public string Swipe(string id, string direction)
+        {
+            if (direction != "left" && direction != "right")
+                throw new DeviceException("swipe left or right, not " + direction);
+            return Act(() =>
+            {
+                var view = Find(id);
+                return () => ScreenText.Swipe(view, direction == "left");
             });
         }
 
@@ -301,6 +316,25 @@ namespace Device
             catch (InvalidOperationException e)
             {
                 throw new DeviceException(e.Message);
+            }
+            return Settle();
+        }
+
+        // The professional, on her console outside the app, answers the ringing immediate call (accepted, her
+        // room token posted, in progress) or hangs up.
+        public string PeerAnswer() => ProfessionalConsole("Atender");
+
+        public string PeerHangup() => ProfessionalConsole("Desligar");
+
+        private string ProfessionalConsole(string action)
+        {
+            BeginAction();
+            using (var client = new System.Net.Http.HttpClient())
+            {
+                var url = new Uri(new Uri(BackendUrl), "console/atendimentoimediato/" + action + ".ashx");
+                var answer = Newtonsoft.Json.Linq.JObject.Parse(client.PostAsync(url, null).Result.Content.ReadAsStringAsync().Result);
+                if (answer["Error"].Type != Newtonsoft.Json.Linq.JTokenType.Null)
+                    throw new DeviceException(((string)answer["Error"]).Replace("ERRO:", ""));
             }
             return Settle();
         }
