@@ -240,8 +240,8 @@ namespace PrineTra.Tests.Jobs
         public void J7_The_patient_tutorial_shows_at_the_first_access_only()
         {
             var phone = LogIn(Ana, AnaPassword);
-            Assert.StartsWith("== TutorialActivity", phone.Screen());
-            Assert.Contains("Button #btFinalizar \"PULAR\"", phone.Swipe("svBallon", "left"));
+            Assert.Matches("== TutorialActivity(.|\n)*Button #btFinalizar \"PULAR\"", phone.Screen());
+            // The last of its two pages.
             Assert.Contains("Button #btFinalizar \"FINALIZAR\"", phone.Swipe("svBallon", "left"));
             Assert.StartsWith("== MainActivity", phone.Tap("btFinalizar"));
 

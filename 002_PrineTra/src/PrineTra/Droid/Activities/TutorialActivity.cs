@@ -139,7 +139,7 @@ namespace PrineTra.Droid.Activities
         private void svQuotesScrolled(object o, View.ScrollChangeEventArgs e)
         {
             var i = (e.ScrollX + Root.Width / 2) / Root.Width;
-            btFinalizar.Text = i == qtdImagens ? "FINALIZAR" : "PULAR";
+            btFinalizar.Text = i == qtdImagens - 1 ? "FINALIZAR" : "PULAR";
 
             for (int w = 0; w < qtdImagens; w++)
             {

@@ -95,9 +95,8 @@ namespace PrineTra.Droid.Activities
         {
             int current = (e.ScrollX + Root.Width / 2) / Root.Width;
 
-            // Pages are 0-based up to qtdImagens - 1, so current never equals qtdImagens and the
-            // label stays "PULAR".
-            if (current != qtdImagens)
+            // Pages are 0-based, so the last one is qtdImagens - 1.
+            if (current != qtdImagens - 1)
             {
                 btFinalizar.Text = "PULAR";
             }
