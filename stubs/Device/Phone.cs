@@ -52,6 +52,9 @@ namespace Device
 
         public string BackendUrl { get; private set; }
 
+        // Seed files the server stand-in started here adds to its seed (paths, or names of those shipped beside it).
+        public string[] Seeds { get; set; }
+
         // The server stand-in this phone started (null when it was given a backend).
         public Server.BackendServer Server => server;
 
@@ -65,7 +68,7 @@ namespace Device
                 throw new InvalidOperationException("the phone is already on");
             if (BackendUrl == null)
             {
-                server = global::Server.BackendServer.Start();
+                server = global::Server.BackendServer.Start(0, null, Seeds);
                 BackendUrl = server.BaseUrl;
             }
             Directory.CreateDirectory(DataDirectory);

@@ -1,7 +1,8 @@
 // Stand-in for the phone, on a terminal: starts the phone and takes a person's commands from stdin, one a line, printing
 // the screen after each. Options: --backend URL (else a server stand-in starts in-process on a free
-// loopback port), --data DIR (the phone's storage, default .device-data, kept between runs), --echo (print
-// each command before its screen).
+// loopback port), --seed FILE (a seed file that stand-in adds to its seed: a path or the name of one shipped
+// beside seed.json; may repeat), --data DIR (the phone's storage, default .device-data, kept between runs),
+// --echo (print each command before its screen).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -15,6 +16,7 @@ namespace Device
         public static int Main(string[] args)
         {
             string backend = null, data = null;
+            var seeds = new List<string>();
             bool echo = false;
             for (int i = 0; i < args.Length; i++)
             {
@@ -22,13 +24,14 @@ namespace Device
                 {
                     case "--backend" when i + 1 < args.Length: backend = args[++i]; break;
                     case "--data" when i + 1 < args.Length: data = args[++i]; break;
+                    case "--seed" when i + 1 < args.Length: seeds.Add(args[++i]); break;
                     case "--echo": echo = true; break;
                     default:
-                        Console.Error.WriteLine("usage: Device [--backend URL] [--data DIR] [--echo]");
+                        Console.Error.WriteLine("usage: Device [--backend URL] [--seed FILE]... [--data DIR] [--echo]");
                         return 2;
                 }
             }
-            using (var phone = new Phone(data, backend))
+            using (var phone = new Phone(data, backend) { Seeds = seeds.ToArray() })
             {
                 phone.Start();
                 Console.Error.WriteLine("backend: " + phone.BackendUrl + "   data: " + phone.DataDirectory);

@@ -43,10 +43,10 @@ namespace Server
         /// </summary>
         public bool ApprovePayments { get; set; }
 
-        private BackendServer(int port, string seedFile)
+        private BackendServer(int port, string seedFile, string[] seeds)
         {
             BaseUrl = "http://127.0.0.1:" + port + "/";
-            Store = new Store(BaseUrl, seedFile);
+            Store = new Store(BaseUrl, seedFile, seeds);
             Chat = new ChatHub(this);
             listener = new HttpListener();
             listener.Prefixes.Add(BaseUrl);
@@ -65,7 +65,11 @@ namespace Server
             new RestWebSite(this).Registrar();
         }
 
-        public static BackendServer Start(int port = 0, string seedFile = null)
+        /// <summary>
+        /// The server on the seed file (else the shipped seed.json), with the seed files added to it
+        /// (paths, or names of those shipped beside seed.json); port 0 takes a free one.
+        /// </summary>
+        public static BackendServer Start(int port = 0, string seedFile = null, params string[] seeds)
         {
             for (int tentativa = 0; ; tentativa++)
             {
@@ -79,7 +83,7 @@ namespace Server
                 }
                 try
                 {
-                    var s = new BackendServer(p, seedFile);
+                    var s = new BackendServer(p, seedFile, seeds);
                     s.Ouvir();
                     return s;
                 }

@@ -70,7 +70,11 @@ namespace Server
             return ++proximoId;
         }
 
-        public Store(string baseUrl, string seedFile)
+        /// <summary>
+        /// The seed file (else the one shipped inside the stand-in), with the seed files added to it:
+        /// paths, or names of the files shipped beside the stand-in.
+        /// </summary>
+        public Store(string baseUrl, string seedFile, params string[] acrescimos)
         {
             BaseUrl = baseUrl;
             string texto;
@@ -86,13 +90,43 @@ namespace Server
                     texto = r.ReadToEnd();
                 }
             }
-            texto = texto.Replace("{BaseUrl}", baseUrl);
-            JObject seed;
-            using (var leitor = new JsonTextReader(new StringReader(texto)) { DateParseHandling = DateParseHandling.None })
+            var seed = Ler(texto);
+            foreach (var arquivo in acrescimos ?? new string[0])
             {
-                seed = JObject.Load(leitor, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
+                var caminho = File.Exists(arquivo) ? arquivo : Path.Combine(Path.GetDirectoryName(typeof(Store).Assembly.Location), arquivo);
+                Acrescentar(seed, Ler(File.ReadAllText(caminho)));
             }
             Carregar(seed);
+        }
+
+        JObject Ler(string texto)
+        {
+            texto = texto.Replace("{BaseUrl}", BaseUrl);
+            using (var leitor = new JsonTextReader(new StringReader(texto)) { DateParseHandling = DateParseHandling.None })
+            {
+                return JObject.Load(leitor, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
+            }
+        }
+
+        /// <summary>
+        /// The lists of an added seed file join those of the seed: an entry with the Id of one
+        /// already there is laid over it, the others are appended.
+        /// </summary>
+        static void Acrescentar(JObject seed, JObject extra)
+        {
+            foreach (var lista in extra.Properties())
+            {
+                if (!(seed[lista.Name] is JArray entradas))
+                    seed[lista.Name] = entradas = new JArray();
+                foreach (JObject entrada in lista.Value)
+                {
+                    var mesma = entradas.OfType<JObject>().FirstOrDefault(e => e["Id"] != null && entrada["Id"] != null && (int)e["Id"] == (int)entrada["Id"]);
+                    if (mesma != null)
+                        mesma.Merge(entrada);
+                    else
+                        entradas.Add(entrada);
+                }
+            }
         }
 
         static List<JObject> Lista(JObject seed, string nome)
