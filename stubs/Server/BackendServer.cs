@@ -34,6 +34,7 @@ namespace Server
             public bool Publico;
             public bool Bruto;
             public bool Chat;
+            public bool Html;
         }
 
         public string BaseUrl { get; }
@@ -127,6 +128,17 @@ namespace Server
             var r = RotaDe(caminho, publico, bruto, chat);
             r.Get = f;
             r.Post = f;
+        }
+
+        /// <summary>
+        /// A page of the web site: HTML, for a browser that keeps the site's session cookie.
+        /// </summary>
+        internal void Pagina(string caminho, Func<Pedido, string> f)
+        {
+            var r = RotaDe(caminho, true, false, true);
+            r.Get = f;
+            r.Post = f;
+            r.Html = true;
         }
 
         Rota RotaDe(string caminho, bool publico, bool bruto, bool chat)
@@ -321,6 +333,11 @@ namespace Server
             Chat.Despachar();
             if (p.CookieNovo != null)
                 ctx.Response.AppendHeader("Set-Cookie", "ChatSession=" + p.CookieNovo + "; path=/; HttpOnly");
+            if (rota.Html)
+            {
+                Responder(ctx, erro == null ? 200 : 500, "text/html; charset=utf-8", erro ?? (string)dados);
+                return;
+            }
             if (rota.Bruto)
             {
                 if (erro != null)

@@ -58,7 +58,7 @@ namespace Server
         public Dictionary<string, Conta> Sessoes_App = new Dictionary<string, Conta>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Chat server sessions, kept by cookie.
+        /// Sessions of the chat server and of the web site's pages, kept by cookie.
         /// </summary>
         public Dictionary<string, Conta> Sessoes_Chat = new Dictionary<string, Conta>(StringComparer.OrdinalIgnoreCase);
 

@@ -194,7 +194,12 @@ namespace Android.Views
                         sb.Append(" frame=").Append(System.Net.WebUtility.HtmlDecode(frame.Groups[1].Value));
                 }
                 else if (web.Url != null)
+                {
                     sb.Append(" url=").Append(web.Url);
+                    var shown = web.Page == null ? "" : PageText(web.Page);
+                    if (shown.Length > 0)
+                        sb.Append(' ').Append(Quote(shown));
+                }
             }
             if (view is CompoundButton check && check.Checked)
                 sb.Append(" [checked]");

@@ -1,8 +1,14 @@
-// Stand-in for android.webkit.WebView: records the URL it loads or the HTML it is given (nothing is
-// fetched or drawn) and tells its WebViewClient of each page's start and finish on the UI thread's next
-// turns. Navigate is a link followed in the page (the Device's `open URL`): the client may take it over.
+// Stand-in for android.webkit.WebView: records the URL it loads or the HTML it is given and tells its
+// WebViewClient of each page's start and finish on the UI thread's next turns. Pages of the app's own
+// backend (the BackendUrl the Device sets) are fetched, with the site's cookies, as a browser would;
+// nothing else is fetched, nothing is drawn. Navigate is a link followed in the page (the Device's
+// `open URL`): the client may take it over.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -36,6 +42,11 @@ namespace Android.Webkit
         public string Url { get; private set; }
 
         public string Html { get; private set; }
+
+        // The HTML the backend answered for the URL (null when it was not fetched or not found).
+        public string Page { get; private set; }
+
+        private static readonly HttpClient Browser = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { Timeout = TimeSpan.FromSeconds(10) };
 
         public WebViewClient WebViewClient => client;
 
@@ -88,6 +99,7 @@ namespace Android.Webkit
         {
             Url = url;
             Html = html;
+            Page = html == null ? Fetch(url) : null;
             if (remember)
                 history.Add((url, html));
             var c = client;
@@ -98,6 +110,23 @@ namespace Android.Webkit
                 c.OnPageStarted(this, url, null);
                 RunLater(() => c.OnPageFinished(this, url));
             });
+        }
+
+        private static string Fetch(string url)
+        {
+            if (!PackageHost.MetaDataOverrides.TryGetValue("BackendUrl", out var backend) || !Uri.TryCreate(url, UriKind.Absolute, out var page)
+                || Uri.Compare(page, new Uri(backend), UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) != 0)
+                return null;
+            try
+            {
+                using (var answer = Browser.Send(new HttpRequestMessage(HttpMethod.Get, page)))
+                using (var text = new StreamReader(answer.Content.ReadAsStream()))
+                    return answer.IsSuccessStatusCode ? text.ReadToEnd() : null;
+            }
+            catch (Exception e) when (e is HttpRequestException || e is OperationCanceledException)
+            {
+                return null;
+            }
         }
 
         private static void RunLater(Action action)

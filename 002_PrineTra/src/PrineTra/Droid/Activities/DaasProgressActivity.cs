@@ -113,6 +113,9 @@ namespace PrineTra.Droid.Activities
 							return;
 						}
 
+						// The month is drawn again from the reloaded data, which holds a form just sent.
+						this.SetPeriod(current.Year, current.Month);
+
 						// Attached once here; the SingleClick wrapper is meant to turn rapid taps
 						// into a single form open.
 						btnNovoDaas.Click += new Core.Droid.SingleClick(BtnNovoDaas_Click).Click;
