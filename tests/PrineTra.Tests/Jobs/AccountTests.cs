@@ -257,7 +257,7 @@ namespace PrineTra.Tests.Jobs
             var screen = phone.Tap("btFinalizar");
 
             Assert.StartsWith("== MainActivity", screen);
-            Assert.Contains("TextView #tvPatients \"2\"", screen);
+            Assert.Contains("TextView #tvPatients \"9\"", screen);
         }
 
         // ---- J10: profession form ----
@@ -599,14 +599,10 @@ namespace PrineTra.Tests.Jobs
         }
     }
 
-    /// <summary>Ana may be served in two care areas (psychology and nutrition), Bruno in none.</summary>
+    /// <summary>Paulo is served in two care areas (psychology and nutrition), Bruno here in none.</summary>
     public class CareAreaTests : DeviceTest
     {
-        public CareAreaTests() : base(seed =>
-        {
-            ((JArray)SeedPatient(seed, Ana)["Profissoes"]).Add(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
-            SeedPatient(seed, Bruno)["Profissoes"][0]["Disponivel"] = false;
-        })
+        public CareAreaTests() : base(seed => SeedPatient(seed, Bruno)["Profissoes"][0]["Disponivel"] = false)
         {
         }
 
@@ -624,7 +620,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void J9_After_the_tutorial_a_patient_with_two_care_areas_picks_one_and_can_change_it()
         {
-            var phone = LogIn(Ana, AnaPassword);
+            var phone = LogIn(Paulo, PauloPassword);
             var screen = phone.Tap("btFinalizar");
             Assert.StartsWith("== ProfessionSelectorActivity", screen);
             Assert.Contains("TextView #tvTitle \"Psicologia\"", screen);
@@ -645,14 +641,14 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_saved_login_of_a_patient_with_two_care_areas_asks_for_the_area()
         {
-            var phone = Home(Ana, AnaPassword);
+            var phone = Home(Paulo, PauloPassword);
             SwitchOff(phone);
 
             Assert.StartsWith("== ProfessionSelectorActivity", StartPhone(fresh: false).Screen());
         }
     }
 
-    /// <summary>Ana has a session with Carla that starts within the coming minute.</summary>
+    /// <summary>Ana has a session with Carla that starts within the coming minute (sessao-a-comecar.json).</summary>
     public class DueSessionTests : DeviceTest
     {
         public DueSessionTests() : base(seed =>
@@ -660,8 +656,7 @@ namespace PrineTra.Tests.Jobs
             // The session starts at the next whole minute; leave the service time to see it before.
             if (DateTime.UtcNow.Second >= 45)
                 Thread.Sleep(TimeSpan.FromSeconds(61 - DateTime.UtcNow.Second));
-            ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = AnaId, ["EmMinutos"] = 1 });
-        })
+        }, "sessao-a-comecar.json")
         {
         }
 

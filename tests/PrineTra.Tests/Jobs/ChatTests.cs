@@ -10,10 +10,9 @@ namespace PrineTra.Tests.Jobs
     /// <summary>
     /// The chat between a patient and her professional (J19), and read-only while the patient's
     /// account is paused (J20): two phones on one server stand-in, the professional on one, the
-    /// patient on the other. The professional opens the conversation first, as she does when a
-    /// patient arrives, so both have their chat keys when the patient writes.
+    /// patient on the other. The seeded accounts have their chat keys, so either may write first.
     /// </summary>
-    public class ChatTests : PatientHomeSteps
+    public class ChatTests : DeviceTest
     {
         [Fact]
         public void Patient_and_professional_exchange_encrypted_messages_reply_copy_and_delete()
@@ -57,18 +56,18 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
-        public void A_message_is_not_sent_before_the_professional_has_her_chat_key()
+        public void The_patient_writes_first_and_the_professional_reads_it_when_she_opens_the_chat()
         {
             var ana = Home(Ana, AnaPassword, "ana");
             ana.Tap("\"Mensagens\"");
             Idle(ana);
-            ana.Type("etMessage", "Olá?");
+            ana.Type("etMessage", "Olá, Dra. Carla. Podemos começar?");
 
-            var screen = ana.Tap("ibSend");
+            Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
+            Assert.Single(Store.Mensagens);
 
-            Assert.Contains("[dialog] \"Atenção\" \"Problema com chave de segurança dessa conversa.\"", screen);
-            Assert.Contains("EditText #etMessage \"Olá?\"", screen);
-            Assert.Empty(Store.Mensagens);
+            var carla = CarlaInChatWith("Ana (101)");
+            WaitFor(carla, "TextView #tvMessage \"Olá, Dra. Carla. Podemos começar?\"");
         }
 
         [Fact]

@@ -23,19 +23,32 @@ namespace PrineTra.Tests.Jobs
         protected const string Diego = "diego.paciente@example.com", DiegoPassword = "Diego#2024";
         protected const string Carla = "carla.profissional@example.com", CarlaPassword = "Carla#2024";
         protected const string Eduardo = "eduardo.profissional@example.com";
+        protected const string Fernanda = "fernanda.paciente@example.com", FernandaPassword = "Fernanda#2024";
+        protected const string Julia = "julia.paciente@example.com", JuliaPassword = "Julia#2024";
+        protected const string Helena = "helena.paciente@example.com", HelenaPassword = "Helena#2024";
+        protected const string Gustavo = "gustavo.paciente@example.com", GustavoPassword = "Gustavo#2024";
+        protected const string Fabio = "fabio.paciente@example.com", FabioPassword = "Fabio#2024";
+        protected const string Igor = "igor.paciente@example.com", IgorPassword = "Igor#2024";
+        protected const string Livia = "livia.paciente@example.com", LiviaPassword = "Livia#2024";
+        protected const string Marina = "marina.paciente@example.com", MarinaPassword = "Marina#2024";
+        protected const string Paulo = "paulo.paciente@example.com", PauloPassword = "Paulo#2024";
         protected const int AnaId = 101, BrunoId = 102, DiegoId = 103, CarlaId = 201, EduardoId = 202;
 
         protected readonly BackendServer Server;
         private readonly List<PhoneProcess> phones = new List<PhoneProcess>();
         private readonly string folder = Path.Combine(Path.GetTempPath(), "prinetra-device-" + Guid.NewGuid().ToString("N"));
 
-        protected DeviceTest(string seedFile = null)
+        /// <summary>
+        /// The server stand-in on its shipped seed (stubs/Server/seed.json), with the seed files shipped
+        /// beside it that are named (as a person adds them with the Device's --seed).
+        /// </summary>
+        protected DeviceTest(params string[] seeds)
         {
-            Server = BackendServer.Start(0, seedFile);
+            Server = BackendServer.Start(0, null, seeds);
         }
 
-        /// <summary>The server stand-in on its shipped seed (stubs/Server/seed.json) as the test changes it.</summary>
-        protected DeviceTest(Action<JObject> changeSeed)
+        /// <summary>The server stand-in on its shipped seed as the test changes it, with those seed files.</summary>
+        protected DeviceTest(Action<JObject> changeSeed, params string[] seeds)
         {
             JObject seed;
             using (var s = typeof(BackendServer).Assembly.GetManifestResourceStream("Server.seed.json"))
@@ -45,34 +58,11 @@ namespace PrineTra.Tests.Jobs
             File.WriteAllText(file, seed.ToString(Formatting.None));
             try
             {
-                Server = BackendServer.Start(0, file);
+                Server = BackendServer.Start(0, file, seeds);
             }
             finally
             {
                 File.Delete(file);
-            }
-        }
-
-        /// <summary>
-        /// The lists of a seed file of the tests (Jobs/NAME) added to the seed: an entry with the Id of
-        /// one already there is laid over it, the others are appended.
-        /// </summary>
-        protected static void AddToSeed(JObject seed, string name)
-        {
-            JObject extra;
-            using (var r = new StreamReader(Path.Combine(Path.GetDirectoryName(typeof(DeviceTest).Assembly.Location), "Jobs", name)))
-                extra = LoadSeed(r);
-            foreach (var list in extra.Properties())
-            {
-                var entries = (JArray)seed[list.Name];
-                foreach (JObject entry in list.Value)
-                {
-                    var same = entries.OfType<JObject>().FirstOrDefault(e => e["Id"] != null && (int)e["Id"] == (int)entry["Id"]);
-                    if (same != null)
-                        same.Merge(entry);
-                    else
-                        entries.Add(entry);
-                }
             }
         }
 

@@ -8,7 +8,7 @@ namespace PrineTra.Tests.Jobs
     /// The patient's home (J14), the emergency contact it asks for (J15), her professional (J16, J17,
     /// J18) and the checks before messages and video sessions (J21).
     /// </summary>
-    public class PatientHomeTests : PatientHomeSteps
+    public class PatientHomeTests : DeviceTest
     {
         [Fact]
         public void Home_shows_the_professional_the_next_session_in_phone_time_the_credits_and_the_tiles()
@@ -120,9 +120,8 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Theory]
-        [InlineData(Helena, HelenaPassword, "Videochamada", "== PacienteRequisicaoMedicaActivity")]
-        [InlineData(Igor, IgorPassword, "Videochamada", "== PatientsVideoChatCalendarActivity")]
-        [InlineData(Julia, JuliaPassword, "Mensagens", "== WebViewGenerico · Comprar Sessões\nWebView url={BaseUrl}Cobranca/Sessoes.aspx")]
+        [InlineData(Fabio, FabioPassword, "Videochamada", "== PacienteRequisicaoMedicaActivity")]
+        [InlineData(Livia, LiviaPassword, "Mensagens", "== WebViewGenerico · Comprar Sessões\nWebView url={BaseUrl}Cobranca/Sessoes.aspx")]
         public void A_tile_opens_the_step_that_stands_before_messages_or_video(string email, string password, string tile, string step)
         {
             var phone = Home(email, password);

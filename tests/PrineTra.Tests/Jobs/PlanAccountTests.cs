@@ -12,15 +12,6 @@ namespace PrineTra.Tests.Jobs
     /// </summary>
     public class PlanAccountTests : DeviceTest
     {
-        private const string Fabio = "fabio.paciente@example.com", FabioPassword = "Fabio#2024";
-        private const string Julia = "julia.paciente@example.com", JuliaPassword = "Julia#2024";
-        private const string Helena = "helena.paciente@example.com", HelenaPassword = "Helena#2024";
-        private const string Gustavo = "gustavo.paciente@example.com", GustavoPassword = "Gustavo#2024";
-
-        public PlanAccountTests() : base(seed => AddToSeed(seed, "PlanAccountSeed.json"))
-        {
-        }
-
         // ---- J41 ----
 
         [Fact]

@@ -17,12 +17,11 @@ namespace PrineTra.Tests.Jobs
             var carla = Home(Carla, CarlaPassword, "carla");
 
             var screen = carla.Screen();
-            Assert.Contains("TextView #tvPatients \"2\"", screen);
+            Assert.Contains("TextView #tvPatients \"9\"", screen);
             Assert.Contains("TextView #tvQtdVcs \"1\"", screen);
             Assert.Equal(5, Regex.Matches(screen, "ImageButton @ic_star_yellow").Count);
             Assert.Contains("TextView #tvPendentesAll \"0\"", screen);
 
-            OpenChatWithAna(carla);
             AnaWrites("Oi Dra. Carla, tive uma semana difícil.");
             carla.Tap("rlPacientes");
             screen = carla.Back();
@@ -91,7 +90,6 @@ namespace PrineTra.Tests.Jobs
         public void J54_Pending_patients_are_listed_by_how_long_they_have_waited()
         {
             var carla = Home(Carla, CarlaPassword, "carla");
-            OpenChatWithAna(carla);
             AnaWrites("Podemos conversar amanhã?");
             carla.Tap("rlPacientes");
             carla.Back();
@@ -276,19 +274,6 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #tvValue \"R$ 2.120,50\"", screen);
             screen = carla.Pick("lvData", 1);
             Assert.Contains("[outside] VIEW " + Server.BaseUrl + "Arquivos/demonstrativo-2026-11.pdf", screen);
-        }
-
-        // Carla opens Ana's chat once (her chat keys are made then) and comes back to the dashboard.
-        private static void OpenChatWithAna(PhoneProcess carla)
-        {
-            carla.Tap("rlPacientes");
-            carla.Tap("lbTitle");
-            carla.Tap("\"Atendimento\"");
-            carla.Back();
-            // The chat closes once its socket is closed.
-            WaitFor(carla, "== PatientsSubMenuListActivity");
-            carla.Back();
-            carla.Back();
         }
 
         private void AnaWrites(string text)

@@ -219,35 +219,29 @@ namespace PrineTra.Tests.Jobs
     }
 
     /// <summary>
-    /// J31: a patient whose questionnaire is mandatory is sent to it from home and cannot leave it.
+    /// J31: Marina's questionnaire is mandatory: home sends her to it, she cannot leave it, and once
+    /// it is sent the backend keeps it and no longer asks for it.
     /// </summary>
     public class SelfCareQuestionnaireTests : DeviceTest
     {
-        public SelfCareQuestionnaireTests() : base(seed => SeedPatient(seed, Ana)["ConfiguracaoDass"] = 1)
-        {
-        }
-
         [Fact]
-        public void A_mandatory_questionnaire_opens_from_home_holds_the_patient_and_ends_on_its_last_page()
+        public void A_mandatory_questionnaire_holds_the_patient_until_it_is_sent_then_shows_on_the_calendar()
         {
-            var phone = Home(Ana, AnaPassword);
-            var form = Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=9a4d2f7e-1c3b-4e8a-b5d6-0f2e8c4a7b31";
+            var phone = Home(Marina, MarinaPassword);
+            var form = Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=9062d97e-cce1-4dc9-a79f-9ace7e4d1260";
             var screen = phone.Screen();
             Assert.StartsWith("== NovoDaasActivity · Saúde Emocional", screen);
-            Assert.Contains("WebView url=" + form, screen);
-
+            Assert.Contains("WebView url=" + form + " \"Saúde emocional Responda às 21 perguntas", screen);
             Assert.Contains("[dialog] \"Atenção\" \"Você não pode sair agora!\"", phone.Back());
             phone.Dialog("OK");
-            screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?pagina=2");
-            Assert.StartsWith("== NovoDaasActivity", screen);
-            Assert.Contains("WebView url=" + Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?pagina=2", screen);
-            Assert.Contains("WebView url=" + form, phone.Back());
 
             screen = phone.Open(Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?fim=1");
+
             Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional", screen);
             Assert.Contains("[toast] \"Parabéns! Seu formulário de saúde emocional foi realizado com sucesso.\"", screen);
-            // The backend still answers that the questionnaire is mandatory, so it opens again at once.
-            Assert.Contains("WebView url=" + form, screen);
+            Assert.Matches("ImageView @DASS_icon\n\\s+TextView \"" + DateTime.UtcNow.AddHours(-3).Day + "\"", screen);
+            Assert.Single(StoredPatient(Marina).Daas);
+            Assert.Contains("WebView url=" + form, phone.Tap("btnNovoDaas"));
         }
     }
 
@@ -269,14 +263,14 @@ namespace PrineTra.Tests.Jobs
                 new JObject { ["Id"] = 1, ["Data"] = ThisMonth.AddMonths(-1).AddDays(18).ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000001" },
                 new JObject { ["Id"] = 2, ["Data"] = ThisMonth.ToString("dd/MM/yyyy"), ["Uuid"] = "c1d2e3f4-0000-4000-8000-000000000002" });
             var nina = (JObject)ana.DeepClone();
-            nina["Id"] = 105;
+            nina["Id"] = 120;
             nina["Uuid"] = "3b5d7f9a-1c2e-4a6b-8d0f-2a4c6e8b0d15";
             nina["Email"] = Nina;
             nina["Cpf"] = "28465091840";
             nina["Senha"] = NinaPassword;
             nina["Nome"] = "Nina Alves";
             nina["Apelido"] = "Nina";
-            nina["IdChatUser"] = 1105;
+            nina["IdChatUser"] = 1120;
             nina["ProfissionalId"] = null;
             nina["Profissoes"] = new JArray(new JObject { ["Tipo"] = 5, ["Id"] = 5, ["Disponivel"] = true, ["Preenchido"] = true, ["FazerMapeamento"] = false });
             nina["Daas"] = new JArray();
@@ -337,16 +331,6 @@ namespace PrineTra.Tests.Jobs
             diego["PrecisoAceitarTermos"] = false;
             ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = DiegoId, ["EmMinutos"] = -5 });
             ((JObject)seed["Planos"][0])["VideoLink"] = "https://www.youtube.com/embed/plano-mensagens";
-            var convenio = (JObject)seed["Empresas"][0].DeepClone();
-            convenio.Remove("Id");
-            convenio.Remove("Carteiras");
-            var bruno = SeedPatient(seed, Bruno);
-            bruno["PlanoId"] = 1;
-            bruno["Empresa"] = convenio;
-            bruno["Corporativo"] = true;
-            bruno["SolicitarTokenPlanoSaude"] = true;
-            bruno["CarteiraConvenio"] = "8899001122";
-            bruno["ContatoEmergencia"] = new JObject { ["Nome"] = "Rita Lima", ["Telefone"] = "21955554444", ["TipoContato"] = 20, ["Obs"] = "" };
         })
         {
         }
@@ -369,7 +353,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void A_pending_procedure_token_still_lets_the_plan_book_a_session()
         {
-            var phone = Home(Bruno, BrunoPassword);
+            var phone = Home(Igor, IgorPassword);
             phone.Dialog("OK");
             phone.Tap("@projeto_menu");
             phone.Tap("\"Meu plano\"");
@@ -400,7 +384,7 @@ namespace PrineTra.Tests.Jobs
         [Fact]
         public void The_procedure_token_is_requested_and_confirmed_before_messages_open()
         {
-            var phone = Home(Bruno, BrunoPassword);
+            var phone = Home(Igor, IgorPassword);
             Assert.Contains("[dialog] \"Bem-vindo/a!\" \"Seu atendimento é coberto pelo convênio Saúde Exemplo.\"", phone.Screen());
             phone.Dialog("OK");
 
@@ -409,7 +393,7 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #lbTitulo \"Solicitar Procedimento\"", screen);
             screen = phone.Tap("btnProsseguir");
             Assert.Contains("TextView #lbTitulo \"Confirmar Código\"", screen);
-            var mail = (string)Store.Mensagens_Email.Last(m => (string)m["Para"] == Bruno)["Texto"];
+            var mail = (string)Store.Mensagens_Email.Last(m => (string)m["Para"] == Igor)["Texto"];
             var pedido = Regex.Match(mail, @"Solicitação (\d+): token (\d+)");
             Assert.Contains("Solicitação " + pedido.Groups[1].Value + "\"", screen);
 
@@ -418,12 +402,12 @@ namespace PrineTra.Tests.Jobs
             phone.Type("txtCodigo", "000000");
             Assert.Contains("[dialog] \"Atenção\" \"Token inválido.\"", phone.Tap("btnProsseguir"));
             phone.Dialog("OK");
-            Assert.False(StoredPatient(Bruno).TokenPlanoSaudeValidado);
+            Assert.False(StoredPatient(Igor).TokenPlanoSaudeValidado);
 
             phone.Type("txtCodigo", pedido.Groups[2].Value);
             Assert.Contains("[dialog] \"Parabéns\" \"Sua validação foi realizada com sucesso. Você poderá seguir com seu atendimento.\"", phone.Tap("btnProsseguir"));
             Assert.StartsWith("== MainActivity", phone.Dialog("OK"));
-            Assert.True(StoredPatient(Bruno).TokenPlanoSaudeValidado);
+            Assert.True(StoredPatient(Igor).TokenPlanoSaudeValidado);
             Assert.StartsWith("== ChatActivity", phone.Tap("\"Mensagens\""));
         }
     }

@@ -14,7 +14,7 @@ namespace PrineTra.Tests.Jobs
     /// </summary>
     public abstract class SessionsAndCallsTest : DeviceTest
     {
-        protected SessionsAndCallsTest()
+        protected SessionsAndCallsTest(params string[] seeds) : base(seeds)
         {
         }
 

@@ -8,12 +8,12 @@ using Xunit;
 namespace PrineTra.Tests.Jobs
 {
     /// <summary>
-    /// Video calls of a scheduled session: Ana's with Carla began five minutes ago. The other
-    /// participant is the Device's peer; the call's screen shows what the video SDK's callbacks tell it.
+    /// Video calls of a scheduled session: Ana's with Carla began five minutes ago (sessao-em-curso.json).
+    /// The other participant is the Device's peer; the call's screen shows what the video SDK's callbacks tell it.
     /// </summary>
     public class VideoCallTests : SessionsAndCallsTest
     {
-        public VideoCallTests() : base(AnaSessionIn(-5))
+        public VideoCallTests() : base("sessao-em-curso.json")
         {
         }
 
