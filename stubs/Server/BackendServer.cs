@@ -34,6 +34,7 @@ namespace Server
             public bool Publico;
             public bool Bruto;
             public bool Chat;
+            public bool Html;
         }
 
         public string BaseUrl { get; }
@@ -43,10 +44,10 @@ namespace Server
         /// </summary>
         public bool ApprovePayments { get; set; }
 
-        private BackendServer(int port, string seedFile)
+        private BackendServer(int port, string seedFile, string[] seeds)
         {
             BaseUrl = "http://127.0.0.1:" + port + "/";
-            Store = new Store(BaseUrl, seedFile);
+            Store = new Store(BaseUrl, seedFile, seeds);
             Chat = new ChatHub(this);
             listener = new HttpListener();
             listener.Prefixes.Add(BaseUrl);
@@ -65,7 +66,11 @@ namespace Server
             new RestWebSite(this).Registrar();
         }
 
-        public static BackendServer Start(int port = 0, string seedFile = null)
+        /// <summary>
+        /// The server on the seed file (else the shipped seed.json), with the seed files added to it
+        /// (paths, or names of those shipped beside seed.json); port 0 takes a free one.
+        /// </summary>
+        public static BackendServer Start(int port = 0, string seedFile = null, params string[] seeds)
         {
             for (int tentativa = 0; ; tentativa++)
             {
@@ -79,7 +84,7 @@ namespace Server
                 }
                 try
                 {
-                    var s = new BackendServer(p, seedFile);
+                    var s = new BackendServer(p, seedFile, seeds);
                     s.Ouvir();
                     return s;
                 }
@@ -123,6 +128,17 @@ namespace Server
             var r = RotaDe(caminho, publico, bruto, chat);
             r.Get = f;
             r.Post = f;
+        }
+
+        /// <summary>
+        /// A page of the web site: HTML, for a browser that keeps the site's session cookie.
+        /// </summary>
+        internal void Pagina(string caminho, Func<Pedido, string> f)
+        {
+            var r = RotaDe(caminho, true, false, true);
+            r.Get = f;
+            r.Post = f;
+            r.Html = true;
         }
 
         Rota RotaDe(string caminho, bool publico, bool bruto, bool chat)
@@ -317,6 +333,11 @@ namespace Server
             Chat.Despachar();
             if (p.CookieNovo != null)
                 ctx.Response.AppendHeader("Set-Cookie", "ChatSession=" + p.CookieNovo + "; path=/; HttpOnly");
+            if (rota.Html)
+            {
+                Responder(ctx, erro == null ? 200 : 500, "text/html; charset=utf-8", erro ?? (string)dados);
+                return;
+            }
             if (rota.Bruto)
             {
                 if (erro != null)
