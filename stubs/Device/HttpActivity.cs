@@ -1,24 +1,19 @@
 // Part of the stand-in for the phone (the Device): its view of the app's network use; counts HttpClient requests in flight through the
-// "HttpHandlerDiagnosticListener" of System.Net.Http, so that the Device waits for their answers.
+// "System.Net.Http" event source, whose RequestStart is raised on the app's own thread when it hands a request to its HttpClient and
+// whose RequestStop follows the answer (or the failure), so that the Device waits for their answers. (The handler's diagnostic events
+// come later: a handler's first request starts on the thread pool, which on a busy machine can take longer than the Device's quiet time.)
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
+using System.Diagnostics.Tracing;
 using System.Threading;
 
 namespace Device
 {
-    internal sealed class HttpActivity : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>, IDisposable
+    internal sealed class HttpActivity : EventListener
     {
-        private readonly IDisposable allListeners;
-        private readonly List<IDisposable> subscriptions = new List<IDisposable>();
         private readonly Stopwatch clock = Stopwatch.StartNew();
         private int inFlight;
         private long lastEnded;
-
-        public HttpActivity()
-        {
-            allListeners = DiagnosticListener.AllListeners.Subscribe(this);
-        }
 
         // True when no request is in flight and the last one ended at least `quiet` ago.
         public bool IsQuiet(TimeSpan quiet)
@@ -26,41 +21,20 @@ namespace Device
             return Volatile.Read(ref inFlight) <= 0 && clock.ElapsedMilliseconds - Interlocked.Read(ref lastEnded) >= (long)quiet.TotalMilliseconds;
         }
 
-        public void OnNext(DiagnosticListener listener)
+        protected override void OnEventSourceCreated(EventSource source)
         {
-            if (listener.Name != "HttpHandlerDiagnosticListener")
-                return;
-            lock (subscriptions)
-                subscriptions.Add(listener.Subscribe(this, name => name == "System.Net.Http.Request" || name == "System.Net.Http.Response"));
+            if (source.Name == "System.Net.Http")
+                EnableEvents(source, EventLevel.Informational);
         }
 
-        public void OnNext(KeyValuePair<string, object> e)
+        protected override void OnEventWritten(EventWrittenEventArgs e)
         {
-            if (e.Key == "System.Net.Http.Request")
+            if (e.EventName == "RequestStart")
                 Interlocked.Increment(ref inFlight);
-            else if (e.Key == "System.Net.Http.Response")
+            else if (e.EventName == "RequestStop")
             {
                 Interlocked.Exchange(ref lastEnded, clock.ElapsedMilliseconds);
                 Interlocked.Decrement(ref inFlight);
-            }
-        }
-
-        public void OnCompleted()
-        {
-        }
-
-        public void OnError(Exception error)
-        {
-        }
-
-        public void Dispose()
-        {
-            allListeners.Dispose();
-            lock (subscriptions)
-            {
-                foreach (var s in subscriptions)
-                    s.Dispose();
-                subscriptions.Clear();
             }
         }
     }
