@@ -10,6 +10,7 @@ using IO.Agora.Rtm2;
 using IO.Agora.Rtm2.Internal;
 using Java.Interop;
 using JalraLia.Xamarin.Android;
+using JalraLia.Xamarin.Android.Base;
 using JalraLia.Xamarin.Android.Internal;
 using JalraLia.Xamarin.Android.Proxy;
 using JalraLia.Xamarin.Android.SpatialAudio;
@@ -253,6 +254,19 @@ namespace PrineTra.Tests.Binding
             var egl = EglBaseProvider.Instance();
             Assert.IsAssignableFrom<IEglBase>(egl.LocalEglBase);
             Received(egl, "getLocalEglBase", "()Lio/agora/base/internal/video/EglBase;");
+            Assert.All(new[] { EglBaseFactory.CreateEgl10Context(null), EglBaseFactory.CreateEgl14Context(null), EglBaseProvider.CurrentEglContext, egl.LocalEglBaseContext, egl.RemoteEglBaseContext },
+                eglContext => Assert.IsAssignableFrom<IEglBaseContext>(eglContext));
+            var texture = new WrappedNativeTextureBuffer(null, 640, 360, false, 1, null, null, null, 0L, 0, 0, 0, 0); // B10
+            Assert.IsAssignableFrom<IEglBaseContext>(texture.EglBaseContext);
+            Assert.All(new[] { texture.ApplyNewI420Handler(null, null), texture.CropAndScale(0, 0, 640, 360, 320, 180), texture.Mirror(90), texture.Rotate(90), texture.Transform(0, 0, 640, 360, 320, 180, 90) },
+                buffer => Assert.IsAssignableFrom<VideoFrame.IBuffer>(buffer));
+            Assert.IsAssignableFrom<VideoFrame.II420Buffer>(texture.ToI420());
+            Assert.IsAssignableFrom<VideoFrame.ITextureBuffer>(TextureBufferHelper.Create("thread", null).WrapTextureBuffer(640, 360, null, 1, null));
+            var meta = new VideoFrameMetaInfo().GetCustomMetaInfoAt("tag", 0);
+            Assert.Equal(0, meta.Id);
+            Received(meta, "getId", "()I");
+            Assert.Null(meta.Tag);
+            Received(meta, "getTag", "()Ljava/lang/String;");
             var player = engine.CreateMediaPlayer(); // B12
             player.Open("https://example.com/a.mp4", 5L);
             Received(player, "open", "(Ljava/lang/String;J)I", "https://example.com/a.mp4", 5L);
