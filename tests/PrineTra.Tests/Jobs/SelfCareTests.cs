@@ -201,7 +201,6 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #txtSessoesAgendadas \"Sessões agendadas: 1\"", screen);
             Assert.Contains("TextView #txtSessoesDisponiveis \"Sessões disponíveis: 3\"", screen);
             Assert.Contains("TextView #txtSessoesRealizadas \"Sessões realizadas: 1\"", screen);
-            Assert.DoesNotContain("#llVideo", screen);
 
             screen = phone.Tap("btAbrirDetalhes");
             Assert.StartsWith("== WebViewGenerico · Detalhes do Plano", screen);
@@ -209,6 +208,19 @@ namespace PrineTra.Tests.Jobs
 
             phone.Back();
             Assert.StartsWith("== PatientsVideoChatCalendarActivity", phone.Tap("btnAgendar"));
+        }
+
+        [Fact]
+        public void The_plan_video_plays_from_my_plan()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+            phone.Tap("\"Meu plano\"");
+
+            var screen = phone.Tap("imgVideo");
+
+            Assert.StartsWith("== VideoPlano · Meu plano", screen);
+            Assert.Contains("frame=" + Server.BaseUrl + "Videos/plano-mensagens.mp4", screen);
         }
 
         // ---- J39 ----
@@ -340,7 +352,7 @@ namespace PrineTra.Tests.Jobs
     }
 
     /// <summary>
-    /// A plan with a video, a patient of a health plan that asks for a procedure token before care, and
+    /// A patient of a health plan that asks for a procedure token before care, and
     /// a company patient in a video session before confirming the activation for messages.
     /// </summary>
     public class SelfCareCompanyTests : DeviceTest
@@ -351,24 +363,8 @@ namespace PrineTra.Tests.Jobs
             diego["ProfissionalId"] = CarlaId;
             diego["PrecisoAceitarTermos"] = false;
             ((JArray)seed["Sessoes"]).Add(new JObject { ["ProfissionalId"] = CarlaId, ["PacienteId"] = DiegoId, ["EmMinutos"] = -5 });
-            ((JObject)seed["Planos"][0])["VideoLink"] = "https://www.youtube.com/embed/plano-mensagens";
         })
         {
-        }
-
-        // ---- J38 ----
-
-        [Fact]
-        public void The_plan_video_plays_from_my_plan()
-        {
-            var phone = Home(Ana, AnaPassword);
-            phone.Tap("@projeto_menu");
-            phone.Tap("\"Meu plano\"");
-
-            var screen = phone.Tap("imgVideo");
-
-            Assert.StartsWith("== VideoPlano · Meu plano", screen);
-            Assert.Contains("frame=https://www.youtube.com/embed/plano-mensagens", screen);
         }
 
         [Fact]
