@@ -9,7 +9,7 @@ namespace PrineTra.Tests.Jobs
     /// The professional's jobs (J52–J58), run on the Device as Carla, with what the patient Ana does on
     /// a phone of her own reaching the same server.
     /// </summary>
-    public class ProfessionalTests : DeviceTest
+    public class ProfessionalTests : SessionsAndCallsTest
     {
         [Fact]
         public void J52_The_dashboard_shows_patients_sessions_rating_and_a_patients_new_message()
@@ -111,13 +111,16 @@ namespace PrineTra.Tests.Jobs
         public void J55_The_agenda_shows_a_patients_booking_and_takes_new_availability()
         {
             var ana = Home(Ana, AnaPassword, "ana");
-            ana.Tap("\"Videochamada\"");
-            ana.Tap("@icon_bom_com_obs");
-            ana.Pick("lvData", 0);
-            ana.Tap("btSave");
+            // A day all of whose times are more than 24 hours away (the only ones the day's list
+            // keeps), whatever the hour: not the first day the calendar marks.
+            var day = FreeDay();
+            var slot = SlotsOn(day)[0];
+            BookFirstTime(ana, day);
             ana.Dialog("Sim");
-            var booked = Store.Sessoes.Where(s => s.PacienteId == AnaId && s.Inicio > DateTime.UtcNow).ToList();
+            // The seed's session in three days and the one just booked.
+            var booked = SessionsOf(AnaId).Where(s => s.Inicio > DateTime.UtcNow).ToList();
             Assert.Equal(2, booked.Count);
+            Assert.Contains(slot, booked);
             var carla = Home(Carla, CarlaPassword, "carla");
 
             var screen = carla.Tap("rlVcs");
@@ -127,8 +130,8 @@ namespace PrineTra.Tests.Jobs
             Assert.Equal(2, Regex.Matches(screen, " - Ana\"").Count);
 
             carla.Pick("lvData", 0);
-            var dia = FreeDay(carla);
-            screen = carla.Tap("\"" + dia.Day + "\"");
+            var dia = DayWithoutSlots();
+            screen = OpenDay(carla, dia);
             Assert.Contains("TextView #txData \"" + dia.ToString("dd/MM/yyyy") + "\"", screen);
             carla.Pick("spHoraIni", 10);
             carla.Pick("spHoraFim", 9);
@@ -139,7 +142,8 @@ namespace PrineTra.Tests.Jobs
             screen = carla.Tap("btSaveClick");
             Assert.StartsWith("== PsicoVideoChamadaCalendarActivity", screen);
 
-            screen = carla.Tap("\"" + dia.Day + "\"");
+            // The calendar opens again on the current month: the day's month is shown again first.
+            screen = OpenDay(carla, dia);
             Assert.StartsWith("== PsicoVideoChatListActivity · " + dia.ToString("dd/MM/yyyy"), screen);
             Assert.Contains("TextView #lbTitle \"10:00 até 10:50\"", screen);
             Assert.Contains("TextView #lbTitle \"11:00 até 11:50\"", screen);
@@ -157,8 +161,8 @@ namespace PrineTra.Tests.Jobs
             var carla = Home(Carla, CarlaPassword, "carla");
             carla.Tap("rlVcs");
             carla.Pick("lvData", 0);
-            var dia = FreeDay(carla);
-            carla.Tap("\"" + dia.Day + "\"");
+            var dia = DayWithoutSlots();
+            OpenDay(carla, dia);
             carla.Pick("spHoraIni", 20);
             carla.Pick("spHoraFim", 20);
             carla.Pick("spRecorrencia", recorrencia);
@@ -285,15 +289,14 @@ namespace PrineTra.Tests.Jobs
             SwitchOff(ana);
         }
 
-        // A day from the day after tomorrow with no slots in Carla's agenda (a Saturday), shown on the
-        // calendar screen (months moved on as needed) with its number written once.
-        private static DateTime FreeDay(PhoneProcess carla)
+        // A day from the day after tomorrow with no slots in Carla's agenda (a Saturday, not the one of
+        // the seed's session in three days) whose number the calendar writes once (7 to 22); at most
+        // in the next month, so OpenDay shows and taps it.
+        private static DateTime DayWithoutSlots()
         {
             var dia = DateTime.Today.AddDays(2);
             while (dia.DayOfWeek != DayOfWeek.Saturday || dia.Day < 7 || dia.Day > 22 || dia == DateTime.Today.AddDays(3))
                 dia = dia.AddDays(1);
-            for (int i = 0; i < (dia.Year - DateTime.Today.Year) * 12 + dia.Month - DateTime.Today.Month; i++)
-                carla.Tap("btNextMonth");
             return dia;
         }
     }
