@@ -285,7 +285,9 @@ namespace PrineTra.Tests.Jobs
     public class SelfCareQuestionnaireHistoryTests : DeviceTest
     {
         private const string Nina = "nina.paciente@example.com", NinaPassword = "Nina#2024";
-        private static readonly DateTime ThisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 2);
+        // The phone's month, Brasília's: the machine's zone may be another until a phone starts.
+        private static readonly DateTime BrasiliaNow = DateTime.UtcNow.AddHours(-3);
+        private static readonly DateTime ThisMonth = new DateTime(BrasiliaNow.Year, BrasiliaNow.Month, 2);
 
         public SelfCareQuestionnaireHistoryTests() : base(seed =>
         {

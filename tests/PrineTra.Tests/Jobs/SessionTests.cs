@@ -42,11 +42,12 @@ namespace PrineTra.Tests.Jobs
         /// <summary>
         /// The first day, two days ahead or more (far enough to be booked or cancelled), on which all
         /// of Carla's slots are free and whose number is not also shown, before it, by a day of the
-        /// month before in the calendar's first row.
+        /// month before in the calendar's first row. Days are Brasília's, the phone's, even before a
+        /// phone starts (the machine's zone may be another until then).
         /// </summary>
         protected DateTime FreeDay()
         {
-            for (var day = DateTime.Today.AddDays(2); ; day = day.AddDays(1))
+            for (var day = Relogio.HojeBrasilia.AddDays(2); ; day = day.AddDays(1))
             {
                 var first = new DateTime(day.Year, day.Month, 1);
                 var shownBefore = day.Day > first.AddDays(-1).Day - (int)first.DayOfWeek;
@@ -56,11 +57,11 @@ namespace PrineTra.Tests.Jobs
             }
         }
 
-        /// <summary>Carla's slots starting on that day (the phone's time), in order.</summary>
+        /// <summary>Carla's slots starting on that day (Brasília's, the phone's), in order.</summary>
         private protected Sessao[] SlotsOn(DateTime day)
         {
             lock (Store)
-                return Store.Sessoes.Where(s => s.ProfissionalId == CarlaId && s.Inicio.ToLocalTime().Date == day.Date).OrderBy(s => s.Inicio).ToArray();
+                return Store.Sessoes.Where(s => s.ProfissionalId == CarlaId && Relogio.Brasilia(s.Inicio).Date == day.Date).OrderBy(s => s.Inicio).ToArray();
         }
 
         /// <summary>From the agenda calendar, the list of the free times of that day (a tap on its number).</summary>

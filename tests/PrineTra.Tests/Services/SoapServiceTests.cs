@@ -32,7 +32,8 @@ namespace PrineTra.Tests.Services
 
             var clock = await GeralAPI.Instance.GetDataServidor();
             Assert.True(clock.Success, clock.Error?.Message);
-            var today = DateTime.ParseExact(clock.Data.Data, "r", CultureInfo.InvariantCulture).AddHours(-3);
+            // The server's clock is Brasília wall time already (written with "r"): its month is the mood's.
+            var today = DateTime.ParseExact(clock.Data.Data, "r", CultureInfo.InvariantCulture);
             var month = await PacienteAPI.Instance.LoadMoodProgress(today.Year, today.Month);
             Assert.True(month.Success, month.Error?.Message);
             var entry = Assert.Single(month.Data, d => d.Obs == note);
