@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
+using Server;
 using Xunit;
 
 namespace PrineTra.Tests.Jobs
@@ -286,8 +287,8 @@ namespace PrineTra.Tests.Jobs
     {
         private const string Nina = "nina.paciente@example.com", NinaPassword = "Nina#2024";
         // The phone's month, Brasília's: the machine's zone may be another until a phone starts.
-        private static readonly DateTime BrasiliaNow = DateTime.UtcNow.AddHours(-3);
-        private static readonly DateTime ThisMonth = new DateTime(BrasiliaNow.Year, BrasiliaNow.Month, 2);
+        private static readonly DateTime BrasiliaToday = Relogio.HojeBrasilia;
+        private static readonly DateTime ThisMonth = new DateTime(BrasiliaToday.Year, BrasiliaToday.Month, 2);
 
         public SelfCareQuestionnaireHistoryTests() : base(seed =>
         {
