@@ -18,6 +18,8 @@ namespace Core.Droid.Helpers
 			try
 			{
 				var bitmap          = BitmapFactory.DecodeFile(path);
+				if (bitmap == null)
+					return false;
 				Bitmap rotatedImage = null;
 
 				switch (orientation)
