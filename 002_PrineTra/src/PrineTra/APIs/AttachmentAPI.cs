@@ -212,9 +212,10 @@ namespace PrineTra.APIs
                     else
                     {
                         Console.Write(response.Error);
-                        // Rewind to the last acknowledged offset so the next pass re-reads and
-                        // resends the same chunk.
+                        // Rewind to the last acknowledged offset and stop this pass. The entry stays
+                        // saved, so a later Resume continues from there.
                         sr.Seek(seek, SeekOrigin.Begin);
+                        break;
                     }
                     
                 }
