@@ -129,6 +129,7 @@ namespace PrineTra
                 // Kept in sync so later use of LoggedUser.Password matches the changed server
                 // password.
                 LoggedUser.Password = newPass;
+                _credential = new NetworkCredential(LoggedUser.Email, newPass);
             }
 
             return ResultOrError(result);
@@ -145,6 +146,10 @@ namespace PrineTra
                 // Keeps the password and swaps the address; this reads _credential.Password, so a
                 // credential must already be set.
                 _credential = new NetworkCredential(email, _credential.Password);
+                if (LoggedUser != null)
+                {
+                    LoggedUser.Email = email;
+                }
             }
 
             return formResult;
