@@ -36,6 +36,7 @@ namespace PrineTra
                     if (chamadaErr.Data.Any(a => a.PacienteId == PacienteAPI.Instance.MyInfo.Id && (a.Status == StatusChamadaAtendimento.Aceitou || a.Status == StatusChamadaAtendimento.Chamando || a.Status == StatusChamadaAtendimento.EmCurso)))
                     {
                         chamadaId = chamadaErr.Data.First(a => a.PacienteId == PacienteAPI.Instance.MyInfo.Id && (a.Status == StatusChamadaAtendimento.Aceitou || a.Status == StatusChamadaAtendimento.Chamando || a.Status == StatusChamadaAtendimento.EmCurso)).ChamadaId;
+                        statusTimer = new Timer(TimerTickTimeout, null, 3000, 3000); //3 segundos
                         await VefificaChamada();
                     }
                 }
