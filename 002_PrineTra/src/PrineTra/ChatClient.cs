@@ -79,12 +79,12 @@ namespace PrineTra
 
         /// <summary>
         /// Expects Connect to have run at least once, because connection is read without a null
-        /// check. Does nothing unless the socket is Open.
+        /// check. Does nothing unless the socket is Open or has received a Close frame.
         /// </summary>
         public async Task Disconnect()
         {
                 Android.Util.Log.Debug("PrineTra", $"WebSocket - Disconnect - State Entrou: {connection.State}");
-            if (connection.State == WebSocketState.Open)
+            if (connection.State == WebSocketState.Open || connection.State == WebSocketState.CloseReceived)
             {
                 // Set before closing so the listener neither calls Disconnect again on the Close
                 // frame nor tries to reconnect.
@@ -280,9 +280,10 @@ namespace PrineTra
 
         private async Task StartListening()
         {
-            // The receive buffer is reused for every frame, and only the first result.Count bytes
-            // of each receive are decoded.
+            // The receive buffer is reused for every frame. The first result.Count bytes of each
+            // receive are collected until the end of the message, and then decoded.
             var receivedDataBuffer = new ArraySegment<byte>(new Byte[4096 - 13]);
+            var messageBytes = new List<byte>();
 
             while (this.connection.State == WebSocketState.Open)
             {
@@ -304,7 +305,13 @@ namespace PrineTra
                         continue;
                     }
 
-                    var rawMessage = Encoding.UTF8.GetString(receivedDataBuffer.Array, 0, result.Count).Trim();
+                    messageBytes.AddRange(receivedDataBuffer.Array.Take(result.Count));
+                    if (!result.EndOfMessage)
+                    {
+                        continue;
+                    }
+                    var rawMessage = Encoding.UTF8.GetString(messageBytes.ToArray()).Trim();
+                    messageBytes.Clear();
                     // Command and parameters are split at the first space. For example "CONF abc 1
                     // 42" gives command "CONF" and param "abc 1 42"; a frame with no space gives a
                     // null param.
