@@ -95,8 +95,8 @@ namespace PrineTra
 		}
 
 		/// <summary>
-		/// A message counts as downloading from the moment its bytes start streaming until the
-		/// finally block removes it.
+		/// A message counts as downloading from the moment its download is requested until it is
+		/// removed when the download ends.
 		/// </summary>
 		protected bool DownloadingAttachment(ChatMessage message)
 		{
@@ -139,6 +139,8 @@ namespace PrineTra
 			if (this._downloading.Contains(message))
 				return;
 
+			this._downloading.Add(message);
+
 			var response = await ChatAPI.Instance.AttachmentUrl(message.Content.Attachment.Id, "PrineTra");
 
 			if (response.Success)
@@ -160,27 +162,27 @@ namespace PrineTra
                         // An open-ended range header "bytes=len-" asks only for the part not yet
                         // saved. With len 0 it asks for the whole file.
                         client.DefaultRequestHeaders.Range = new RangeHeaderValue(len, null);
-                        var encrypted = await client.GetAsync(response.Data);
+                        var encrypted = await client.GetAsync(response.Data, HttpCompletionOption.ResponseHeadersRead);
+                        encrypted.EnsureSuccessStatusCode();
 
-                        
+                        if (this._downloading == null)
+                            return;
 
                         FileStream sourceFile;
 
-                        // The existing .tmp file is appended to only when the server advertises
-                        // Accept-Ranges. Otherwise it is truncated and rewritten from zero.
-                        if (encrypted.Headers.AcceptRanges != null && encrypted.Headers.AcceptRanges.Count > 0)
+                        // The existing .tmp file is appended to only when the server answers with
+                        // partial content. Otherwise it is truncated and rewritten from zero.
+                        if (encrypted.StatusCode == System.Net.HttpStatusCode.PartialContent)
                             sourceFile = new FileStream(attPath, FileMode.Append, FileAccess.Write);//let's start put to last point
                         else
                             sourceFile = new FileStream(attPath, FileMode.Create, FileAccess.ReadWrite);//erase all and start from zero
 
                         using (sourceFile)
                         {
-                            // If the screen was cleared while awaiting, nothing is copied, but the
-                            // decrypt step below still runs on whatever is in the .tmp file.
+                            // If the screen was cleared while awaiting, the method has already
+                            // returned before the .tmp file was opened.
                             if (this._downloading != null)
                             {
-                                this._downloading.Add(message);
-
                                 using (Stream downloadStream = await encrypted.Content.ReadAsStreamAsync())
                                 {
                                     await downloadStream.CopyToAsync(sourceFile);
@@ -220,6 +222,8 @@ namespace PrineTra
 			}
 			else
 			{
+				if (_downloading != null)
+					_downloading.Remove(message);
 				this.DownloadFinished(message, false);
 			}
 		}
