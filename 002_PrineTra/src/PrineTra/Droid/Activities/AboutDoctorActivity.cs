@@ -66,8 +66,8 @@ namespace PrineTra.Droid.Activities
             tvDoctorGrade.Visibility = WhiteLabelConfiguration.IsPrineTra ? ViewStates.Visible : ViewStates.Gone;
 
             // Removes HTML tags from the summary because the TextView shows plain text; a null
-            // summary would throw here.
-            var strippedAbout = Regex.Replace(doctor.Resumo, "<[^>]*>", String.Empty);
+            // summary is treated as empty.
+            var strippedAbout = Regex.Replace(doctor.Resumo ?? String.Empty, "<[^>]*>", String.Empty);
             tvAboutDoctor.Text = strippedAbout;
 
             loader.ImageUrl = doctor.Foto;
