@@ -81,10 +81,12 @@ namespace PrineTra.Droid.Activities
         {
             base.OnDestroy();
 
-            foreach (var item in starsPlataforma)
-                item.Dispose();
-            foreach (var item in stars)
-                item.Dispose();
+            if (starsPlataforma != null)
+                foreach (var item in starsPlataforma)
+                    item.Dispose();
+            if (stars != null)
+                foreach (var item in stars)
+                    item.Dispose();
         }
 
         void StartClicked(object sender, EventArgs e)
