@@ -191,7 +191,7 @@ namespace PrineTra.Droid.Activities
 
             else if(url.Contains("/erro/semautorizacao.aspx"))
             {
-                Toast.MakeText(mActivity, msg, ToastLength.Long).Show();
+                Toast.MakeText(mActivity, "Sua sessão expirou. Solicitamos que faça seu login novamente.", ToastLength.Long).Show();
                 mActivity.RunOnUiThread(() =>
                 {
                     var intent = new Intent(mActivity, typeof(LoginActivity));
