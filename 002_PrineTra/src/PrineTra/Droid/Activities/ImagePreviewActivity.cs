@@ -48,6 +48,29 @@ namespace PrineTra.Droid.Activities
             }
         }
 
+        protected override void OnRestart()
+        {
+            base.OnRestart();
+
+            var path = Intent.GetStringExtra("IMAGEURL");
+
+            if (path != null && iv != null && iv.Drawable == null)
+            {
+                try
+                {
+                    var drawable = new BitmapDrawable(Android.Graphics.BitmapFactory.DecodeFile(path));
+                    iv.SetImageDrawable(drawable);
+                }
+                catch (Java.Lang.OutOfMemoryError) {
+                    Alert("Atenção", "Seu dispositivo está sem memória disponível", () => Finish());
+                }
+                catch (Exception)
+                {
+                    Alert("Atenção", "Erro ao carregar a imagem", () => Finish());
+                }
+            }
+        }
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
