@@ -43,7 +43,7 @@ namespace PrineTra.Droid.Activities
                 }
             }
 
-            web.LoadData("<html><body><h1 style='color:" + color + ";font-size:30px'>" + item.Titulo + "</h1><p>" + item.Descricao + "</p></body></html>", "text/html", "utf-8");
+            web.LoadDataWithBaseURL(null, "<html><body><h1 style='color:" + color + ";font-size:30px'>" + item.Titulo + "</h1><p>" + item.Descricao + "</p></body></html>", "text/html", "utf-8", null);
         }
 
         public override void OnBackPressed()
