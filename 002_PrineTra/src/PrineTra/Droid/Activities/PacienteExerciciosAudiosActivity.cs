@@ -73,9 +73,16 @@ namespace PrineTra.Droid.Activities
 				this.miniPlayerTracker.StopTrackingTouch -= MiniPlayerTracker_StopTrackingTouch;
 				this.miniPlayerActionButton.Click -= new SingleClick(MiniPlayerActionButton_Click).Click;
 			}
+			audioEnded = true;
 			if (player != null)
 			{
 				player.Completion -= Player_Completion; ;
+				if (player.IsPlaying)
+				{
+					player.Stop();
+				}
+				player.Release();
+				player = null;
 			}
             base.OnDestroy();
         }
@@ -105,6 +112,7 @@ namespace PrineTra.Droid.Activities
 		private void MiniPlayerTracker_StopTrackingTouch(object sender, SeekBar.StopTrackingTouchEventArgs e)
 		{
 			dragging = false;
+			if (this.player == null) return;
 			this.miniPlayerActionButton.SetImageResource(Resource.Drawable.play_white32px);
 			this.player.Pause();
 			this.player.SeekTo(this.miniPlayerTracker.Progress);
