@@ -85,6 +85,9 @@ namespace PrineTra.Droid.Activities
             var result = await GeralAPI.Instance.GetConteudo(0, DocId);
             HideLoading();
 
+            if (this.web == null)
+                return;
+
             if (result.Success)
             {
                 var data = result.Data.Html;
