@@ -145,13 +145,13 @@ namespace PrineTra.Droid.Activities
         }
         private static string PhoneNumberValueConverter(string text)
         {
-            // With 2 digits or fewer only the opening parenthesis is added. "1198765432" becomes
-            // "(11)98765-432".
+            // With 1 or 2 digits only the opening parenthesis is added; with none the field stays
+            // empty. "1198765432" becomes "(11)98765-432".
             string numbers = Regex.Replace(text, @"\D", "");
 
             if (numbers.Length <= 2)
             {
-                return $"({numbers}";
+                return numbers.Length == 0 ? "" : $"({numbers}";
             }
             else if (numbers.Length <= 7)
             {
