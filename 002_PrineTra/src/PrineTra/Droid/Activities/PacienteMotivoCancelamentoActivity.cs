@@ -24,6 +24,8 @@ namespace PrineTra.Droid.Activities
         [FromLayout]
         TextView tvMessage;
 
+        private bool salvo;
+
         public string Tipo { get; set; }
 
         public int Valor { get; set; }
@@ -70,9 +72,8 @@ namespace PrineTra.Droid.Activities
             {
                 await Salvar(tag);
 
-                // Tags 31 and 34 also send the user to the store page after saving, even if the
-                // save reported an error.
-                if (tag == "31" || tag == "34") //codigo para avaliar
+                // Tags 31 and 34 also send the user to the store page after a successful save.
+                if ((tag == "31" || tag == "34") && salvo) //codigo para avaliar
                 {
                     try
                     {
@@ -169,6 +170,8 @@ namespace PrineTra.Droid.Activities
         /// </summary>
         public async Task Salvar(string codigo, string motivo = "")
         {
+            salvo = false;
+
             if (Tipo == "Recorrencia")
             {
                 ShowLoading();
@@ -182,6 +185,7 @@ namespace PrineTra.Droid.Activities
                     return;
                 }
 
+                var concluido = new TaskCompletionSource<bool>();
                 Alert("Atenção", "Sua solicitação foi efetuada com sucesso!", () =>
                 {
                     // The cached flag is updated locally only after the user dismisses the success
@@ -190,8 +194,10 @@ namespace PrineTra.Droid.Activities
 
                     StartActivity(typeof(AvaliacaoPlataformaPsicoActivity));
                     Finish();
+                    concluido.TrySetResult(true);
                 });
 
+                salvo = await concluido.Task;
                 return;
             }
 
@@ -211,11 +217,14 @@ namespace PrineTra.Droid.Activities
 
                 if (loadInfo.Success)
                 {
+                    var concluido = new TaskCompletionSource<bool>();
                     Alert("Obrigada", "Plano cancelado com sucesso!", () =>
                     {
                         StartActivity(typeof(AvaliacaoPlataformaPsicoActivity));
                         Finish();
+                        concluido.TrySetResult(true);
                     });
+                    salvo = await concluido.Task;
                 }
                 else
                 {
