@@ -49,8 +49,8 @@ namespace PrineTra.Droid.Activities
 
 
 
-            // MyInfo is only null-checked in the block above, so a null MyInfo fails here.
-            if (PacienteAPI.Instance.MyInfo.Menor && !PacienteAPI.Instance.MyInfo.DadosMenorConfirmado)
+            // MyInfo may still be null here, so it is read with a null-conditional.
+            if (PacienteAPI.Instance.MyInfo?.Menor == true && !PacienteAPI.Instance.MyInfo.DadosMenorConfirmado)
             {
                 // Any status not listed falls through, and the calendar loads as usual.
                 switch ((ResponsavelStatus)PacienteAPI.Instance.MyInfo.StatusDadosMenor)
@@ -80,7 +80,7 @@ namespace PrineTra.Droid.Activities
 
             }
 
-            if (PacienteAPI.Instance.MyInfo.Corporativo)
+            if (PacienteAPI.Instance.MyInfo?.Corporativo == true)
             {
                 // A failed B2B check only blocks the calendar. The doctor is still fetched and
                 // shown.
