@@ -29,7 +29,7 @@ namespace PrineTra.Droid.Activities
         {
             base.ViewDidCreated();
 
-            this.vc = JsonConvert.DeserializeObject<VideoChatInfo>(this.Intent.GetStringExtra("VideoChatInfo"));
+            this.videoChatInfo = JsonConvert.DeserializeObject<VideoChatInfo>(this.Intent.GetStringExtra("VideoChatInfo"));
             this.plano = JsonConvert.DeserializeObject<PlanoCredito>(this.Intent.GetStringExtra("Plano"));
             if (this.plano != null)
             {
