@@ -29,11 +29,11 @@ namespace PrineTra.Droid.Activities
 
             if (result.Success)
             {
-                // The list shows only if at least one plan is Ativo, yet every plan returned,
-                // active or not, is listed.
+                // The list shows only if at least one plan is Ativo, and only the Ativo
+                // plans are listed.
                 if (result.Data.ToList().Any(x => x.Ativo))
                 {
-                    planos = result.Data.ToArray();
+                    planos = result.Data.Where(x => x.Ativo).ToArray();
                     Adapter = new SimpleCellAdapter<PlanoCredito>(this, planos);
                     ActionBar.SetDisplayHomeAsUpEnabled(true);
                 }
