@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Android.App;
 using Android.Content.PM;
 using Android.Graphics;
@@ -167,9 +168,8 @@ namespace PrineTra.Droid.Activities
                     }
 
                     DateTime dFim;
-                    // TryParse uses the device culture, so how "dd/MM/yyyy" text is read depends
-                    // on it.
-                    if (!DateTime.TryParse(txtDataFim.Text, out dFim))
+                    // The text is read with the same "dd/MM/yyyy" pattern used to write it.
+                    if (!DateTime.TryParseExact(txtDataFim.Text, "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out dFim))
                     {
                         Alert("Atenção", "A data final é inválida");
                         return;
