@@ -59,8 +59,8 @@ namespace PrineTra.Droid.Activities
                 else
                 {
                     ProcessError(wl.Error);
-                    HideLoading();
                 }
+                HideLoading();
             }
 
             ResizeBallons();
@@ -116,8 +116,20 @@ namespace PrineTra.Droid.Activities
         }
 
         [Java.Interop.Export]
-        public void Fim(View view)
+        public async void Fim(View view)
         {
+            if (AppStyle.Instance.WhiteLabel == null)
+            {
+                ShowLoading();
+                var wl = await GeralAPI.Instance.GetWhiteLabelInfo();
+                HideLoading();
+                if (!wl.Success)
+                {
+                    ProcessError(wl.Error);
+                    return;
+                }
+                AppStyle.Instance.WhiteLabel = wl.Data;
+            }
             Ralnevex.Settings.AppSettings.SetBool("FIRSTACCESS", true);
             Ralnevex.Settings.AppSettings.Save();
             if (ValidadeProfession())
