@@ -245,6 +245,20 @@ namespace PrineTra.Droid.Activities
             Log.Debug("OrienteMe", "Destruindo a chamada");
             timer?.Dispose();
             timeoutTimer?.Dispose();
+            try
+            {
+                if (AgoraEngine != null)
+                {
+                    AgoraEngine.StopPreview();
+                    AgoraEngine.LeaveChannel();
+                    AgoraEngine.Dispose();
+                }
+            }
+            catch { }
+            finally
+            {
+                AgoraEngine = null;
+            }
             Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
         }
 
@@ -400,12 +414,15 @@ namespace PrineTra.Droid.Activities
 
                     // Called with showAlert false, so a missing follow-up room leaves the call
                     // silently instead of showing the "no appointments" dialog.
-                    if (!await CarregarChat(false))
+                    RunOnUiThread(async () =>
                     {
-                        usando = false;
-                        Log.Debug("OrienteMe", "Saindo da chamada");
-                        LeaveChannel();
-                    }
+                        if (!await CarregarChat(false))
+                        {
+                            usando = false;
+                            Log.Debug("OrienteMe", "Saindo da chamada");
+                            LeaveChannel();
+                        }
+                    });
                 }
             }
 
@@ -699,6 +716,10 @@ namespace PrineTra.Droid.Activities
                         ProcessError(ret.Error);
                         retorno = new ValidarAtivacao { Status = StatusValidacaoAtivacao.ProblemaGenerico, Error = ret.Error };
                     }
+                }
+                else
+                {
+                    liberado = true;
                 }
 
                 if (liberado)
