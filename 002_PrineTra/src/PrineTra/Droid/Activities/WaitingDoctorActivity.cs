@@ -40,8 +40,8 @@ namespace PrineTra.Droid.Activities
                 "O seu profissional não está mais disponível para atendê-lo. Isso pode ter acontecido por motivos pessoais do profissional ou seu desempenho na prinetra.</p> <p>Em breve um novo psicólogo entrará em contato para continuar o seu\natendimento." +
                 "</p>\n<p>" + "Agradecemos pela compreensão e ficamos à disposição em nossa página de Suporte caso tenha qualquer dúvida. " + "</p>" + " Equipe prinetra" + " </body> </html>";
 
-            // LoadData takes the markup inline, so the page makes no network request for its body.
-            web.LoadData(text, "text/html", "utf-8");
+            // LoadDataWithBaseURL takes the markup inline, so the page makes no network request for its body.
+            web.LoadDataWithBaseURL(null, text, "text/html", "utf-8", null);
 
             ActionBar.SetDisplayHomeAsUpEnabled(true);
         }
