@@ -77,7 +77,7 @@ namespace PrineTra.Droid.Activities
                     Android.Widget.Toast.MakeText(mActivity, Msg, ToastLength.Long).Show();
                 });
                 Finished?.Invoke(this, EventArgs.Empty);
-                return false;
+                return true;
             }
 
             // Loads every other URL in this WebView instead of an outside browser.
@@ -144,6 +144,7 @@ namespace PrineTra.Droid.Activities
         private void Wb_Finished(object sender, EventArgs e)
         {
             Finished?.Invoke(this, EventArgs.Empty);
+            Finish();
         }
     }
 }
