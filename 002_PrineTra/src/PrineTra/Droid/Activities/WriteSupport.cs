@@ -130,8 +130,6 @@ namespace PrineTra.Droid.Activities
             {
                 ProcessError(rst.Error);
             }
-            // The text is cleared on failure too, so the user has to type the message again.
-            etRate.Text = "";
         }
     }
 }
