@@ -24,11 +24,12 @@ namespace PrineTra.Droid.Adapters
        
 
         /// <summary>
-        /// This subscribes every time a cell is shown, and recycled cells keep earlier
-        /// subscriptions, so one switch change can raise NotificationActionChoosed several times.
+        /// This subscribes every time a cell is shown, removing any earlier subscription first,
+        /// so one switch change raises NotificationActionChoosed once.
         /// </summary>
         private void ShowView(object sender, NotPacienteCell e)
         {
+            e.SwitchChanged -= CellActionChoosed;
             e.SwitchChanged += CellActionChoosed;
         }
 
