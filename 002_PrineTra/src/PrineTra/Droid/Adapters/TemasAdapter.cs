@@ -24,11 +24,12 @@ namespace PrineTra.Droid.Adapters
        
 
         /// <summary>
-        /// Subscribes on each display of the cell; recycled cells accumulate handlers, so the event
-        /// may be raised more than once per toggle.
+        /// Subscribes on each display of the cell; any earlier subscription is removed first so
+        /// recycled cells hold a single handler.
         /// </summary>
         private void ShowView(object sender, TemasSelecionar.TemaCell e)
         {
+            e.SwitchChanged -= CellActionChoosed;
             e.SwitchChanged += CellActionChoosed;
         }
 
