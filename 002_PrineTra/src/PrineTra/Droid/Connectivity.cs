@@ -132,8 +132,8 @@ namespace PrineTra.Droid
         }
 
         /// <summary>
-        /// Returns at once with a value that the worker thread may not have set yet; on the first
-        /// call the result is nearly always true.
+        /// Runs the check on a worker thread and waits for it to finish before returning its
+        /// result.
         /// </summary>
         public static bool IsHostReachable(string host)
         {
@@ -166,6 +166,7 @@ namespace PrineTra.Droid
             });
 
             thread.Start();
+            thread.Join();
 
             return result;
         }
