@@ -58,5 +58,11 @@ namespace Android.Media
             recording.Stop();
             MediaFile.WriteSilent(outputFile, recording.ElapsedMilliseconds);
         }
+
+        public void Release()
+        {
+            recording.Stop();
+            prepared = false;
+        }
     }
 }

@@ -511,7 +511,7 @@ namespace PrineTra.Droid.Fragments
 		{
 			if (AccountAPI.Instance.LoggedUser.IsPacient)
 			{
-				if (!string.IsNullOrEmpty(PacienteAPI.Instance.Doctor.YouTubeVideo))
+				if (!string.IsNullOrEmpty(PacienteAPI.Instance.Doctor?.YouTubeVideo))
 				{
 					_saiuDaTelaDeProposito = true;
 					Activity.StartActivity(typeof(VideoBoasVindas));
@@ -645,8 +645,11 @@ namespace PrineTra.Droid.Fragments
 					step = ChatStep.RecordingAudio;
 				} catch (Exception k) {
 					Microsoft.AppCenter.Crashes.Crashes.TrackError(k);
-					step = ChatStep.AudioRecorded;
+					_recorder?.Release ();
+					_recorder?.Dispose ();
+					_recorder = null;
 					_cancelRecord = true;
+					Clear ();
 				}
 			} else if (step == ChatStep.RecordingAudio && e.Event.Action == MotionEventActions.Up) {
 				// Lifting the finger while locked only clears the lock flag, and recording
@@ -1004,11 +1007,16 @@ namespace PrineTra.Droid.Fragments
 					TimeSpan recordDuration = DateTime.Now - _recordStarted;
 					if (recordDuration.TotalSeconds > 1)
 						SendClicked (null, null);
+					else
+						Clear ();
 				} else {
 					Clear ();
 				}
 			}
 			catch {
+				_recorder?.Release ();
+				_recorder?.Dispose ();
+				_recorder = null;
 				Clear ();
 			}
 		}
