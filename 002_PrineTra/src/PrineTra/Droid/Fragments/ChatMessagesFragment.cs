@@ -285,6 +285,7 @@ namespace PrineTra.Droid.Fragments
                     {
                         var avAudioPlayer = Android.Media.MediaPlayer.Create(Activity.ApplicationContext, Android.Net.Uri.Parse(AttachmentHelper.GetAttachmentLocalFile(message.Content.Attachment)));
                         res.Player.Time = GetAudioTime(avAudioPlayer.Duration);
+                        avAudioPlayer.Release();
                     }
                     catch (Exception e)
                     {
@@ -482,7 +483,7 @@ namespace PrineTra.Droid.Fragments
                 {
                     AddAtualizaTempo(CellPlaying.Value.IdMessage, tempoAudioOnline);
                     CellPlaying.Player.Progress = pg;
-                    CellPlaying.Player.Time = GetAudioTime(mediaPlayer.CurrentPosition);
+                    CellPlaying.Player.Time = GetAudioTime(tempoAudioOnline);
 
                 }
             });
