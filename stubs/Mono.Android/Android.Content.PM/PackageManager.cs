@@ -86,6 +86,16 @@ namespace Android.Content.PM
             return info;
         }
 
+        // The launcher activity's MAIN/LAUNCHER intent, as the home screen starts it; null for another package.
+        public Intent GetLaunchIntentForPackage(string packageName)
+        {
+            if (packageName != AppPackageName || ActivityThread.LauncherActivity == null)
+                return null;
+            var intent = new Intent(Intent.ActionMain).AddCategory(Intent.CategoryLauncher);
+            intent.SetComponent(new ComponentName(ActivityThread.Application, ActivityThread.LauncherActivity));
+            return intent;
+        }
+
         public partial class NameNotFoundException : Exception
         {
             public NameNotFoundException(string name) : base(name)

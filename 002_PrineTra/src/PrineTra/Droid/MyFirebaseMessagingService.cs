@@ -181,7 +181,7 @@ namespace PrineTra.Droid
 
         private void SendNotification(string messageBody, string titulo)
         {
-            var intent = new Intent(this, typeof(Activity));
+            var intent = PackageManager.GetLaunchIntentForPackage(PackageName);
             intent.AddFlags(ActivityFlags.ClearTop);
 
             // Immutable is chosen on M and later; OneShot is used below M.
