@@ -15,6 +15,11 @@ namespace Android.Util
             return Write("D", tag, string.Format(format, args));
         }
 
+        public static int Error(string tag, string msg)
+        {
+            return Write("E", tag, msg);
+        }
+
         private static int Write(string level, string tag, string msg)
         {
             var line = level + "/" + tag + ": " + msg;

@@ -56,10 +56,14 @@ namespace PrineTra.Droid.Services
 
             Log.Debug(TAG, $"OnStartCommand called at {DateTime.UtcNow}, flags={flags}, startid={startId}");
             var pm = (PowerManager)GetSystemService(Context.PowerService);
-            // A new partial wake lock is taken on every start command, and the field keeps only
-            // the latest one.
-            mWakeLock = pm.NewWakeLock(WakeLockFlags.Partial, "PartialWakeLockTag");
-            mWakeLock.Acquire();
+            // One partial wake lock is kept in the field and acquired on a start command when it
+            // is not held.
+            if (mWakeLock == null) {
+                mWakeLock = pm.NewWakeLock(WakeLockFlags.Partial, "PartialWakeLockTag");
+            }
+            if (!mWakeLock.IsHeld) {
+                mWakeLock.Acquire();
+            }
 
             return StartCommandResult.Sticky;
         }
@@ -77,6 +81,7 @@ namespace PrineTra.Droid.Services
                 _timer.Change(Timeout.Infinite, Timeout.Infinite);
             }
 
+            try {
             if (SessionManager.Instance.ServicoLigado) {
                 List<VideoChatInfo> lVideos = new List<VideoChatInfo>();
                 if (!AccountAPI.Instance.LoggedUser.IsPacient) {
@@ -104,9 +109,14 @@ namespace PrineTra.Droid.Services
                     this.GoToActivity(typeof(Activities.VideoChatActivity));
                 }
             }
-
+            }
+            catch (Exception ex) {
+                Log.Error(TAG, ex.ToString());
+            }
+            finally {
             if (_timer != null) {
                 _timer.Change(TimeSpan.FromSeconds(TimerWait), TimeSpan.FromSeconds(TimerWait));
+            }
             }
         }
 
@@ -117,7 +127,7 @@ namespace PrineTra.Droid.Services
         public override void OnDestroy() {
             base.OnDestroy();
 
-            if (mWakeLock.IsHeld) {
+            if (mWakeLock != null && mWakeLock.IsHeld) {
                 mWakeLock.Release();
             }
 
@@ -137,7 +147,7 @@ namespace PrineTra.Droid.Services
 
         public override bool OnUnbind(Intent intent) {
 
-            if (mWakeLock.IsHeld) {
+            if (mWakeLock != null && mWakeLock.IsHeld) {
                 mWakeLock.Release();
             }
             ((PedidoServiceBinder)binder).IsBound = false;
