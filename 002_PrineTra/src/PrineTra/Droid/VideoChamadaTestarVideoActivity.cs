@@ -68,6 +68,24 @@ namespace PrineTra.Droid
             base.OnBackPressed();
         }
 
+        protected override void OnPause()
+        {
+            AgoraEngine?.StopPreview();
+            base.OnPause();
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            AgoraEngine?.StartPreview();
+        }
+
+        protected override void OnDestroy()
+        {
+            LeaveChannel();
+            base.OnDestroy();
+        }
+
         private void LeaveChannel()
         {
             try
