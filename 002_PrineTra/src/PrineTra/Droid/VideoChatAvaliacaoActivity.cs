@@ -227,19 +227,37 @@ namespace PrineTra.Droid
                     if (isPaciente)
                     {
                         ShowLoading();
-                        // Each visible, checked suggestion is booked one at a time; booking
-                        // failures are not reported.
+                        // Each visible, checked suggestion is booked one at a time; a booking
+                        // failure is reported and stops the flow.
                         if (ckbHorario1.Visibility == ViewStates.Visible && ckbHorario1.Checked)
                         {
-                            await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario1.Tag);
+                            var agendamento1 = await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario1.Tag);
+                            if (!agendamento1.Success)
+                            {
+                                HideLoading();
+                                ProcessError(agendamento1.Error);
+                                return;
+                            }
                         }
                         if (ckbHorario2.Visibility == ViewStates.Visible && ckbHorario2.Checked)
                         {
-                            await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario2.Tag);
+                            var agendamento2 = await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario2.Tag);
+                            if (!agendamento2.Success)
+                            {
+                                HideLoading();
+                                ProcessError(agendamento2.Error);
+                                return;
+                            }
                         }
                         if (ckbHorario3.Visibility == ViewStates.Visible && ckbHorario3.Checked)
                         {
-                            await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario3.Tag);
+                            var agendamento3 = await PacienteAPI.Instance.AgendarVideoChamada((int)ckbHorario3.Tag);
+                            if (!agendamento3.Success)
+                            {
+                                HideLoading();
+                                ProcessError(agendamento3.Error);
+                                return;
+                            }
                         }
 
                         // Reloads patient info so the credit count used by
