@@ -187,7 +187,7 @@ namespace PrineTra.Droid.Views
 				return;
 			// Server alerts get no menu. Message is dereferenced without a null check after this
 			// point, so a long press needs a message already set.
-			if (message?.Content.Alert != null)
+			if (message?.Content?.Alert != null)
 				return;
 
 			var popup = new PopupMenu(Context, rlBallon);
