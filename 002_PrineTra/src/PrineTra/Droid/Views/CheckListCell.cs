@@ -21,6 +21,7 @@ namespace PrineTra.Droid.Views
 	{
 		[FromLayout] TextView lbTitle;
 		[FromLayout] ImageButton ibQuadrado;
+		Android.Graphics.Drawables.Drawable ibQuadradoPadrao;
 
 		ChecklistAtendimento ckLista;
 		public ChecklistAtendimento Value
@@ -40,15 +41,19 @@ namespace PrineTra.Droid.Views
 
 						if (ckLista.Realizado)
 						{
-							// Done items disable the checkbox. The other branch never re-enables
-							// it or resets its image, so a reused cell keeps the done look.
+							// Done items disable the checkbox. The other branch re-enables it and
+							// restores its original image, so a reused cell loses the done look.
 							ibQuadrado.Enabled = false;
 							ibQuadrado.SetImageDrawable(this.Context.GetDrawable(Resource.Drawable.ck));
 							// Data.Value throws if an item marked Realizado has no date.
 							lbTitle.Text += "\n" + ckLista.Descricao + "\nRealizado em: " + ckLista.Data.Value.ToString("dd/MM/yyyy");
 						}
 						else
+						{
+							ibQuadrado.Enabled = true;
+							ibQuadrado.SetImageDrawable(ibQuadradoPadrao);
 							lbTitle.Text += "\n" + ckLista.Descricao;
+						}
 					}
 
 
@@ -81,6 +86,7 @@ namespace PrineTra.Droid.Views
 		private void Initialize()
 		{
 			AutoLayout.AutoLayoutViewGroup(this, Context);
+			ibQuadradoPadrao = ibQuadrado.Drawable;
 
 			ibQuadrado.Click += new SingleClick(ActionClicked).Click;
 
