@@ -21,6 +21,7 @@ namespace PrineTra.Droid.Views
     {
         private TextView tv;
         private ImageView iv;
+        private EventHandler clickHandler;
 
         public Dass Daas { set; get; }
         public FormularioNutricao FormularioNutri { set; get; }
@@ -87,14 +88,20 @@ namespace PrineTra.Droid.Views
             iv.Visibility = ViewStates.Visible;
             iv.SetImageResource(Resource.Drawable.DASS_icon);
 
-            // HasOnClickListeners keeps repeated DataBind calls from stacking handlers, but a
-            // handler once attached stays, even if the assessment properties change later.
+            // The previous handler is removed first, so each DataBind call attaches the handler
+            // matching the current assessment properties.
+            if (clickHandler != null)
+            {
+                iv.Click -= clickHandler;
+                clickHandler = null;
+            }
+
             if (Daas != null && iv.HasOnClickListeners == false)
             {
                 iv.Clickable = true;
                 // The lambda reads the property at click time, so it opens whatever Daas holds
                 // when tapped, not when bound.
-                iv.Click += new SingleClick((s, e) =>
+                iv.Click += clickHandler = new SingleClick((s, e) =>
                 {
                     var intent = new Intent(Context, typeof(WebViewGenerico));
                     var url = $"{AppStyle.Instance.WhiteLabel.AppUrl}AvaliacaoReport/daas.aspx?esconderbotoes=1&prosseguir=1&dassUuId=" + this.Daas.Uuid.ToString();
@@ -108,7 +115,7 @@ namespace PrineTra.Droid.Views
             if (FormularioNutri != null && iv.HasOnClickListeners == false)
             {
                 iv.Clickable = true;
-                iv.Click += new SingleClick((s, e) =>
+                iv.Click += clickHandler = new SingleClick((s, e) =>
                 {
                     var intent = new Intent(Context, typeof(WebViewGenerico));
                     var url = $"{AppStyle.Instance.WhiteLabel.AppUrl}AvaliacaoReport/FormRiscoNutricional.aspx?esconderbotoes=1&prosseguir=1&uuid=" + this.FormularioNutri.Uuid.ToString();
@@ -122,7 +129,7 @@ namespace PrineTra.Droid.Views
             if (FormularioOf != null && iv.HasOnClickListeners == false)
             {
                 iv.Clickable = true;
-                iv.Click += new SingleClick((s, e) =>
+                iv.Click += clickHandler = new SingleClick((s, e) =>
                 {
                     var intent = new Intent(Context, typeof(WebViewGenerico));
                     var url = $"{AppStyle.Instance.WhiteLabel.AppUrl}AvaliacaoReport/FormRiscoOrientacaoFisica.aspx?esconderbotoes=1&prosseguir=1&uuid=" + FormularioOf.Uuid.ToString();
