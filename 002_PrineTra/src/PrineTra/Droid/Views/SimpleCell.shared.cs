@@ -26,9 +26,9 @@ namespace PrineTra.Droid.Views
             get => _value;
             set
             {
-                // value.Equals is called on the incoming value, so assigning null to a
-                // reference-typed T throws here.
-                if (!value.Equals(_value))
+                // object.Equals accepts null on either side, so a reference-typed T
+                // may be set to null here.
+                if (!object.Equals(value, _value))
                 {
                     _value = value;
                     this.lbTitle.Text = value?.ToString();
