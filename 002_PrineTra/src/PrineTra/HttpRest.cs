@@ -99,14 +99,12 @@ namespace PrineTra
             {
                 using (HttpResponseMessage response = await client.GetAsync(url))
                 {
-                    using (DownloadResponse r = new DownloadResponse
+                    DownloadResponse r = new DownloadResponse
                     {
                         Content = await response.Content.ReadAsByteArrayAsync(),
-                    })
-                    {
-                        cookiecontainer = request.CookieContainer;
-                        return r;
-                    }
+                    };
+                    cookiecontainer = request.CookieContainer;
+                    return r;
                 }
             }
             catch (Exception error)
