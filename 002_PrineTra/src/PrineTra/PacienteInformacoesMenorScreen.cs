@@ -66,22 +66,37 @@ namespace PrineTra
             if (DocEmancipado != null && DocEmancipado.Arquivo != null)
             {
                 ShowLoading();
-                await PacienteAPI.Instance.EnviarArquivoEmancipado(DocEmancipado.Arquivo, DocEmancipado.Nome, DocEmancipado.Extensao);
+                var resEmancipado = await PacienteAPI.Instance.EnviarArquivoEmancipado(DocEmancipado.Arquivo, DocEmancipado.Nome, DocEmancipado.Extensao);
                 HideLoading();
+                if (!resEmancipado.Success)
+                {
+                    ProcessError(resEmancipado.Error);
+                    return;
+                }
             }
 
             if (DocFrente != null && DocFrente.Arquivo != null)
             {
                 ShowLoading();
-                await PacienteAPI.Instance.EnviarArquivoEmancipado(DocFrente.Arquivo, DocFrente.Nome, DocFrente.Extensao);
+                var resFrente = await PacienteAPI.Instance.EnviarArquivoEmancipado(DocFrente.Arquivo, DocFrente.Nome, DocFrente.Extensao);
                 HideLoading();
+                if (!resFrente.Success)
+                {
+                    ProcessError(resFrente.Error);
+                    return;
+                }
             }
 
             if (DocVerso != null && DocVerso.Arquivo != null)
             {
                 ShowLoading();
-                await PacienteAPI.Instance.EnviarArquivoEmancipado(DocVerso.Arquivo, DocVerso.Nome, DocVerso.Extensao);
+                var resVerso = await PacienteAPI.Instance.EnviarArquivoEmancipado(DocVerso.Arquivo, DocVerso.Nome, DocVerso.Extensao);
                 HideLoading();
+                if (!resVerso.Success)
+                {
+                    ProcessError(resVerso.Error);
+                    return;
+                }
             }
 
             if (res.Success)
