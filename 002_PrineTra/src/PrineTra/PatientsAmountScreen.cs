@@ -8,8 +8,8 @@ namespace PrineTra
     public abstract class PatientsAmountScreen : BaseActivity
     {
         /// <summary>
-        /// A failed patient fetch is only logged, so Patients may stay null, and ChangeAmount would
-        /// then throw on Patients.Length.
+        /// A failed patient fetch is only logged, so Patients may stay null; ChangeAmount then
+        /// fetches them again and shows the error if that fails too.
         /// </summary>
         protected async void LoadData()
         {
@@ -44,6 +44,17 @@ namespace PrineTra
         {
             // The limit may equal the current patient count but may not go below it; with 4
             // patients, 4 is accepted and 3 is refused.
+            if (PsicologoAPI.Instance.Patients == null)
+            {
+                ShowLoading();
+                var patients = await PsicologoAPI.Instance.GetPatients();
+                HideLoading();
+                if (!patients.Success)
+                {
+                    ProcessError(patients.Error);
+                    return;
+                }
+            }
             if (amount < PsicologoAPI.Instance.Patients.Length)
             {
                 Alert("Atenção", "O número escolhido é inferior ao número atual de pacientes. Para alterar o número máximo de pacientes, você deve ter uma quan@dade de pacientes em atendimento inferior ao número escolhido.", null);
