@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace PrineTra
 {
@@ -42,7 +43,7 @@ namespace PrineTra
 
         public Profissao ProfissaoPrimaria { get; set; }
 
-        public IEquatable<Profissao> Profissoes { get; set; }
+        public List<Profissao> Profissoes { get; set; }
 
         public string UrlCadastro { get; set; }
 
