@@ -42,7 +42,7 @@ namespace Ralnevex.Droid.IO
         public override Stream FileStream(string file, bool towrite = true)
         {
             if (towrite)
-                return System.IO.File.OpenWrite(file);
+                return System.IO.File.Create(file);
             else
                 return System.IO.File.OpenRead(file);
         }
@@ -54,7 +54,7 @@ namespace Ralnevex.Droid.IO
 
         public override void Write(string file, Stream data)
         {
-            using (var f = System.IO.File.OpenWrite(file))
+            using (var f = System.IO.File.Create(file))
             {
                 data.CopyTo(f);
             }
