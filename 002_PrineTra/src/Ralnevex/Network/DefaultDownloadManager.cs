@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Threading.Tasks;
 
 namespace Ralnevex.Network
@@ -36,8 +38,19 @@ namespace Ralnevex.Network
 
         public async Task<DownloadResponse> PostFileAsync(string url, Stream fileStream, int to, string token, string atttype, Dictionary<string, string> extrainfo = null)
         {
-            // This calls itself with the same arguments, so it recurses until the stack overflows.
-            return await this.PostFileAsync(url, fileStream, to, token, atttype, extrainfo);
+            // The fields and the file go as one multipart form, as HttpRest.PostFileAsync sends them.
+            var form = new MultipartFormDataContent();
+            form.Add(new StringContent(to.ToString()), "to");
+            form.Add(new StringContent(token), "token");
+            if (extrainfo != null)
+            {
+                foreach (var info in extrainfo)
+                    form.Add(new StringContent(info.Value), info.Key);
+            }
+            var file = new StreamContent(fileStream);
+            file.Headers.ContentType = MediaTypeHeaderValue.Parse(atttype);
+            form.Add(file, "file", "file");
+            return await base.PostAsync(url, await form.ReadAsByteArrayAsync(), form.Headers.ContentType.ToString());
         }
     }
 }
