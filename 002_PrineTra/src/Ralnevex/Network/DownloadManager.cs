@@ -122,13 +122,13 @@ namespace Ralnevex.Network
                 result.HttpRequest = request;
                 result.State = state;
 
-                // This first report lets a handler cancel before the request is sent. Progress<T>
-                // reports run asynchronously, so a flag set in the handler may not be seen yet
+                // This first report lets a handler cancel before the request is sent. It is invoked
+                // directly on the calling thread, so a flag set in the handler is seen
                 // when it is checked here.
                 var p = new DownloadProgress();
                 p.Request = request;
                 p.State = state;
-                downloadprogress?.Report(p);
+                progresshandler?.Invoke(p);
 
                 if (p.ShouldCancelDownload)
                     throw new Exception("Download has been canceled!");
