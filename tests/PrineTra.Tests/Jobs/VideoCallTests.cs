@@ -319,6 +319,18 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void Reopened_while_the_call_rings_the_screen_connects_when_answered()
+        {
+            var ana = Calling();
+            ana.Tap("btIniciarAtendimentoClick");
+            ana.Back();
+            PickItem(ana, "Atendimento imediato");
+            ana.PeerAnswer();
+
+            Assert.StartsWith("== AtendimentoImediatoChamadaActivity", WaitFor(ana, "== AtendimentoImediatoChamadaActivity"));
+        }
+
+        [Fact]
         public void When_the_professional_hangs_up_the_patient_is_taken_to_the_rating()
         {
             var ana = Calling();
