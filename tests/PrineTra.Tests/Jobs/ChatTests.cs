@@ -71,6 +71,33 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void A_long_reply_to_a_long_message_reaches_the_patient_whole()
+        {
+            var carla = CarlaInChatWith("Ana (101)");
+            var ana = Home(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+            Idle(ana);
+
+            // Up to 2000 characters each; the reply carries both texts, so its ciphertext is longer
+            // than one receive of the chat socket.
+            var relato = string.Concat(Enumerable.Repeat("Esta semana dormi mal e tive crises de ansiedade. ", 39)).Trim();
+            ana.Type("etMessage", relato);
+            ana.Tap("ibSend");
+            ana.Back();
+            Idle(ana);
+            WaitFor(carla, "TextView #tvMessage \"" + relato + "\"");
+
+            carla.LongTap("\"" + relato + "\"");
+            carla.Menu("Responder");
+            var resposta = string.Concat(Enumerable.Repeat("Vamos tentar a respiração antes de dormir e conversar na sessão. ", 30)).Trim();
+            carla.Type("etMessage", resposta);
+            carla.Tap("ibSend");
+            Idle(carla);
+
+            WaitFor(ana, "TextView #tvMessage \"" + resposta + "\"");
+        }
+
+        [Fact]
         public void A_photo_and_a_gallery_video_of_up_to_a_minute_reach_the_professional()
         {
             var carla = CarlaInChatWith("Ana (101)");
