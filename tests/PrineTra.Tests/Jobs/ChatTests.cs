@@ -163,6 +163,21 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void A_voice_note_held_a_second_or_less_is_dropped_and_the_next_text_goes_alone()
+        {
+            var ana = Home(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+            Idle(ana);
+
+            Assert.DoesNotContain("#rlAudio", ana.Hold("ibSend", 0.3));
+            ana.Type("etMessage", "Oi, Dra. Carla");
+            Assert.StartsWith("== VideoBoasVindas", ana.Tap("ibSend"));
+            ana.Back();
+            var screen = WaitFor(ana, "TextView #tvMessage \"Oi, Dra. Carla\"");
+            Assert.DoesNotContain("#AudioPlayer", screen);
+        }
+
+        [Fact]
         public void A_paused_account_reads_the_conversation_but_cannot_write()
         {
             var fernanda = Home(Fernanda, FernandaPassword, "fernanda");
