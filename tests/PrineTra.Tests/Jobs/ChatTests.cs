@@ -201,6 +201,24 @@ namespace PrineTra.Tests.Jobs
             Assert.DoesNotContain("[popup]", fernanda.LongTap("\"Quando sua conta voltar, retomamos.\""));
         }
 
+        [Fact]
+        public void A_paused_patient_with_no_professional_now_reads_her_last_professionals_first_message()
+        {
+            var carla = CarlaInChatWith("Fernanda (104)", standBy: true);
+            // Carla is no longer Fernanda's professional, only her last one.
+            Store.Paciente(104).ProfissionalId = null;
+            var fernanda = Home(Fernanda, FernandaPassword, "fernanda");
+            fernanda.Tap("\"Mensagens\"");
+            Assert.StartsWith("== ChatActivity · Carla Mendes", fernanda.Dialog("OK"));
+
+            carla.Type("etMessage", "Estou à disposição quando voltar.");
+            carla.Tap("ibSend");
+            Idle(carla);
+
+            var screen = WaitFor(fernanda, "TextView #tvMessage \"Estou à disposição quando voltar.\"");
+            Assert.DoesNotContain("[dialog]", screen);
+        }
+
         /// <summary>
         /// Carla logged in, past her tutorial, in the conversation with one of her patients (a
         /// professional opens a chat from her patient list: the patient's card, then Atendimento).
