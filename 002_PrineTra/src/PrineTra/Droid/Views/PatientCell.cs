@@ -132,9 +132,9 @@ namespace PrineTra.Droid.Views
                                 if (renovacao.Subtract(DateTime.Now).TotalDays < 6)
                                 {
                                     DateTime cancelamento;
-                                    // TryParse uses the current culture, unlike the exact pt-BR
-                                    // parse above; a failed parse falls to orange.
-                                    if (DateTime.TryParse(patient.DataCancelamento, out cancelamento) && (cancelamento > DateTime.Now || !patient.RecorrenciaAtiva))
+                                    // Read as "dd/MM/yyyy" in pt-BR, like the parse above; a
+                                    // failed parse falls to orange.
+                                    if (DateTime.TryParseExact(patient.DataCancelamento, "dd/MM/yyyy", pt_BR, DateTimeStyles.None, out cancelamento) && (cancelamento > DateTime.Now || !patient.RecorrenciaAtiva))
                                     {
                                         this.lbTitle.SetTextColor(new Android.Graphics.Color(this.Context.GetColor(Resource.Color.oi_blue1)));
                                         this.lbTitle.SetTypeface(null, TypefaceStyle.Bold);
