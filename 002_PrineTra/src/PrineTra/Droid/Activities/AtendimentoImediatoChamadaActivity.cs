@@ -169,6 +169,13 @@ namespace PrineTra.Droid.Activities
             Android.Util.Log.Debug("PrineTra", "Destruindo a chamada");
             timer?.Dispose();
             timeoutTimer?.Dispose();
+            try
+            {
+                AgoraEngine?.LeaveChannel();
+                AgoraEngine?.Dispose();
+            }
+            catch { }
+            AgoraEngine = null;
             Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
         }
 
