@@ -57,6 +57,12 @@ namespace PrineTra.Droid
             base.OnBackPressed();
         }
 
+        protected override void OnDestroy()
+        {
+            LeaveChannel();
+            base.OnDestroy();
+        }
+
         /// <summary>
         /// Chamada quando a pessoa está em uma chamada 
         /// e deixa a tela da chamada
