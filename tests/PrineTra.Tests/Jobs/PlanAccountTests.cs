@@ -434,6 +434,18 @@ namespace PrineTra.Tests.Jobs
             Assert.Equal(3, (int)nota["Nota"]);
         }
 
+        [Fact]
+        public void A_support_message_that_fails_to_send_stays_typed()
+        {
+            var phone = Home(Ana, AnaPassword);
+            MenuItem(phone, "Fale conosco");
+            phone.Type("etRate", "Não consigo agendar às sextas");
+            phone.Tap("ivStar3");
+            Server.Dispose();
+
+            Assert.Contains("#etRate \"Não consigo agendar às sextas\"", phone.Tap("btSaveRate"));
+        }
+
         // ---- J51 ----
 
         [Fact]
