@@ -148,6 +148,22 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void A_suggested_time_taken_meanwhile_is_reported_not_thanked_for()
+        {
+            var ana = Home(Ana, AnaPassword);
+            var suggested = Text(ana.Tap("btOnEncCallClicked"), "ckbHorario1");
+            lock (Store)
+                Store.Sessoes.Single(s => s.ProfissionalId == CarlaId && Relogio.Brasilia(s.Inicio).ToString("dd/MM/yyyy HH:mm") == suggested).PacienteId = BrunoId;
+            ana.Tap("ivStar5");
+            ana.Check("ckbHorario1");
+
+            var screen = ana.Tap("btSaveRate");
+
+            Assert.Contains("\"Este horário já foi agendado.\"", screen);
+            Assert.DoesNotContain("\"Obrigada\"", screen);
+        }
+
+        [Fact]
         public void A_low_rating_needs_a_longer_comment_and_then_just_thanks()
         {
             var session = Running();
