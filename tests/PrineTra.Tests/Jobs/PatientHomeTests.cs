@@ -80,6 +80,18 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void A_professional_without_a_summary_still_shows_her_photo_and_welcome_video()
+        {
+            Store.Profissional(CarlaId).Resumo = null;
+            var ana = Home(Ana, AnaPassword);
+
+            var about = ana.Tap("vwDoctor");
+
+            Assert.Contains("TextView #tvAboutDoctor \"\"", about);
+            Assert.StartsWith("== VideoBoasVindas", ana.Tap("imgVideo"));
+        }
+
+        [Fact]
         public void Disconnecting_from_the_professional_is_not_offered_outside_the_partner_programme()
         {
             var ana = Home(Ana, AnaPassword);
