@@ -392,6 +392,20 @@ namespace PrineTra.Tests.Jobs
             Assert.Empty(StoredPatient(Ana).Dependentes);
         }
 
+        [Fact]
+        public void A_dependant_whose_phone_was_cleared_is_not_added()
+        {
+            var phone = Home(Ana, AnaPassword);
+            MenuItem(phone, "Dependentes");
+            phone.Dialog("Sim");
+            AddDependant(phone, 1, "Lucas Souza", "11987654321", "39053344705", "lucas@example.com", "2015-04-20");
+
+            phone.Type("txtTelefone", "");
+
+            Assert.Contains("\"Informe o telefone do dependente.\"", phone.Tap("btnProsseguir"));
+            Assert.Empty(StoredPatient(Ana).Dependentes);
+        }
+
         // ---- J49 ----
 
         [Fact]
