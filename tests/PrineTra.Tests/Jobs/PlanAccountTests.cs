@@ -287,6 +287,19 @@ namespace PrineTra.Tests.Jobs
             Assert.NotNull(StoredPatient(Ana).DataCancelamento);
         }
 
+        [Fact]
+        public void Cancelling_to_rate_in_the_store_confirms_first_then_opens_the_rating_and_the_store()
+        {
+            var phone = Home(Ana, AnaPassword);
+            MenuItem(phone, "Cancelar plano");
+
+            Assert.Contains("\"Obrigada\" \"Plano cancelado com sucesso!\"", phone.Tap("btMotivo31"));
+            var screen = phone.Dialog("OK");
+
+            Assert.StartsWith("== AvaliacaoPlataformaPsicoActivity", screen);
+            Assert.Contains("[outside] VIEW market://details?id=br.com.prinetra.android", screen);
+        }
+
         // ---- J46 ----
 
         [Theory]
