@@ -238,25 +238,25 @@ namespace PrineTra.Tests.Binding
         [Fact]
         public void PurposesTheAppDoesNotUseReachTheSdkAsTheirJavaCalls()
         {
-            // B4: the Ex calls on a connection the caller made.
+            // The Ex calls on a connection the caller made.
             var connection = new RtcConnection();
             var options = new ChannelMediaOptions();
             ((RtcEngineEx) engine).JoinChannelEx("token", connection, options, handler);
             Received(engine, "joinChannelEx", "(Ljava/lang/String;Lio/agora/rtc2/RtcConnection;Lio/agora/rtc2/ChannelMediaOptions;Lio/agora/rtc2/IRtcEngineEventHandler;)I", "token", connection, options, handler);
 
             // Factories: the returned object is wrapped, and a call on it reaches the SDK.
-            var effects = engine.AudioEffectManager; // B9
+            var effects = engine.AudioEffectManager;
             Received(engine, "getAudioEffectManager", "()Lio/agora/rtc2/IAudioEffectManager;");
             effects.PreloadEffect(1, "effect.mp3");
             Received(effects, "preloadEffect", "(ILjava/lang/String;)I", 1, "effect.mp3");
-            Assert.NotNull(EglBaseFactory.Create()); // B11
+            Assert.NotNull(EglBaseFactory.Create());
             Received("io/agora/base/internal/video/EglBaseFactory", "create", "()Lio/agora/base/internal/video/EglBase;");
             var egl = EglBaseProvider.Instance();
             Assert.IsAssignableFrom<IEglBase>(egl.LocalEglBase);
             Received(egl, "getLocalEglBase", "()Lio/agora/base/internal/video/EglBase;");
             Assert.All(new[] { EglBaseFactory.CreateEgl10Context(null), EglBaseFactory.CreateEgl14Context(null), EglBaseProvider.CurrentEglContext, egl.LocalEglBaseContext, egl.RemoteEglBaseContext },
                 eglContext => Assert.IsAssignableFrom<IEglBaseContext>(eglContext));
-            var texture = new WrappedNativeTextureBuffer(null, 640, 360, false, 1, null, null, null, 0L, 0, 0, 0, 0); // B10
+            var texture = new WrappedNativeTextureBuffer(null, 640, 360, false, 1, null, null, null, 0L, 0, 0, 0, 0);
             Assert.IsAssignableFrom<IEglBaseContext>(texture.EglBaseContext);
             Assert.All(new[] { texture.ApplyNewI420Handler(null, null), texture.CropAndScale(0, 0, 640, 360, 320, 180), texture.Mirror(90), texture.Rotate(90), texture.Transform(0, 0, 640, 360, 320, 180, 90) },
                 buffer => Assert.IsAssignableFrom<VideoFrame.IBuffer>(buffer));
@@ -267,26 +267,26 @@ namespace PrineTra.Tests.Binding
             Received(meta, "getId", "()I");
             Assert.Null(meta.Tag);
             Received(meta, "getTag", "()Ljava/lang/String;");
-            var player = engine.CreateMediaPlayer(); // B12
+            var player = engine.CreateMediaPlayer();
             player.Open("https://example.com/a.mp4", 5L);
             Received(player, "open", "(Ljava/lang/String;J)I", "https://example.com/a.mp4", 5L);
             var cache = engine.MediaPlayerCacheManager;
             cache.SetMaxCacheFileCount(3);
             Received(cache, "setMaxCacheFileCount", "(I)I", 3);
-            var info = new RecorderStreamInfo(); // B13
+            var info = new RecorderStreamInfo();
             var recorder = engine.CreateMediaRecorder(info);
             Received(engine, "createMediaRecorder", "(Lio/agora/rtc2/RecorderStreamInfo;)Lio/agora/rtc2/AgoraMediaRecorder;", info);
             recorder.StopRecording();
             Received(recorder, "stopRecording", "()I");
-            var transcoder = engine.H265Transcoder; // B14
+            var transcoder = engine.H265Transcoder;
             transcoder.EnableTranscode("token", "channel", 3);
             Received(transcoder, "enableTranscode", "(Ljava/lang/String;Ljava/lang/String;I)I", "token", "channel", 3);
-            var spatial = ILocalSpatialAudioEngine.Create(); // B20
+            var spatial = ILocalSpatialAudioEngine.Create();
             Received("io/agora/spatialaudio/ILocalSpatialAudioEngine", "create", "()Lio/agora/spatialaudio/ILocalSpatialAudioEngine;");
             var spatialConfig = new LocalSpatialAudioConfig();
             spatial.Initialize(spatialConfig);
             Received(spatial, "initialize", "(Lio/agora/spatialaudio/LocalSpatialAudioConfig;)I", spatialConfig);
-            var rtm = new RtmClientImpl(); // B23
+            var rtm = new RtmClientImpl();
             var rtmConfig = new RtmConfig();
             rtm.Initialize(rtmConfig);
             Received(rtm, "initialize", "(Lio/agora/rtm2/RtmConfig;)I", rtmConfig);
@@ -294,12 +294,12 @@ namespace PrineTra.Tests.Binding
             var join = new JoinChannelOptions();
             stream.Join(join);
             Received(stream, "join", "(Lio/agora/rtm2/JoinChannelOptions;)I", join);
-            var metachat = IMetachatService.Create(); // B24
+            var metachat = IMetachatService.Create();
             var metachatConfig = new MetachatConfig();
             metachat.Initialize(metachatConfig);
             Received(metachat, "initialize", "(Lio/agora/metachat/MetachatConfig;)I", metachatConfig);
 
-            // B10, B15–B19, B21, B22: engine calls taking what the caller made.
+            // Engine calls taking what the caller made.
             var frame = new AgoraVideoFrame();
             engine.PushExternalVideoFrame(frame);
             Received(engine, "pushExternalVideoFrame", "(Lio/agora/rtc2/video/AgoraVideoFrame;)Z", frame);
@@ -323,7 +323,7 @@ namespace PrineTra.Tests.Binding
             engine.SetLocalAccessPoint(accessPoint);
             Received(engine, "setLocalAccessPoint", "(Lio/agora/rtc2/proxy/LocalAccessPointConfiguration;)I", accessPoint);
 
-            // B26: the Android glue made with a CommonUtility.
+            // The Android glue made with a CommonUtility.
             var utility = new CommonUtility();
             var receiver = new PowerChangeReceiver(utility);
             Received(receiver, "<init>", "(Lio/agora/rtc2/internal/CommonUtility;)V", utility);
