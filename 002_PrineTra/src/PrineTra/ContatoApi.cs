@@ -58,7 +58,7 @@ namespace PrineTra
         {
             // toName is not sent to ConvidarPlataforma; only the address and message reach the
             // server.
-            var result = await Request("ConvidarPlataforma", new dg<string, string>(toMail, message));
+            var result = await Request("ConvidarPlataforma", new ConvidarPlataformaArgs<string, string>(toMail, message));
             return ResultOrError(result);
         }
 
@@ -66,20 +66,20 @@ namespace PrineTra
         {
             // The server expects the subject before the message, the reverse of this method's
             // argument order.
-            var result = await Request("EnviarEmailCompleto", new dh<string, string, string, string>(toName, toMail, assunto, message));
+            var result = await Request("EnviarEmailCompleto", new EnviarEmailCompletoArgs<string, string, string, string>(toName, toMail, assunto, message));
             return ResultOrError(result);
         }
 
         public async Task<ServiceResult<string>> EnviarEmailPrineTra(string msg, string assunto)
         {
             // Subject first, then message, again the reverse of the argument order.
-            var result = await Request("EnviarEmailPrineTra", new di<string, string>(assunto, msg));
+            var result = await Request("EnviarEmailPrineTra", new EnviarEmailPrineTraArgs<string, string>(assunto, msg));
             return ResultOrError(result);
         }
 
         public async Task<ServiceResult<string>> EnviarEmailPrineTraProfissao(string msg, string assunto, int profissaoTipo)
         {
-            var result = await Request("EnviarEmailPrineTraProfissao", new dj<string, string, int>(assunto, msg, profissaoTipo));
+            var result = await Request("EnviarEmailPrineTraProfissao", new EnviarEmailPrineTraProfissaoArgs<string, string, int>(assunto, msg, profissaoTipo));
             return ResultOrError(result);
         }
 

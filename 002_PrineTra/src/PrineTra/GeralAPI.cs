@@ -65,13 +65,13 @@ namespace PrineTra
         {
             // The app name is sent with the e-mail so the role is resolved for this white-label
             // build, not only for the user.
-            var result = await Request("GetRole", new dd<string, string>(email, WhiteLabelConfiguration.AppName));
+            var result = await Request("GetRole", new GetRoleArgs<string, string>(email, WhiteLabelConfiguration.AppName));
             return ResultOrError(result);
         }
 
         public async Task<ServiceResult<string>> LogError(string email, string versao, string stack, string message, string datetime)
         {
-            var result = await Request("LogError", new de<string, string, string, string, string>(email, versao, stack, message, datetime));
+            var result = await Request("LogError", new LogErrorArgs<string, string, string, string, string>(email, versao, stack, message, datetime));
             return ResultOrError(result);
         }
 
@@ -86,13 +86,13 @@ namespace PrineTra
         {
             // Session validity is checked against the configured white-label and language, so the
             // same session can be judged differently in another build.
-            var result = await Request("IsMySessionValid", new ct<int, int>(WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.Idioma));
+            var result = await Request("IsMySessionValid", new IsMySessionValidArgs<int, int>(WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.Idioma));
             return ResultOrError(result);
         }
 
         public async Task<ServiceResult<string>> IsMySessionValidComTipo(bool isPaciente)
         {
-            var result = await Request("IsMySessionValidComTipo", new df<bool, int, int>(isPaciente, WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.Idioma));
+            var result = await Request("IsMySessionValidComTipo", new IsMySessionValidComTipoArgs<bool, int, int>(isPaciente, WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.Idioma));
             return ResultOrError(result);
         }
 
@@ -164,7 +164,7 @@ namespace PrineTra
                 // after versao, which differs from the method's argument order, so do not reorder
                 // them.
                 return await Post<LoginInfo>("Login.ashx",
-                    new dc<string, string, string, string, string, string, string, string, string, string, string, string, int, int, int, int, int, string>(user, password, plataform, version, sessionId, datetime, versao, tipoConexao, versaoOs, permissoes, outrasInfo, WhiteLabelConfiguration.AppName, WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.ProfissaoTipo, WhiteLabelConfiguration.ProfissaoId, WhiteLabelConfiguration.Idioma, WhiteLabelConfiguration.EmpresaId, cpf));
+                    new LoginArgs<string, string, string, string, string, string, string, string, string, string, string, string, int, int, int, int, int, string>(user, password, plataform, version, sessionId, datetime, versao, tipoConexao, versaoOs, permissoes, outrasInfo, WhiteLabelConfiguration.AppName, WhiteLabelConfiguration.WhiteLabelId, WhiteLabelConfiguration.ProfissaoTipo, WhiteLabelConfiguration.ProfissaoId, WhiteLabelConfiguration.Idioma, WhiteLabelConfiguration.EmpresaId, cpf));
             }
 
             public async Task<ServiceResult<Document>> GetConteudo(int id, int tipoConteudoId)

@@ -7,12 +7,12 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of IsMySessionValid (geral).
     /// </summary>
-    public class ct<T1, T2>
+    public class IsMySessionValidArgs<T1, T2>
     {
         public T1 whiteLabelId { get; }
         public T2 idioma { get; }
 
-        public ct(T1 whiteLabelId, T2 idioma)
+        public IsMySessionValidArgs(T1 whiteLabelId, T2 idioma)
         {
             this.whiteLabelId = whiteLabelId;
             this.idioma = idioma;
@@ -22,7 +22,7 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of Login.ashx (Modules/Geral).
     /// </summary>
-    public class dc<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18>
+    public class LoginArgs<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18>
     {
         public T1 user { get; }
         public T2 password { get; }
@@ -43,7 +43,7 @@ namespace PrineTra.Deprecated.Webservice
         public T17 empresaId { get; }
         public T18 cpf { get; }
 
-        public dc(T1 user, T2 password, T3 plataform, T4 version, T5 sessionId, T6 datetime, T7 versao, T8 tipoConexao, T9 versaoOs, T10 permissoes, T11 outrasInfo, T12 appName, T13 whiteLabelId, T14 profissaoTipo, T15 profissaoId, T16 idioma, T17 empresaId, T18 cpf)
+        public LoginArgs(T1 user, T2 password, T3 plataform, T4 version, T5 sessionId, T6 datetime, T7 versao, T8 tipoConexao, T9 versaoOs, T10 permissoes, T11 outrasInfo, T12 appName, T13 whiteLabelId, T14 profissaoTipo, T15 profissaoId, T16 idioma, T17 empresaId, T18 cpf)
         {
             this.user = user;
             this.password = password;
@@ -69,12 +69,12 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of GetRole (geral).
     /// </summary>
-    public class dd<T1, T2>
+    public class GetRoleArgs<T1, T2>
     {
         public T1 email { get; }
         public T2 app { get; }
 
-        public dd(T1 email, T2 app)
+        public GetRoleArgs(T1 email, T2 app)
         {
             this.email = email;
             this.app = app;
@@ -84,7 +84,7 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of LogError (geral).
     /// </summary>
-    public class de<T1, T2, T3, T4, T5>
+    public class LogErrorArgs<T1, T2, T3, T4, T5>
     {
         public T1 email { get; }
         public T2 versao { get; }
@@ -92,7 +92,7 @@ namespace PrineTra.Deprecated.Webservice
         public T4 message { get; }
         public T5 datetime { get; }
 
-        public de(T1 email, T2 versao, T3 stack, T4 message, T5 datetime)
+        public LogErrorArgs(T1 email, T2 versao, T3 stack, T4 message, T5 datetime)
         {
             this.email = email;
             this.versao = versao;
@@ -105,13 +105,13 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of IsMySessionValidComTipo (geral).
     /// </summary>
-    public class df<T1, T2, T3>
+    public class IsMySessionValidComTipoArgs<T1, T2, T3>
     {
         public T1 isPaciente { get; }
         public T2 whiteLabelId { get; }
         public T3 idioma { get; }
 
-        public df(T1 isPaciente, T2 whiteLabelId, T3 idioma)
+        public IsMySessionValidComTipoArgs(T1 isPaciente, T2 whiteLabelId, T3 idioma)
         {
             this.isPaciente = isPaciente;
             this.whiteLabelId = whiteLabelId;
@@ -122,12 +122,12 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of ConvidarPlataforma (contato).
     /// </summary>
-    public class dg<T1, T2>
+    public class ConvidarPlataformaArgs<T1, T2>
     {
         public T1 toMail { get; }
         public T2 message { get; }
 
-        public dg(T1 toMail, T2 message)
+        public ConvidarPlataformaArgs(T1 toMail, T2 message)
         {
             this.toMail = toMail;
             this.message = message;
@@ -137,14 +137,14 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of EnviarEmailCompleto (contato).
     /// </summary>
-    public class dh<T1, T2, T3, T4>
+    public class EnviarEmailCompletoArgs<T1, T2, T3, T4>
     {
         public T1 toName { get; }
         public T2 toMail { get; }
         public T3 assunto { get; }
         public T4 message { get; }
 
-        public dh(T1 toName, T2 toMail, T3 assunto, T4 message)
+        public EnviarEmailCompletoArgs(T1 toName, T2 toMail, T3 assunto, T4 message)
         {
             this.toName = toName;
             this.toMail = toMail;
@@ -156,12 +156,12 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of EnviarEmailPrineTra (contato).
     /// </summary>
-    public class di<T1, T2>
+    public class EnviarEmailPrineTraArgs<T1, T2>
     {
         public T1 assunto { get; }
         public T2 msg { get; }
 
-        public di(T1 assunto, T2 msg)
+        public EnviarEmailPrineTraArgs(T1 assunto, T2 msg)
         {
             this.assunto = assunto;
             this.msg = msg;
@@ -171,13 +171,13 @@ namespace PrineTra.Deprecated.Webservice
     /// <summary>
     /// Arguments of EnviarEmailPrineTraProfissao (contato).
     /// </summary>
-    public class dj<T1, T2, T3>
+    public class EnviarEmailPrineTraProfissaoArgs<T1, T2, T3>
     {
         public T1 assunto { get; }
         public T2 msg { get; }
         public T3 profissaoTipo { get; }
 
-        public dj(T1 assunto, T2 msg, T3 profissaoTipo)
+        public EnviarEmailPrineTraProfissaoArgs(T1 assunto, T2 msg, T3 profissaoTipo)
         {
             this.assunto = assunto;
             this.msg = msg;
