@@ -222,7 +222,7 @@ namespace PrineTra.Droid.Activities
 			alert.SetView(userInput);
 			// Empty text saves the mood without a message. Both buttons save, so "Não" only skips
 			// the note, and both refresh today's state from the server.
-			alert.SetPositiveButton("Ok", async (see, ess) =>
+			alert.SetPositiveButton("Ok", async (sender, e) =>
 			{
 				if (userInput.Text != string.Empty)
 				{
@@ -237,7 +237,7 @@ namespace PrineTra.Droid.Activities
                 LoadTodays();
             });
 
-			alert.SetNegativeButton("Não", async (afk, kfa) =>
+			alert.SetNegativeButton("Não", async (sender, e) =>
 			{
 				await SaveMyMood(mood);
 

@@ -109,7 +109,7 @@ namespace PrineTra.Droid.Activities
             alert.SetView(userInput);
 
             // Set up the buttons
-            alert.SetPositiveButton("Enviar", async (see, ess) =>
+            alert.SetPositiveButton("Enviar", async (sender, e) =>
             {
                 if (!string.IsNullOrEmpty(userInput.Text))
                 {
@@ -138,7 +138,7 @@ namespace PrineTra.Droid.Activities
                 }
             });
 
-            alert.SetNegativeButton("Cancelar", (afk, kfa) =>
+            alert.SetNegativeButton("Cancelar", (sender, e) =>
             {
                 HideKeyboard(userInput);
             });
