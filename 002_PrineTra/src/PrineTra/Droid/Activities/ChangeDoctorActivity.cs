@@ -120,7 +120,7 @@ namespace PrineTra.Droid.Activities
                 }
 
                 it.PutExtra("PROFISSAOURL", url);
-                it.PutExtra("TipoProfissao", (int)profissao.TipoProfissao);
+                it.PutExtra("TipoProfissao", profissao.TipoProfissao);
                 it.PutExtra("ProfissaoId", profissao.Id);
                 StartActivity(it);
                 return;

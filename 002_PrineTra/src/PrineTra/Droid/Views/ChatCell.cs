@@ -323,7 +323,7 @@ namespace PrineTra.Droid.Views
 				AlignToRight(rlBallon);
 				AlignToRight(tvWhen);
 				AlignToRight(rlContent);
-				((rlContent.LayoutParameters as LayoutParams) as ViewGroup.MarginLayoutParams).SetMargins(pad, 0, 0, 0);
+				(rlContent.LayoutParameters as LayoutParams).SetMargins(pad, 0, 0, 0);
 				tvMessage.SetTextColor(Color.White);
 				tvWhen.SetTextColor(Color.White);
 			}
@@ -333,7 +333,7 @@ namespace PrineTra.Droid.Views
 				AlignToLeft(rlBallon);
 				AlignToLeft(tvWhen);
 				AlignToLeft(rlContent);
-				((rlContent.LayoutParameters as LayoutParams) as ViewGroup.MarginLayoutParams).SetMargins(0, 0, pad, 0);
+				(rlContent.LayoutParameters as LayoutParams).SetMargins(0, 0, pad, 0);
 				tvMessage.SetTextColor(Color.Black);
 				tvWhen.SetTextColor(Color.Black);
 			}

@@ -78,7 +78,7 @@ namespace PrineTra.Droid.Views
             // corners.
             if (corner > 0)
             {
-                gd.SetCornerRadius((float)AppStyle.DptoPx(corner));
+                gd.SetCornerRadius(AppStyle.DptoPx(corner));
             }
             return gd;
         }

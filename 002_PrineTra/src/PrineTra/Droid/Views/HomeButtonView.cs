@@ -68,7 +68,7 @@ namespace PrineTra.Droid.Views
 
             if (corner > 0)
             {
-                gd.SetCornerRadius((float)AppStyle.DptoPx(corner));
+                gd.SetCornerRadius(AppStyle.DptoPx(corner));
             }
             return gd;
         }
