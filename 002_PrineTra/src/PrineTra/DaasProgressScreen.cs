@@ -39,12 +39,12 @@ namespace PrineTra
 
             // Type 5 gets the nutrition form and type 9 the physical guidance form; every other
             // type keeps the emotional form.
-            if (WhiteLabelConfiguration.ProfissaoTipo == 5)
+            if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
             {
                 Title = "Progresso Nutricional";
                 link = AppStyle.Instance.WhiteLabel.AppUrl + "AvaliacaoReport/cadastroRiscoNutricional.aspx?prosseguir=1" + "&uuid=" + PacienteAPI.Instance.MyInfo.Uuid.ToString();
             }
-            else if (WhiteLabelConfiguration.ProfissaoTipo == 9)
+            else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
             {
                 Title = "Progresso Orientação Fisica";
                 link = AppStyle.Instance.WhiteLabel.AppUrl + "AvaliacaoReport/cadastroOrientacaoFisica.aspx?prosseguir=1" + "&uuid=" + PacienteAPI.Instance.MyInfo.Uuid.ToString();
@@ -81,20 +81,20 @@ namespace PrineTra
             // professional branches use the professional's own TipoProfissao.
             if (AccountAPI.Instance.LoggedUser.IsPacient)
             {
-                if (WhiteLabelConfiguration.ProfissaoTipo == 1)
+                if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Psicologia)
                 {
                     daas.AddRange(PacienteAPI.Instance.MyInfo.Daas);
                 }
-                else if (WhiteLabelConfiguration.ProfissaoTipo == 5)
+                else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
                 {
                     formNutricao.AddRange(PacienteAPI.Instance.MyInfo.FormularioNutricao);
                 }
-                else if (WhiteLabelConfiguration.ProfissaoTipo == 9)
+                else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
                 {
                     formOrientacaoFisica.AddRange(PacienteAPI.Instance.MyInfo.FormularioOrientacaoFisica);
                 }
             }
-            else if (PsicologoAPI.Instance.Info.TipoProfissao == 1)
+            else if (PsicologoAPI.Instance.Info.TipoProfissao == (int)ProfissoesImplementadas.Psicologia)
             {
                 ShowLoading();
                 var daasResult = await PsicologoAPI.Instance.ListarDass(PacienteId.Value);
@@ -109,7 +109,7 @@ namespace PrineTra
                     ProcessError(daasResult.Error);
                 }
             }
-            else if (PsicologoAPI.Instance.Info.TipoProfissao == 5)
+            else if (PsicologoAPI.Instance.Info.TipoProfissao == (int)ProfissoesImplementadas.Nutricao)
             {
                 ShowLoading();
                 var daasResult = await PsicologoAPI.Instance.ListarFormularioNutricao(PacienteId.Value);
@@ -124,7 +124,7 @@ namespace PrineTra
                     ProcessError(daasResult.Error);
                 }
             }
-            else if (PsicologoAPI.Instance.Info.TipoProfissao == 9)
+            else if (PsicologoAPI.Instance.Info.TipoProfissao == (int)ProfissoesImplementadas.OrientacaoFisica)
             {
                 ShowLoading();
                 var daasResult = await PsicologoAPI.Instance.ListarFormularioOrientacaoFisica(PacienteId.Value);

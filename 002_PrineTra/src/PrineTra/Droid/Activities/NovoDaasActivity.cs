@@ -62,12 +62,12 @@ namespace PrineTra.Droid.Activities
 
                 // Profession type 5 and 9 replace the default emotional-health form and title;
                 // every other value keeps the default page.
-                if (WhiteLabelConfiguration.ProfissaoTipo == 5)
+                if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
                 {
                     Title = "Progresso Nutricional";
 
                     url = AppStyle.Instance.WhiteLabel.AppUrl + "AvaliacaoReport/cadastroRiscoNutricional.aspx?prosseguir=1&uuid=" + PacienteAPI.Instance.MyInfo.Uuid;
-                }else if (WhiteLabelConfiguration.ProfissaoTipo == 9)
+                }else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
                 {
                     Title = "Progresso Orientação Física";
 
@@ -81,13 +81,13 @@ namespace PrineTra.Droid.Activities
             {
                 url = AppStyle.Instance.WhiteLabel.AppUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=" + AccountAPI.Instance.LoggedUser.Uuid;
 
-                if (WhiteLabelConfiguration.ProfissaoTipo == 5)
+                if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
                 {
                     Title = "Progresso Nutricional";
 
                     url = AppStyle.Instance.WhiteLabel.AppUrl + "AvaliacaoReport/cadastroRiscoNutricional.aspx?prosseguir=1&uuid=" + AccountAPI.Instance.LoggedUser.Uuid;
                 }
-                else if (WhiteLabelConfiguration.ProfissaoTipo == 9)
+                else if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
                 {
                     Title = "Progresso Orientação Física";
 

@@ -121,7 +121,7 @@ namespace PrineTra.Droid.Fragments
             
             // For profession type 1, the emergency contact must be filled in before the home
             // screen is shown.
-            if (WhiteLabelConfiguration.ProfissaoTipo == 1 && !PacienteAPI.Instance.MyInfo.ContatoEmergencialPreenchido)
+            if (WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Psicologia && !PacienteAPI.Instance.MyInfo.ContatoEmergencialPreenchido)
             {
                 HideLoading();
                 Context.StartActivity(typeof(PacienteContatoEmergenciaActivity));
@@ -266,7 +266,7 @@ namespace PrineTra.Droid.Fragments
 
             // False for profession types 1, 5, 6, 7, 8 and 9. In that case a "Bem estar" tile is
             // added next to the other tiles.
-            var exibeVideochamada = WhiteLabelConfiguration.ProfissaoTipo != 1 && WhiteLabelConfiguration.ProfissaoTipo != 5 && WhiteLabelConfiguration.ProfissaoTipo != 7 && WhiteLabelConfiguration.ProfissaoTipo != 6 && WhiteLabelConfiguration.ProfissaoTipo != 8 && WhiteLabelConfiguration.ProfissaoTipo != 9;
+            var exibeVideochamada = WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.Psicologia && WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.Nutricao && WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.Coach && WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.Medicina && WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.PersonalTraining && WhiteLabelConfiguration.ProfissaoTipo != (int)ProfissoesImplementadas.OrientacaoFisica;
 
             // Worked example: height 1920, alturaInicial 300, margin 24 and 36dp = 108 give
             // alturaMaxima = 1488. With 5 rows, each tile is 1488 / 5 − 24 = 273px. Outside PrineTra
@@ -431,11 +431,11 @@ namespace PrineTra.Droid.Fragments
                 {
                     LayoutParameters = paramsHalfWidth2,
                 };
-                if(WhiteLabelConfiguration.ProfissaoTipo == 5)
+                if(WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.Nutricao)
                 {
                     gtp.Titulo = "Guia Nutricional";
                 }
-                else if(WhiteLabelConfiguration.ProfissaoTipo == 9)
+                else if(WhiteLabelConfiguration.ProfissaoTipo == (int)ProfissoesImplementadas.OrientacaoFisica)
                 {
                     gtp.Titulo = "Guia Orientação Física";
                 }
