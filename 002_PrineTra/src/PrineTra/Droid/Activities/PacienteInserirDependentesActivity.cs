@@ -228,7 +228,7 @@ namespace PrineTra.Droid.Activities
                 return;
             }
 
-            if (TipoSelecioado == 50 && string.IsNullOrEmpty(txtOutroGrau.Text))
+            if (TipoSelecioado == (int)GrauParentesco.Outros && string.IsNullOrEmpty(txtOutroGrau.Text))
             {
                 this.Alert("Atenção", "Informe o outro grau de parentesco.");
                 return;

@@ -37,7 +37,7 @@ namespace PrineTra.Droid.Activities
             var session = AgendaCobranca[index];
 
             // Only payment form 2 opens a link, and SecureId is used as the bank-slip URL for it.
-            if(session.FormaPagamentoId == 2)
+            if(session.FormaPagamentoId == (int)FormaPagamento.Boleto)
             {
                 await Browser.OpenAsync(session.SecureId, BrowserLaunchMode.SystemPreferred);
             }

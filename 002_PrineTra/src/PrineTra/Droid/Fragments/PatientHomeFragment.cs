@@ -147,7 +147,7 @@ namespace PrineTra.Droid.Fragments
             // only to PrineTra or when a plan exists.
             if (WhiteLabelConfiguration.IsPrineTra || plano != null)
             {
-                if (PacienteAPI.Instance.MyInfo.ConfiguracaoDass == 1)
+                if (PacienteAPI.Instance.MyInfo.ConfiguracaoDass == (int)ConfiguracaoDass.Obrigatorio)
                 {
                     HideLoading();
                     Context.StartActivity(typeof(NovoDaasActivity));

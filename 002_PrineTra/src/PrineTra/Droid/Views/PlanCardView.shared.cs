@@ -64,7 +64,7 @@ namespace PrineTra.Droid.Views
 			decimal precoApagar = preco;
 			string descricao = precoApagar.ToString("C", AppStyle.Instance.AppCulture);
 
-			if (plano.TipoPlano == 4)
+			if (plano.TipoPlano == (int)TipoPlano.DescontoEmFolha)
 			{
 				descricao += " * desconto em folha";
 			}
@@ -103,7 +103,7 @@ namespace PrineTra.Droid.Views
                 // Default period is monthly; only TipoRecorrencia 1 switches to weeks, e.g.
                 // QtdRecorrencia 2 gives "/ 2 SEMANAS".
                 string periodo = "/ MÊS";
-                if (plano.TipoRecorrencia == 1) // semana
+                if (plano.TipoRecorrencia == (int)TipoRecorrencia.Semanal) // semana
                 {
                     if (plano.QtdRecorrencia == 1)
                     {
