@@ -66,8 +66,8 @@ namespace PrineTra.Droid.Activities
             web.Settings.DomStorageEnabled = true;
             web.Settings.LoadWithOverviewMode = true;
             (Root as RelativeLayout).AddView(web);
-            web.LayoutParameters.Width = -1;
-            web.LayoutParameters.Height = -1;
+            web.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
+            web.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
 
             web.LoadUrl(AppStyle.Instance.WhiteLabel.AppUrl + item.Url);
         }

@@ -58,8 +58,8 @@ namespace PrineTra.Droid.Activities
             (Root as Android.Widget.RelativeLayout).AddView(web);
 
             // -1 is MATCH_PARENT, so the WebView covers the whole root layout.
-            web.LayoutParameters.Width = -1;
-            web.LayoutParameters.Height = -1;
+            web.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
+            web.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
 
             var color = AppStyle.Instance.TextHexColor;
             // Name and description are HTML-encoded before going into the markup, so tip text

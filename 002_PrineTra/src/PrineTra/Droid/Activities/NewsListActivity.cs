@@ -30,8 +30,8 @@ namespace PrineTra.Droid.Activities
             web.Settings.DomStorageEnabled = true;
             web.Settings.LoadWithOverviewMode = true;
             (Root as RelativeLayout).AddView(web);
-            web.LayoutParameters.Width = -1;
-            web.LayoutParameters.Height = -1;
+            web.LayoutParameters.Width = Android.Views.ViewGroup.LayoutParams.MatchParent;
+            web.LayoutParameters.Height = Android.Views.ViewGroup.LayoutParams.MatchParent;
 
             var color = AppStyle.Instance.TextHexColor;
             if (WhiteLabelConfiguration.IsSynevan)

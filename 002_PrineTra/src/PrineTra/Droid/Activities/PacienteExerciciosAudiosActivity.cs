@@ -140,7 +140,7 @@ namespace PrineTra.Droid.Activities
 				// Scroll width is read right after the awaited load, so it is only meaningful once
 				// the view has been measured; at zero every column is zero wide.
 				item.LayoutParameters.Width = (int)(this.scroll.Width * 0.80);
-				item.LayoutParameters.Height = -1;
+				item.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
 				((LinearLayout.LayoutParams)item.LayoutParameters).SetMargins(AppStyle.DptoPx(20), 0, 0, 0);
 
 				TextView titulo = new TextView(this) { Id = lastId++ };
@@ -149,15 +149,15 @@ namespace PrineTra.Droid.Activities
 				titulo.Text = g.Name;
 				titulo.SetTextSize(ComplexUnitType.Sp, 30);
 				titulo.SetTextColor(Color.Black);
-				titulo.LayoutParameters.Width = -1;
-				titulo.LayoutParameters.Height = -2;
+				titulo.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
+				titulo.LayoutParameters.Height = ViewGroup.LayoutParams.WrapContent;
 
 				var lv = new ListView(this);
 				item.AddView(lv);
 
 				((RelativeLayout.LayoutParams)lv.LayoutParameters).AddRule(LayoutRules.Below, titulo.Id);
-				lv.LayoutParameters.Width = -1;
-				lv.LayoutParameters.Height = -1;
+				lv.LayoutParameters.Width = ViewGroup.LayoutParams.MatchParent;
+				lv.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
 				lv.Adapter = new CustomViewAdapter<ExerciceCellView, Exercice>(this, g.Exercises.ToArray());
 				lv.ItemClick += Lv_ItemClick;
 			}

@@ -23,8 +23,8 @@ namespace PrineTra.Droid.Activities
             web.Settings.LoadWithOverviewMode = true;
             SetContentView(web);
 
-            web.LayoutParameters.Width = -1;
-            web.LayoutParameters.Height = -1;
+            web.LayoutParameters.Width = Android.Views.ViewGroup.LayoutParams.MatchParent;
+            web.LayoutParameters.Height = Android.Views.ViewGroup.LayoutParams.MatchParent;
 
             myContent = Regex.Replace(myContent, "width=\"[^\\s]*\"", "width=\"100%\"");
             myContent = Regex.Replace(myContent, "height=\"[^\\s]*\"", "height=\"auto\"");

@@ -38,8 +38,8 @@ namespace PrineTra.Droid.Activities
             this.SetContentView(web);
             // -1 is MatchParent; LayoutParameters only exists after SetContentView, so these lines
             // must follow it.
-            web.LayoutParameters.Width = -1;
-            web.LayoutParameters.Height = -1;
+            web.LayoutParameters.Width = Android.Views.ViewGroup.LayoutParams.MatchParent;
+            web.LayoutParameters.Height = Android.Views.ViewGroup.LayoutParams.MatchParent;
 
             // Replaces the fixed 560 by 315 size so the CSS below can size the frame instead.
             video = Regex.Replace(video, "width=\"[^\\s]*\"", "width=\"100%\"");
