@@ -809,7 +809,7 @@ namespace PrineTra.Droid.Activities
 
             if (timeoutTimer != null)
             {
-                timeoutTimer.Change(-1, -1);
+                timeoutTimer.Change(Timeout.Infinite, Timeout.Infinite);
                 timeoutTimer.Dispose();
                 timeoutTimer = null;
             }

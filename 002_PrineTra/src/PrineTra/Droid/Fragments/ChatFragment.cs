@@ -563,7 +563,7 @@ namespace PrineTra.Droid.Fragments
 
 		/// <summary>
 		/// Full teardown: it ends the chat, stops both timers, and stops any recording in progress.
-		/// Each timer is stopped with Change(-1, -1) before disposal so no tick fires during
+		/// Each timer is stopped (changed to Timeout.Infinite) before disposal so no tick fires during
 		/// teardown.
 		/// </summary>
 		public async Task MataTudo () {
@@ -573,12 +573,12 @@ namespace PrineTra.Droid.Fragments
 			_conectado = false;
 
 			if (_recordingTimer != null) {
-				_recordingTimer.Change(-1, -1);
+				_recordingTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
 				await _recordingTimer.DisposeAsync();
 				_recordingTimer = null;
 			}
 			if (_timeoutTimer != null) {
-				_timeoutTimer.Change(-1, -1);
+				_timeoutTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
 				await _timeoutTimer.DisposeAsync();
 				_timeoutTimer = null;
 			}
@@ -994,7 +994,7 @@ namespace PrineTra.Droid.Fragments
 			// The timer is stopped before the recorder, so no tick runs against a recorder that
 			// has been disposed.
 			if (_recordingTimer != null) {
-				_recordingTimer.Change (-1, -1);
+				_recordingTimer.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
 				_recordingTimer.Dispose();
 				_recordingTimer = null;
 			}

@@ -738,8 +738,8 @@ namespace PrineTra.Droid.Fragments
             {
                 if (playerTimer != null)
                 {
-                    // Change(-1, -1) stops further ticks before the timer is disposed.
-                    playerTimer.Change(-1, -1);
+                    // Changing it to Timeout.Infinite stops further ticks before the timer is disposed.
+                    playerTimer.Change(Timeout.Infinite, Timeout.Infinite);
                     playerTimer.Dispose();
                 }
             }
