@@ -169,13 +169,7 @@ namespace PrineTra.Droid.Activities
             Android.Util.Log.Debug("PrineTra", "Destruindo a chamada");
             timer?.Dispose();
             timeoutTimer?.Dispose();
-            try
-            {
-                AgoraEngine?.LeaveChannel();
-                AgoraEngine?.Dispose();
-            }
-            catch { }
-            AgoraEngine = null;
+            LiberarEngine();
             Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
         }
 
@@ -332,6 +326,30 @@ namespace PrineTra.Droid.Activities
         }
 
         /// <summary>
+        /// A failure while leaving or disposing the engine is swallowed, and the field is always
+        /// nulled, so navigation still happens.
+        /// </summary>
+        private void LiberarEngine()
+        {
+            try
+            {
+                if (AgoraEngine != null)
+                {
+                    AgoraEngine.LeaveChannel();
+                    AgoraEngine.Dispose();
+                }
+            }
+            catch
+            {
+
+            }
+            finally
+            {
+                AgoraEngine = null;
+            }
+        }
+
+        /// <summary>
         /// Everything is torn down only after the server accepts the hang-up. On failure the call
         /// stays up and the user can try again.
         /// </summary>
@@ -355,24 +373,7 @@ namespace PrineTra.Droid.Activities
                     timeoutTimer = null;
                 }
 
-                // A failure while leaving or disposing the engine is swallowed, and the field is
-                // always nulled, so navigation still happens.
-                try
-                {
-                    if (AgoraEngine != null)
-                    {
-                        AgoraEngine.LeaveChannel();
-                        AgoraEngine.Dispose();
-                    }
-                }
-                catch
-                {
-
-                }
-                finally
-                {
-                    AgoraEngine = null;
-                }
+                LiberarEngine();
 
                 // With room data loaded, hang-up leads to the rating screen for this ChamadaId.
                 // Without it, it goes back to MainActivity.

@@ -245,20 +245,7 @@ namespace PrineTra.Droid.Activities
             Log.Debug("OrienteMe", "Destruindo a chamada");
             timer?.Dispose();
             timeoutTimer?.Dispose();
-            try
-            {
-                if (AgoraEngine != null)
-                {
-                    AgoraEngine.StopPreview();
-                    AgoraEngine.LeaveChannel();
-                    AgoraEngine.Dispose();
-                }
-            }
-            catch { }
-            finally
-            {
-                AgoraEngine = null;
-            }
+            LiberarEngine();
             Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
         }
 
@@ -796,6 +783,25 @@ namespace PrineTra.Droid.Activities
         /// Stops both timers before the engine is released, so no tick can run against a disposed
         /// engine. AgoraEngine is set to null even if the release throws.
         /// </summary>
+        private void LiberarEngine()
+        {
+            try
+            {
+                if (AgoraEngine != null)
+                {
+                    AgoraEngine.StopPreview();
+                    AgoraEngine.SetupLocalVideo(null);
+                    AgoraEngine.LeaveChannel();
+                    AgoraEngine.Dispose();
+                }
+            }
+            catch { }
+            finally
+            {
+                AgoraEngine = null;
+            }
+        }
+
         private void LeaveChannel()
         {
             AccountAPI.Instance.VcCarregada = false;
@@ -814,21 +820,7 @@ namespace PrineTra.Droid.Activities
                 timeoutTimer = null;
             }
 
-            try
-            {
-                if (AgoraEngine != null)
-                {
-                    AgoraEngine.StopPreview();
-                    AgoraEngine.SetupLocalVideo(null);
-                    AgoraEngine.LeaveChannel();
-                    AgoraEngine.Dispose();
-                }
-            }
-            catch { }
-            finally
-            {
-                AgoraEngine = null;
-            }
+            LiberarEngine();
 
             // A call with session info goes to the rating screen. Otherwise it returns to the main
             // screen. This activity always finishes with Result.Ok.
