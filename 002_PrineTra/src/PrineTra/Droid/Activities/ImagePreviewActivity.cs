@@ -55,19 +55,22 @@ namespace PrineTra.Droid.Activities
             var path = Intent.GetStringExtra("IMAGEURL");
 
             if (path != null && iv != null && iv.Drawable == null)
+                CarregarImagem(path);
+        }
+
+        private void CarregarImagem(string path)
+        {
+            try
             {
-                try
-                {
-                    var drawable = new BitmapDrawable(Android.Graphics.BitmapFactory.DecodeFile(path));
-                    iv.SetImageDrawable(drawable);
-                }
-                catch (Java.Lang.OutOfMemoryError) {
-                    Alert("Atenção", "Seu dispositivo está sem memória disponível", () => Finish());
-                }
-                catch (Exception)
-                {
-                    Alert("Atenção", "Erro ao carregar a imagem", () => Finish());
-                }
+                var drawable = new BitmapDrawable(Android.Graphics.BitmapFactory.DecodeFile(path));
+                iv.SetImageDrawable(drawable);
+            }
+            catch (Java.Lang.OutOfMemoryError) {
+                Alert("Atenção", "Seu dispositivo está sem memória disponível", () => Finish());
+            }
+            catch (Exception)
+            {
+                Alert("Atenção", "Erro ao carregar a imagem", () => Finish());
             }
         }
 
@@ -86,18 +89,7 @@ namespace PrineTra.Droid.Activities
 
             if(path != null)
             {
-                try
-                {
-                    var drawable = new BitmapDrawable(Android.Graphics.BitmapFactory.DecodeFile(path));
-                    iv.SetImageDrawable(drawable);
-                }
-                catch (Java.Lang.OutOfMemoryError) {
-                    Alert("Atenção", "Seu dispositivo está sem memória disponível", () => Finish());
-                }
-                catch (Exception)
-                {
-                    Alert("Atenção", "Erro ao carregar a imagem", () => Finish());
-                }
+                CarregarImagem(path);
             }
             else
             {

@@ -4,6 +4,7 @@ using Android.OS;
 using Ralnevex;
 using Ralnevex.UI;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Views;
 using Android.Widget;
 using Core.Droid.Modules.Professions.Screens;
@@ -51,17 +52,7 @@ namespace PrineTra.Droid.Activities
             base.ViewDidCreated();
 
             if (AppStyle.Instance.WhiteLabel == null)
-            {
-                ShowLoading();
-                var wl = await GeralAPI.Instance.GetWhiteLabelInfo();
-                if (wl.Success)
-                    AppStyle.Instance.WhiteLabel = wl.Data;
-                else
-                {
-                    ProcessError(wl.Error);
-                }
-                HideLoading();
-            }
+                await CarregarWhiteLabel();
 
             ResizeBallons();
 
@@ -73,6 +64,20 @@ namespace PrineTra.Droid.Activities
 
             svBallon.ScrollChange += svQuotesScrolled;
             svBallon.Touch += SvQuotes_Touch;
+        }
+
+        async Task<bool> CarregarWhiteLabel()
+        {
+            ShowLoading();
+            var wl = await GeralAPI.Instance.GetWhiteLabelInfo();
+            if (wl.Success)
+                AppStyle.Instance.WhiteLabel = wl.Data;
+            else
+            {
+                ProcessError(wl.Error);
+            }
+            HideLoading();
+            return wl.Success;
         }
 
         protected override void OnDestroy()
@@ -118,18 +123,8 @@ namespace PrineTra.Droid.Activities
         [Java.Interop.Export]
         public async void Fim(View view)
         {
-            if (AppStyle.Instance.WhiteLabel == null)
-            {
-                ShowLoading();
-                var wl = await GeralAPI.Instance.GetWhiteLabelInfo();
-                HideLoading();
-                if (!wl.Success)
-                {
-                    ProcessError(wl.Error);
-                    return;
-                }
-                AppStyle.Instance.WhiteLabel = wl.Data;
-            }
+            if (AppStyle.Instance.WhiteLabel == null && !await CarregarWhiteLabel())
+                return;
             Ralnevex.Settings.AppSettings.SetBool("FIRSTACCESS", true);
             Ralnevex.Settings.AppSettings.Save();
             if (ValidadeProfession())
