@@ -210,8 +210,10 @@ namespace PrineTra
 				catch (Exception er)
 				{
 					// Any network, IO or decrypt failure is reported to App Center and surfaced as
-					// a failed download rather than thrown from this async void method.
+					// a failed download rather than thrown from this async void method; a partly
+					// decrypted file is removed, so it is not taken for the attachment.
 					Crashes.TrackError(er);
+					FileManager.DeleteFile(AttachmentHelper.GetAttachmentLocalFile(message.Content.Attachment));
 					this.DownloadFinished(message, false);
 				}
 				finally

@@ -76,21 +76,15 @@ namespace PrineTra
 
             ICryptoTransform transform = aes.CreateDecryptor();
 
-            try
+            using (ICryptoTransform decryptor = transform)
             {
-                using (ICryptoTransform decryptor = transform)
+                using (CryptoStream cs = new CryptoStream(
+                   input,
+                   decryptor,
+                   CryptoStreamMode.Read))
                 {
-                    using (CryptoStream cs = new CryptoStream(
-                       input,
-                       decryptor,
-                       CryptoStreamMode.Read))
-                    {
-                        cs.CopyTo(output);
-                    }
+                    cs.CopyTo(output);
                 }
-            }
-            catch
-            {
             }
         }
 

@@ -163,6 +163,31 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void A_pdf_that_reaches_the_phone_cut_short_is_not_taken_for_the_file()
+        {
+            var carla = CarlaInChatWith("Ana (101)");
+            var ana = Home(Ana, AnaPassword, "ana");
+            ana.Tap("\"Mensagens\"");
+            Idle(ana);
+
+            Attach(ana, 4, Pdf("exames.pdf"));
+            ana.Tap("ibSend");
+            ana.Back();
+            Idle(ana);
+            WaitFor(carla, "@doc_play");
+            lock (Store)
+            {
+                var anexo = Store.Anexos.Last();
+                anexo.Dados.SetLength(anexo.Dados.Length - 5);
+            }
+
+            carla.Tap("@doc_play");
+            carla.Wait(0.4);
+            Assert.Contains("ImageButton #ibMedia @doc_play", carla.Screen());
+            Assert.DoesNotContain("[outside]", carla.Tap("@doc_play"));
+        }
+
+        [Fact]
         public void A_voice_note_held_a_second_or_less_is_dropped_and_the_next_text_goes_alone()
         {
             var ana = Home(Ana, AnaPassword, "ana");
