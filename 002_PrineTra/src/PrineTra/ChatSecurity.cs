@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Security.Cryptography;
-using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 
@@ -49,7 +48,7 @@ namespace PrineTra
                 if (string.IsNullOrEmpty(myKey.Data))
                 {
                     privateXml = rsa.ToXmlString(true);
-                    var saved = await ChatAPI.Instance.SaveKey(CriptographyManager.Instance.EncryptAes(ToBytesText(privateXml), password), rsa.ToXmlString(false), appName);
+                    var saved = await ChatAPI.Instance.SaveKey(CriptographyManager.Instance.EncryptAes(privateXml, password), rsa.ToXmlString(false), appName);
                     if (!saved.Success)
                         throw saved.Error;
                 }
@@ -139,7 +138,7 @@ namespace PrineTra
         public async Task<string> EncryptMessage(string message, ChatConversation conversation)
         {
             var token = await ConversationToken(conversation);
-            return CriptographyManager.Instance.EncryptAes(ToBytesText(message), token);
+            return CriptographyManager.Instance.EncryptAes(message, token);
         }
 
         /// <summary>
@@ -185,15 +184,6 @@ namespace PrineTra
                 rsa.FromXmlString(xml);
                 return rsa.ExportParameters(false);
             }
-        }
-
-        /// <summary>
-        /// CriptographyManager's text AES takes one byte per character and reads its result as
-        /// UTF-8, so text goes in as its UTF-8 bytes, one character each.
-        /// </summary>
-        private static string ToBytesText(string text)
-        {
-            return Encoding.Latin1.GetString(Encoding.UTF8.GetBytes(text));
         }
     }
 }

@@ -183,7 +183,7 @@ namespace PrineTra
 
             string salt = GenerateRandonHexValue(8);
             Tuple<string, string> k1 = GenerateKeyAndIV(password, salt);
-            byte[] inputbytes = StringToByteArray(input + "\n");
+            byte[] inputbytes = Encoding.UTF8.GetBytes(input + "\n");
             byte[] encrypted;
             using (ICryptoTransform encryptor = aes.CreateEncryptor(HexToArray(k1.Item1), HexToArray(k1.Item2)))
             using (MemoryStream memoryStream = new MemoryStream())
