@@ -87,6 +87,24 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void J53_A_note_the_server_refuses_stays_in_the_box()
+        {
+            var carla = Home(Carla, CarlaPassword, "carla");
+            carla.Tap("rlPacientes");
+            carla.Tap("lbTitle");
+            carla.Tap("\"Anotações\"");
+            // Ana is no longer Carla's patient when the note is sent.
+            Store.Paciente(AnaId).ProfissionalId = null;
+
+            carla.Type("etMessage", "Relatou melhora no sono.");
+            var screen = carla.Tap("btAddNote");
+            Assert.Contains("\"Paciente não encontrado.\"", screen);
+            screen = carla.Dialog("OK");
+            Assert.Contains("EditText #etMessage \"Relatou melhora no sono.\"", screen);
+            Assert.Empty(Store.Paciente(AnaId).Anotacoes);
+        }
+
+        [Fact]
         public void J54_Pending_patients_are_listed_by_how_long_they_have_waited()
         {
             var carla = Home(Carla, CarlaPassword, "carla");

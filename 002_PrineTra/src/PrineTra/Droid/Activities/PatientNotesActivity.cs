@@ -100,12 +100,11 @@ namespace PrineTra.Droid.Activities
                 }
                 else
                     ProcessError(request2.Error);
+
+                etMessage.Text = "";
             }
             else
                 ProcessError(request.Error);
-
-            // The text box is cleared even when saving failed, so the typed note is lost.
-            etMessage.Text = "";
         }
         #endregion
     }
