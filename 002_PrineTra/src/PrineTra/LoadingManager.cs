@@ -39,11 +39,11 @@ namespace PrineTra
 
         public void Dismiss()
         {
+            // Stops any display retry still pending, so a later retry cannot reopen the dialog
+            // after it was dismissed.
+            cancelDisplay = true;
             if (dialog != null)
             {
-                // Stops any display retry still pending, so a later retry cannot reopen the dialog
-                // after it was dismissed.
-                cancelDisplay = true;
                 try
                 {
                     dialog.Dismiss();
