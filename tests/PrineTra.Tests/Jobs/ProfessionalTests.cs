@@ -105,6 +105,26 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void J53_A_note_is_saved_on_the_screen_whose_notes_failed_to_load()
+        {
+            var carla = Home(Carla, CarlaPassword, "carla");
+            carla.Tap("rlPacientes");
+            carla.Tap("lbTitle");
+            // The notes fail to load: for a moment Ana is not Carla's patient.
+            Store.Paciente(AnaId).ProfissionalId = null;
+            var screen = carla.Tap("\"Anotações\"");
+            Assert.Contains("\"Paciente não encontrado.\"", screen);
+            carla.Dialog("OK");
+            Store.Paciente(AnaId).ProfissionalId = CarlaId;
+
+            carla.Type("etMessage", "Relatou melhora no sono.");
+            screen = carla.Tap("btAddNote");
+            Assert.StartsWith("== PatientNotesActivity", screen);
+            Assert.Contains("EditText #etMessage \"\"", screen);
+            Assert.Equal(new[] { "Relatou melhora no sono." }, Store.Paciente(AnaId).Anotacoes.Select(n => n.Texto));
+        }
+
+        [Fact]
         public void J54_Pending_patients_are_listed_by_how_long_they_have_waited()
         {
             var carla = Home(Carla, CarlaPassword, "carla");

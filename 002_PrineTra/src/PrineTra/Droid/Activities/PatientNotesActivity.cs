@@ -95,8 +95,8 @@ namespace PrineTra.Droid.Activities
                     // The patient list is fetched again so the cached patient is current; the
                     // new note goes on top of the notes list.
                     patient = PsicologoAPI.Instance.Patients.FirstOrDefault(p => p.Id == patient.Id);
-                    adapter.Values.Insert(0, new PatientNote { Id = id, Texto = etMessage.Text, Data = DateTime.Now, DataAtualizacao = DateTime.Now, Apelido = patient.Apelido });
-                    adapter.NotifyDataSetChanged();
+                    adapter?.Values.Insert(0, new PatientNote { Id = id, Texto = etMessage.Text, Data = DateTime.Now, DataAtualizacao = DateTime.Now, Apelido = patient.Apelido });
+                    adapter?.NotifyDataSetChanged();
                 }
                 else
                     ProcessError(request2.Error);
