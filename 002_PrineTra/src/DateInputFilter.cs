@@ -11,10 +11,10 @@ public class DateInputFilter : Java.Lang.Object, IInputFilter
         var destStr = dest.ToString();
         var addedChar = source.ToString().Substring(start, end - start);
         var result = destStr.Substring(0, dstart) + addedChar + destStr.Substring(dend);
-        // The pattern needs eight digits in a row, e.g. typing the eighth digit of "25122023"
-        // turns it into "25/12/2023". Text that already has slashes does not match and is accepted
-        // unchanged.
-        if (Regex.IsMatch(result, datePattern))
+        // The pattern needs eight digits in a row, e.g. setting or pasting "25122023" as the whole
+        // text turns it into "25/12/2023". Text that already has slashes does not match and is
+        // accepted unchanged.
+        if (dstart == 0 && dend == destStr.Length && Regex.IsMatch(result, datePattern))
         {
             return new Java.Lang.String(Regex.Replace(result, datePattern, "$1/$2/$3"));
         }

@@ -677,4 +677,21 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("TextView #debug_data \"Inicio do atendimento em 00:", screen);
         }
     }
+
+    /// <summary>
+    /// A date field (dd/MM/yyyy) typed key by key: each key's character replaces the selection, as the
+    /// field's input filter answers for it.
+    /// </summary>
+    public class DateFieldTests
+    {
+        [Fact]
+        public void Typing_the_eighth_digit_of_a_date_keeps_each_digit_once()
+        {
+            var field = "2512202";
+
+            var replacement = new DateInputFilter().FilterFormatted(new Java.Lang.String("3"), 0, 1, new Android.Text.SpannedString(field), field.Length, field.Length);
+
+            Assert.Equal("25122023", field + (replacement?.ToString() ?? "3"));
+        }
+    }
 }
