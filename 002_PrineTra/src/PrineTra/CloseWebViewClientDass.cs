@@ -41,11 +41,10 @@ namespace PrineTra
             // capitalised marker still matches.
             var decodeUrl = WebUtility.UrlDecode(url).ToLower();
 
-            url = url.ToLower();
-
-            // The URL is loaded here by hand, lower-cased, so paths or query values that depend on
-            // case can change.
+            // The URL is loaded here by hand, as the page gave it, so the WebView need not load it.
             view.LoadUrl(url);
+
+            url = url.ToLower();
 
             // Any URL containing "fim", anywhere including the query, counts as completion.
             if (decodeUrl.Contains("fim"))
@@ -63,7 +62,7 @@ namespace PrineTra
 
                     mActivity.SetResult(Android.App.Result.Ok);
                 });
-                return false;
+                return true;
             }
 
             return true;

@@ -149,6 +149,18 @@ namespace PrineTra.Tests.Jobs
             Assert.StartsWith("== DaasProgressActivity · Progresso Saúde Emocional\nWebView url=" + Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=", screen);
         }
 
+        [Fact]
+        public void A_link_followed_in_the_new_questionnaire_opens_as_written()
+        {
+            var phone = Home(Ana, AnaPassword);
+            phone.Tap("@projeto_menu");
+            phone.Tap("\"Progresso Saúde Emocional\"");
+            phone.Tap("btnNovoDaas");
+
+            var link = Server.BaseUrl + "AvaliacaoReport/cadastroDaas.aspx?prosseguir=1&uuid=" + StoredPatient(Ana).Uuid;
+            Assert.Contains("WebView url=" + link + " ", phone.Open(link));
+        }
+
         // ---- J36 ----
 
         [Fact]

@@ -110,9 +110,9 @@ namespace PrineTra.Droid.Activities
                     }
 
                 });
-                // False lets the WebView also handle the URL while the posted UI work opens the
-                // next screen and finishes this one.
-                return false;
+                // The URL was loaded above, while the posted UI work opens the next screen and
+                // finishes this one.
+                return true;
             }
 
             else if (url.Contains("logoff"))
