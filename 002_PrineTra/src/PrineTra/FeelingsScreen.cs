@@ -26,13 +26,13 @@ namespace PrineTra
         }
 
         /// <summary>
-        /// The message argument is not sent; only the mood goes to the API.
+        /// Records a mood with its written message, confirming as SaveMyMood does.
         /// </summary>
         protected async Task SaveMyMoodWithMessage(Mood mood, string message)
         {
             this.ShowLoading();
 
-            var response = await PacienteAPI.Instance.Feeling(mood);
+            var response = await PacienteAPI.Instance.Feeling(mood, message);
 
             this.HideLoading();
 
