@@ -80,6 +80,18 @@ namespace PrineTra.Tests.Jobs
         }
 
         [Fact]
+        public void Back_home_the_doctor_card_opens_her_profile_once()
+        {
+            var ana = Home(Ana, AnaPassword);
+            ana.Tap("vwDoctor");
+            ana.Back();
+
+            ana.Tap("vwDoctor");
+
+            Assert.StartsWith("== MainActivity", ana.Back());
+        }
+
+        [Fact]
         public void A_professional_without_a_summary_still_shows_her_photo_and_welcome_video()
         {
             Store.Profissional(CarlaId).Resumo = null;

@@ -546,10 +546,11 @@ namespace PrineTra.Droid.Fragments
                 vwDoctor.Doctor = res.Data;
                 vwDoctor.Visibility = ViewStates.Visible;
                 vwDoctor.Clickable = true;
-                vwDoctor.Click += new SingleClick((object sender, EventArgs e) =>
-                {
-                    Activity.StartActivity(typeof(AboutDoctorActivity));
-                }).Click;
+                if (!vwDoctor.HasOnClickListeners)
+                    vwDoctor.Click += new SingleClick((object sender, EventArgs e) =>
+                    {
+                        Activity.StartActivity(typeof(AboutDoctorActivity));
+                    }).Click;
                 return true;
             }
             return false;
