@@ -155,6 +155,20 @@ namespace PrineTra.Tests.Jobs
             Assert.StartsWith(step.Replace("{BaseUrl}", Server.BaseUrl), screen);
         }
 
+        [Fact]
+        public void A_paused_account_that_never_had_a_professional_is_told_so_at_messages()
+        {
+            var fernanda = StoredPatient(Fernanda);
+            fernanda.ProfissionalId = null;
+            fernanda.UltimoProfissionalId = null;
+            var phone = Home(Fernanda, FernandaPassword);
+            phone.Tap("\"Mensagens\"");
+
+            var screen = phone.Dialog("OK");
+
+            Assert.Contains("[dialog] \"Atenção\" \"Paciente sem Profissional\"", screen);
+        }
+
         /// <summary>The phone's local time of a time of day in Brasília, days from today there.</summary>
         private static DateTime BrasiliaToPhone(int days, int hour)
         {

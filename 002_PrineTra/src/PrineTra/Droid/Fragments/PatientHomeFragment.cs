@@ -597,6 +597,11 @@ namespace PrineTra.Droid.Fragments
                         // A paused account opens the chat read-only with the last professional's
                         // chat user and name.
                         var result = await PacienteAPI.Instance.LastDoctor();
+                        if (!result.Success || result.Data == null)
+                        {
+                            ProcessError(result.Error);
+                            return;
+                        }
                         var t = new Intent(Activity, typeof(ChatActivity));
                         t.PutExtra("READONLY", true);
                         t.PutExtra("ProChatUserId", result.Data.IdChatUser);
