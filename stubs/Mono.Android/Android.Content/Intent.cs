@@ -164,5 +164,7 @@ namespace Android.Content
         public string GetStringExtra(string name) => Extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
+
+        public void RemoveExtra(string name) => Extras?.Remove(name);
     }
 }

@@ -39,6 +39,8 @@ namespace Android.OS
         public void PutInt(string key, int value) => values[key] = value;
         public void PutBoolean(string key, bool value) => values[key] = value;
 
+        public void Remove(string key) => values.Remove(key);
+
         public string GetString(string key) => Get<string>(key, null);
         public string GetString(string key, string defaultValue) => Get(key, defaultValue);
         public int GetInt(string key) => Get(key, 0);

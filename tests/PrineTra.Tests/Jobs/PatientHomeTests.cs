@@ -169,6 +169,20 @@ namespace PrineTra.Tests.Jobs
             Assert.Contains("[dialog] \"Atenção\" \"Paciente sem Profissional\"", screen);
         }
 
+        [Fact]
+        public void A_questionnaire_page_that_goes_on_to_the_video_sessions_opens_them_once()
+        {
+            var phone = Home(Marina, MarinaPassword);
+            // The site has recorded the questionnaire; its page then goes on to the video sessions.
+            StoredPatient(Marina).ConfiguracaoDass = 2;
+            Assert.StartsWith("== PatientsVideoChatCalendarActivity", phone.Open(Server.BaseUrl + "AvaliacaoReport/video"));
+
+            var home = phone.Back();
+
+            Assert.StartsWith("== MainActivity", home);
+            Assert.Contains("TextView #txtView \"Videochamada\"", home);
+        }
+
         /// <summary>The phone's local time of a time of day in Brasília, days from today there.</summary>
         private static DateTime BrasiliaToPhone(int days, int hour)
         {

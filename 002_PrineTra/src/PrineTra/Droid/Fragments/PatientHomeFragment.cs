@@ -216,9 +216,10 @@ namespace PrineTra.Droid.Fragments
 
             solicitarAvaliacao = false;
 
-            // The action extra comes from the hosting activity's intent. It is read again on every
-            // resume, after the tiles exist.
+            // The action extra comes from the hosting activity's intent. It is read once the tiles
+            // exist and removed, so it opens its screen once and not on every later resume.
             var action = Activity.Intent.GetStringExtra("action");
+            Activity.Intent.RemoveExtra("action");
 
             if (!string.IsNullOrEmpty(action) && action == "OpenChat")
             {
