@@ -695,11 +695,12 @@ namespace PrineTra.Droid.Fragments
         {
             if (requestCode == REQUEST_ID)
             {
-                // Granting every permission continues straight into chat. An empty result, as when
-                // the request is interrupted, counts as a denial.
+                // Granting every permission repeats the messages tap, which now opens the chat
+                // (read-only for a paused account). An empty result, as when the request is
+                // interrupted, counts as a denial.
                 if (grantResults.Length > 0 && grantResults.All(x => x == Permission.Granted))
                 {
-                    StartActivity(new Intent(Activity, typeof(ChatActivity)));
+                    BtAtendimento_Click(null, null);
                     return;
                 }
                 else
