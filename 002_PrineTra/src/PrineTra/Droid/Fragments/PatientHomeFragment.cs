@@ -179,9 +179,9 @@ namespace PrineTra.Droid.Fragments
                 }
                 else if (resultVC.Data.Any(a => a.DataInicio > DateTime.Now && a.NotaDoPaciente == 0 && a.NotaDoTerapeuta == 0))
                 {
-                    // Holds the start of the first unrated session by start time. When it stays
-                    // null, the tile shows credits instead of a date.
-                    DataProximaSessao = resultVC.Data.OrderBy(z => z.DataInicio).First(a => a.NotaDoPaciente == 0 && a.NotaDoTerapeuta == 0).DataInicio;
+                    // Holds the start of the first upcoming unrated session by start time. When it
+                    // stays null, the tile shows credits instead of a date.
+                    DataProximaSessao = resultVC.Data.OrderBy(z => z.DataInicio).First(a => a.DataInicio > DateTime.Now && a.NotaDoPaciente == 0 && a.NotaDoTerapeuta == 0).DataInicio;
                 }
             }
             CriarTela(possuiProfissional?AppStyle.DptoPx(100):AppStyle.DptoPx(10), planoSuportaChat, WhiteLabelConfiguration.IsPrineTra);
