@@ -49,13 +49,12 @@ namespace Server
             Op("ProfissionalAceitarChamada", p =>
             {
                 var c = Chamadas.DoUsuario(Store, Profissional(p), p.I("chamadaId"));
-                if (p.Tem("duracao"))
-                {
-                    // The app's ProfissionalAtualizarDuracao sends this operation with the duration.
-                    c.DuracaoProfissional = p.I("duracao");
-                    return Ok;
-                }
                 Chamadas.Aceitar(c);
+                return Ok;
+            });
+            Op("ProfissionalAtualizarDuracao", p =>
+            {
+                Chamadas.DoUsuario(Store, Profissional(p), p.I("chamadaId")).DuracaoProfissional = p.I("duracao");
                 return Ok;
             });
             Op("ProfissionalGetToken", p => Chamadas.Token(Chamadas.DoUsuario(Store, Profissional(p), p.I("chamadaId")), false));

@@ -290,11 +290,11 @@ namespace PrineTra
         }
 
         /// <summary>
-        /// Sends the "ProfissionalAceitarChamada" operation name along with a duracao parameter.
+        /// duracao is sent as given; its unit is not fixed by this code.
         /// </summary>
         public async Task<ServiceResult<string>> ProfissionalAtualizarDuracao(int chamadaId, int duracao)
         {
-            var data = await Request("ProfissionalAceitarChamada",
+            var data = await Request("ProfissionalAtualizarDuracao",
                 new
                 {
                     chamadaId = chamadaId,

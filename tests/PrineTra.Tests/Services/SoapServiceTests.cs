@@ -81,5 +81,30 @@ namespace PrineTra.Tests.Services
             Assert.NotNull(me.Data.PlanoAtual);
             Assert.Equal(me.Data.PlanoAtual.Id, plan.Data);
         }
+
+        [Fact]
+        public async Task The_professionals_call_duration_is_stored_on_the_accepted_call()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            var created = await AtendimentoImediatoAPI.Instance.PacienteCriarChamada(201);
+            Assert.True(created.Success, created.Error?.Message);
+            var chamadaId = int.Parse(created.Data);
+            await backend.LogIn("carla.profissional@example.com", "Carla#2024");
+            try
+            {
+                var accepted = await AtendimentoImediatoAPI.Instance.ProfissionalAceitarChamada(chamadaId);
+                Assert.True(accepted.Success, accepted.Error?.Message);
+
+                var duration = await AtendimentoImediatoAPI.Instance.ProfissionalAtualizarDuracao(chamadaId, 90);
+
+                Assert.True(duration.Success, duration.Error?.Message);
+                lock (backend.Server.Store)
+                    Assert.Equal(90, backend.Server.Store.Chamadas.Single(c => c.ChamadaId == chamadaId).DuracaoProfissional);
+            }
+            finally
+            {
+                await AtendimentoImediatoAPI.Instance.ProfissionalDesligarChamada(chamadaId);
+            }
+        }
     }
 }
