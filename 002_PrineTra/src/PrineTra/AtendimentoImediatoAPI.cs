@@ -69,12 +69,12 @@ namespace PrineTra
             }
 
             /// <summary>
-            /// The token is put into the query string as it is, without URL encoding, so characters
-            /// like '&amp;' or '+' in it would change the request.
+            /// The token is URL-encoded into the query string, so characters like '&amp;' or '+' in
+            /// it reach the server as they are.
             /// </summary>
             public async Task<ServiceResult<ChamadaMemoria>> UpdateTokenPaciente(int chamadaId, string token)
             {
-                return await Get<ChamadaMemoria>($"UpdateTokenPaciente.ashx?token={token}&idioma={WhiteLabelConfiguration.Idioma}&profissaoId={WhiteLabelConfiguration.ProfissaoId}&profissaoTipo={WhiteLabelConfiguration.ProfissaoTipo}&chamadaId={chamadaId}");
+                return await Get<ChamadaMemoria>($"UpdateTokenPaciente.ashx?token={Uri.EscapeDataString(token)}&idioma={WhiteLabelConfiguration.Idioma}&profissaoId={WhiteLabelConfiguration.ProfissaoId}&profissaoTipo={WhiteLabelConfiguration.ProfissaoTipo}&chamadaId={chamadaId}");
             }
 
             public async Task<ServiceResult<ChamadaMemoria>> Read(int chamadaId)

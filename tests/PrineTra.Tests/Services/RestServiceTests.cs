@@ -60,5 +60,33 @@ namespace PrineTra.Tests.Services
             Assert.False(missing.Success);
             Assert.StartsWith("ERRO:", missing.Error.Message);
         }
+
+        /// <summary>Ana calls Carla for immediate care; the call's id.</summary>
+        private async Task<int> ImmediateCall()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            var created = await AtendimentoImediatoAPI.Instance.PacienteCriarChamada(201);
+            Assert.True(created.Success, created.Error?.Message);
+            return int.Parse(created.Data);
+        }
+
+        [Fact]
+        public async Task The_patients_room_token_is_stored_as_sent()
+        {
+            var chamadaId = await ImmediateCall();
+            try
+            {
+                await AtendimentoImediatoAPI.Instance.PacienteAtualizarTokenMemoria(chamadaId, "006ab+cd/ef&gh==");
+
+                var call = await AtendimentoImediatoAPI.Instance.LerMemoria(chamadaId);
+
+                Assert.True(call.Success, call.Error?.Message);
+                Assert.Equal("006ab+cd/ef&gh==", call.Data.TokenPaciente);
+            }
+            finally
+            {
+                await AtendimentoImediatoAPI.Instance.PacienteDesligarChamada(chamadaId);
+            }
+        }
     }
 }
