@@ -104,7 +104,7 @@ namespace PrineTra
 
             public async Task<ServiceResult<ChamadaMemoria>> UpdateTokenProfissional(int chamadaId, string token)
             {
-                return await Get<ChamadaMemoria>($"UpdateTokenProfissional.ashx?token={token}&idioma={WhiteLabelConfiguration.Idioma}&profissaoId={WhiteLabelConfiguration.ProfissaoId}&profissaoTipo={WhiteLabelConfiguration.ProfissaoTipo}&chamadaId={chamadaId}");
+                return await Get<ChamadaMemoria>($"UpdateTokenProfissional.ashx?token={Uri.EscapeDataString(token)}&idioma={WhiteLabelConfiguration.Idioma}&profissaoId={WhiteLabelConfiguration.ProfissaoId}&profissaoTipo={WhiteLabelConfiguration.ProfissaoTipo}&chamadaId={chamadaId}");
             }
 
             /// <summary>

@@ -88,5 +88,25 @@ namespace PrineTra.Tests.Services
                 await AtendimentoImediatoAPI.Instance.PacienteDesligarChamada(chamadaId);
             }
         }
+
+        [Fact]
+        public async Task The_professionals_room_token_is_stored_as_sent()
+        {
+            var chamadaId = await ImmediateCall();
+            await backend.LogIn("carla.profissional@example.com", "Carla#2024");
+            try
+            {
+                await AtendimentoImediatoAPI.Instance.ProfissionalAtualizarTokenMemoria(chamadaId, "006ab+cd/ef&gh==");
+
+                var call = await AtendimentoImediatoAPI.Instance.LerMemoria(chamadaId);
+
+                Assert.True(call.Success, call.Error?.Message);
+                Assert.Equal("006ab+cd/ef&gh==", call.Data.TokenProfissional);
+            }
+            finally
+            {
+                await AtendimentoImediatoAPI.Instance.ProfissionalDesligarChamada(chamadaId);
+            }
+        }
     }
 }
