@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using PrineTra;
+using PrineTra.APIs;
 using Xunit;
 
 namespace PrineTra.Tests.Services
@@ -59,6 +63,27 @@ namespace PrineTra.Tests.Services
             var missing = await GeralAPI.Instance.GetConteudo(-1, -1);
             Assert.False(missing.Success);
             Assert.StartsWith("ERRO:", missing.Error.Message);
+        }
+
+        [Fact]
+        public async Task An_upload_sent_again_by_its_id_posts_the_saved_file()
+        {
+            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
+            var chat = await ChatAPI.Instance.ChatLogin("ana.paciente@example.com", "Ana#2024", WhiteLabelConfiguration.ProfissaoId, WhiteLabelConfiguration.AppName, WhiteLabelConfiguration.EmpresaId);
+            Assert.True(chat.Success, chat.Error?.Message);
+            var uuid = Guid.NewGuid().ToString();
+            var file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3, 4, 5 });
+            // To no one: the upload is refused and stays saved to be sent again.
+            var refused = await AttachmentAPI.Instance.SendAttachment(0, uuid, uuid, "application/pdf", file, new Dictionary<string, string>());
+            Assert.False(refused.Success);
+
+            var sent = await AttachmentAPI.Instance.SendAttachment(1201, uuid, uuid, "application/pdf", new Dictionary<string, string>());
+
+            Assert.True(sent.Success, sent.Error?.Message);
+            lock (backend.Server.Store)
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, backend.Server.Store.Anexos.Single(a => a.Uuid == uuid).Dados.ToArray());
+            File.Delete(file);
         }
 
         /// <summary>Ana calls Carla for immediate care; the call's id.</summary>

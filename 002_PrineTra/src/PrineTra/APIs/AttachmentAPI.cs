@@ -162,7 +162,7 @@ namespace PrineTra.APIs
 
         async Task<ServiceResult<AttachmentResponse>> SendAttachment(int to, int seek, string token, string uuid, string atttype, Dictionary<string, string> extrainfo)
         {
-            return await SendAttachment(to, token, atttype, new byte[] { }, extrainfo);
+            return await SendAttachment(to, seek, token, uuid, atttype, sendingAttachments.First(x => x.Uuid == uuid).Path, extrainfo);
         }
 
         async Task<ServiceResult<AttachmentResponse>> SendAttachment(int to, int seek, string token, string fileUuid, string fileType, string file, Dictionary<string,string> extrainfo)
