@@ -44,8 +44,6 @@ namespace PrineTra
             // The URL is loaded here by hand, as the page gave it, so the WebView need not load it.
             view.LoadUrl(url);
 
-            url = url.ToLower();
-
             // Any URL containing "fim", anywhere including the query, counts as completion.
             if (decodeUrl.Contains("fim"))
             {
