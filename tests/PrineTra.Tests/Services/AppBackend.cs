@@ -44,6 +44,15 @@ namespace PrineTra.Tests.Services
             ((HttpRest)PrineTraRestService.Manager).SessionId = sessionId;
         }
 
+        /// <summary>Ana logs in and calls Carla for immediate care; the call's id.</summary>
+        public async Task<int> ImmediateCall()
+        {
+            await LogIn("ana.paciente@example.com", "Ana#2024");
+            var created = await AtendimentoImediatoAPI.Instance.PacienteCriarChamada(201);
+            Assert.True(created.Success, created.Error?.Message);
+            return int.Parse(created.Data);
+        }
+
         public async Task LogOff()
         {
             var user = AccountAPI.Instance.LoggedUser;

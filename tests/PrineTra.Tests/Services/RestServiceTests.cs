@@ -86,19 +86,10 @@ namespace PrineTra.Tests.Services
             File.Delete(file);
         }
 
-        /// <summary>Ana calls Carla for immediate care; the call's id.</summary>
-        private async Task<int> ImmediateCall()
-        {
-            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
-            var created = await AtendimentoImediatoAPI.Instance.PacienteCriarChamada(201);
-            Assert.True(created.Success, created.Error?.Message);
-            return int.Parse(created.Data);
-        }
-
         [Fact]
         public async Task The_patients_room_token_is_stored_as_sent()
         {
-            var chamadaId = await ImmediateCall();
+            var chamadaId = await backend.ImmediateCall();
             try
             {
                 await AtendimentoImediatoAPI.Instance.PacienteAtualizarTokenMemoria(chamadaId, "006ab+cd/ef&gh==");
@@ -117,7 +108,7 @@ namespace PrineTra.Tests.Services
         [Fact]
         public async Task The_professionals_room_token_is_stored_as_sent()
         {
-            var chamadaId = await ImmediateCall();
+            var chamadaId = await backend.ImmediateCall();
             await backend.LogIn("carla.profissional@example.com", "Carla#2024");
             try
             {

@@ -85,10 +85,7 @@ namespace PrineTra.Tests.Services
         [Fact]
         public async Task The_professionals_call_duration_is_stored_on_the_accepted_call()
         {
-            await backend.LogIn("ana.paciente@example.com", "Ana#2024");
-            var created = await AtendimentoImediatoAPI.Instance.PacienteCriarChamada(201);
-            Assert.True(created.Success, created.Error?.Message);
-            var chamadaId = int.Parse(created.Data);
+            var chamadaId = await backend.ImmediateCall();
             await backend.LogIn("carla.profissional@example.com", "Carla#2024");
             try
             {
